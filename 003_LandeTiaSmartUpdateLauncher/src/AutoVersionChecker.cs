@@ -16,7 +16,7 @@ namespace LandeTia.SmartUpdate.Launcher
 
         private string CommonInfoPath = String.Format("{0}\\{1}", Path.GetDirectoryName(Application.ExecutablePath), CommonInfoDataFileName);
         private string InfoPath = string.Format("{0}\\{1}", Path.GetDirectoryName(Application.ExecutablePath), VersionDataFileName);
-        private AutoupdateInfo autoupdateInfo = new AutoupdateInfo();
+        internal AutoupdateInfo autoupdateInfo = new AutoupdateInfo();
 
         private const string CommonInfoDataFileName = "CommonInfo.xml";
         private const string ZipFileName = "VersionUpload.zip";
@@ -262,7 +262,7 @@ namespace LandeTia.SmartUpdate.Launcher
             return IsExistFile;
         }
 
-        private UploaderInfo Step01GetVersionInfo(out bool IsIgnore)
+        internal UploaderInfo Step01GetVersionInfo(out bool IsIgnore)
         {
             UploaderInfo uploaderInfoTemp = null;
             FtpClient clientTemp = null;
@@ -317,7 +317,7 @@ namespace LandeTia.SmartUpdate.Launcher
             return uploaderInfoTemp;
         }
 
-        private bool Step02UpdateCheck(UploaderInfo uploaderInfoTemp)
+        internal bool Step02UpdateCheck(UploaderInfo uploaderInfoTemp)
         {
             string tmp = string.Empty;
             bool test = false;
