@@ -1,0 +1,175 @@
+// Stand-in for ComponentFactory.Krypton.Toolkit (Krypton skinned controls): KryptonForm, KryptonPanel,
+// KryptonGroup, KryptonGroupBox (each holding its children in .Panel) and KryptonHeader, written from the
+// program's callers. They paint their palette back (Color1 to Color2), plain borders and headings.
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace ComponentFactory.Krypton.Toolkit
+{
+    /// <summary>The program's forms derive from it; a plain Form.</summary>
+    public class KryptonForm : Form { }
+
+    /// <summary>A Panel whose background is StateCommon.Color1.</summary>
+    public class KryptonPanel : Panel, ISupportInitialize
+    {
+        bool initializing;
+        public KryptonPanel() { StateCommon = new PaletteBack(Restyle); }
+        public PaletteBack StateCommon { get; }
+        void Restyle() { if (!initializing && !StateCommon.Color1.IsEmpty) BackColor = StateCommon.Color1; }
+        public void BeginInit() => initializing = true;
+        public void EndInit() { initializing = false; Restyle(); }
+    }
+
+    /// <summary>The inner panel of a KryptonGroup or KryptonGroupBox that holds and lays out their children;
+    /// it paints its owner's back.</summary>
+    public class KryptonGroupPanel : Panel, ISupportInitialize
+    {
+        internal PaletteBack Back;
+        internal KryptonGroupPanel()
+        {
+            SetStyle(ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.SupportsTransparentBackColor, true);
+            BackColor = Color.Transparent;
+        }
+        public void BeginInit() => SuspendLayout();
+        public void EndInit() => ResumeLayout(false);
+        protected override void OnPaintBackground(PaintEventArgs e)
+        {
+            base.OnPaintBackground(e);
+            if (Back != null) K.FillBack(e.Graphics, ClientRectangle, Back, Color.Empty, Color.Empty);
+        }
+    }
+
+    /// <summary>A bordered group: StateCommon.Back fills it, StateCommon.Border draws the named sides,
+    /// children go into Panel inside the border.</summary>
+    public class KryptonGroup : Panel, ISupportInitialize
+    {
+        bool initializing;
+
+        public KryptonGroup()
+        {
+            SetStyle(ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.SupportsTransparentBackColor, true);
+            StateCommon = new PaletteTriple(Restyle);
+            Panel = new KryptonGroupPanel { Back = StateCommon.Back };
+            Controls.Add(Panel);
+        }
+
+        public KryptonGroupPanel Panel { get; }
+        public PaletteTriple StateCommon { get; }
+
+        void Restyle() { if (!initializing) { PerformLayout(); Invalidate(true); } }
+        public void BeginInit() => initializing = true;
+        public void EndInit() { initializing = false; Restyle(); }
+
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            base.OnLayout(e);
+            var b = K.BorderWidths(StateCommon.Border, PaletteDrawBorders.All);
+            Panel.SetBounds(b.Left, b.Top, Math.Max(0, Width - b.Horizontal), Math.Max(0, Height - b.Vertical));
+        }
+
+        protected override void OnPaintBackground(PaintEventArgs e)
+        {
+            base.OnPaintBackground(e);
+            K.FillBack(e.Graphics, ClientRectangle, StateCommon.Back, Color.Empty, Color.Empty);
+            K.DrawBorder(e.Graphics, ClientRectangle, StateCommon.Border, PaletteDrawBorders.All, K.Border);
+        }
+    }
+
+    /// <summary>A frame with its heading (Values.Heading, which is Text) on the top line; children go into
+    /// Panel inside the frame, filled with StateCommon.Back.</summary>
+    public class KryptonGroupBox : Panel, ISupportInitialize
+    {
+        bool initializing;
+
+        public KryptonGroupBox()
+        {
+            SetStyle(ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.SupportsTransparentBackColor, true);
+            BackColor = Color.Transparent;
+            StateCommon = new PaletteTriple(Restyle);
+            Values = new HeaderValues(this, Restyle);
+            Panel = new KryptonGroupPanel { Back = StateCommon.Back };
+            Controls.Add(Panel);
+        }
+
+        public KryptonGroupPanel Panel { get; }
+        public PaletteTriple StateCommon { get; }
+        public HeaderValues Values { get; }
+
+        void Restyle() { if (!initializing) { PerformLayout(); Invalidate(true); } }
+        public void BeginInit() => initializing = true;
+        public void EndInit() { initializing = false; Restyle(); }
+        protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); Restyle(); }
+        protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); Restyle(); }
+
+        Font HeadingFont => StateCommon.Content.ShortText.Font ?? Font;
+        int HeadingHeight => string.IsNullOrEmpty(Text) ? 2 : TextRenderer.MeasureText("Ag", HeadingFont).Height + 2;
+        Rectangle Frame { get { int top = HeadingHeight / 2; return new Rectangle(0, top, Width, Math.Max(0, Height - top)); } }
+
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            base.OnLayout(e);
+            int top = HeadingHeight;
+            Panel.SetBounds(2, top, Math.Max(0, Width - 4), Math.Max(0, Height - top - 2));
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            var g = e.Graphics; var frame = Frame; var t = StateCommon.Content.ShortText;
+            K.FillBack(g, frame, StateCommon.Back, Color.Empty, Color.Empty);
+            K.DrawBorder(g, frame, StateCommon.Border, PaletteDrawBorders.All, K.Border);
+            if (!string.IsNullOrEmpty(Text))
+            {
+                var r = new Rectangle(8, 0, Math.Min(TextRenderer.MeasureText(Text, HeadingFont).Width + 4, Math.Max(0, Width - 16)), HeadingHeight);
+                Color behind = StateCommon.Back.Color1.A > 0 ? StateCommon.Back.Color1 : Parent?.BackColor ?? SystemColors.Control;
+                using (var b = new SolidBrush(behind)) g.FillRectangle(b, r.X, frame.Top, r.Width, 1);   // gap in the top line
+                TextRenderer.DrawText(g, Text, HeadingFont, r, t.Color1.Or(K.Text), K.Flags(PaletteRelativeAlign.Center, PaletteRelativeAlign.Center));
+            }
+            base.OnPaint(e);
+        }
+    }
+
+    /// <summary>A header bar: Values.Image, Heading (the control's Text) and Description over the back and
+    /// border of StateCommon; the heading's font and alignment come from StateNormal over StateCommon.</summary>
+    public class KryptonHeader : Panel
+    {
+        Font bold;
+
+        public KryptonHeader()
+        {
+            SetStyle(ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.AllPaintingInWmPaint | ControlStyles.UserPaint, true);
+            StateCommon = new PaletteTriple(Invalidate); StateNormal = new PaletteTriple(Invalidate);
+            Values = new HeaderValues(this, Invalidate);
+        }
+
+        public PaletteTriple StateCommon { get; }
+        public PaletteTriple StateNormal { get; }
+        public HeaderValues Values { get; }
+
+        protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); Invalidate(); }
+        protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); bold?.Dispose(); bold = null; }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            var g = e.Graphics; var s = StateNormal.Over(StateCommon); var t = s.Content.ShortText;
+            K.FillBack(g, ClientRectangle, s.Back, K.HeaderBack1, K.HeaderBack2);
+            K.DrawBorder(g, ClientRectangle, s.Border, PaletteDrawBorders.All, K.Border);
+            var r = Rectangle.Inflate(ClientRectangle, -4, -1);
+            var img = Values.Image;
+            if (img != null)
+            {
+                g.DrawImage(img, r.Left, r.Top + (r.Height - img.Height) / 2, img.Width, img.Height);
+                r.X += img.Width + 4; r.Width -= img.Width + 4;
+            }
+            Color color = t.Color1.Or(K.Text);
+            if (Values.Description.Length > 0)
+            {
+                TextRenderer.DrawText(g, Values.Description, Font, r, color, K.Flags(PaletteRelativeAlign.Far, t.TextV));
+                r.Width -= TextRenderer.MeasureText(Values.Description, Font).Width + 4;
+            }
+            TextRenderer.DrawText(g, Text, t.Font ?? (bold = bold ?? new Font(Font, FontStyle.Bold)), r, color, K.Flags(t.TextH, t.TextV));
+            base.OnPaint(e);
+        }
+    }
+}
