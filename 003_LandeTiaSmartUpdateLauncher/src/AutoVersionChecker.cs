@@ -274,11 +274,11 @@ namespace LandeTia.SmartUpdate.Launcher
                 IsIgnore = false;
                 uploaderInfoTemp = new UploaderInfo();
 
+                versionFilePathUser = string.Format("{0}\\{1}", System.Environment.CurrentDirectory, "VersionDataTmp.xml");
                 clientTemp = new FtpClient(autoupdateInfo.AutoupdatePath, autoupdateInfo.AutoupdatePort, autoupdateInfo.AutoupdateUser, autoupdateInfo.AutoupdatePwd);
                 clientTemp.RemotePath = autoupdateInfo.AutoupdateAddress;
                 clientTemp.Login();
 
-                versionFilePathUser = string.Format("{0}\\{1}", System.Environment.CurrentDirectory, "VersionDataTmp.xml");
                 clientTemp.Download(VersionDataFileName, versionFilePathUser, true);
 
                 x = new XmlSerializer(uploaderInfoTemp.GetType());

@@ -20,6 +20,7 @@ namespace BELRITEC.Common
         #endregion
 
         public event Base.FormSendDataHandler FormSendEvent;
+        private string procedureName = string.Empty;
 
         private delegate void dele_AddData(object sender, EventArgs e);
         private delegate void dele_CloseForm(object sender);

@@ -6,7 +6,6 @@ using System.Data.SqlClient;
 using BELRITEC.Common;
 using Utils;
 using FarPoint.Win.Spread;
-using BELRITEC.Sys;
 
 namespace BELRITEC.ES
 {

@@ -6,7 +6,6 @@ using Utils;
 using DBA;
 using System.Windows.Forms;
 using System.Net.NetworkInformation;
-using BELRITEC.Forms;
 using System.Diagnostics;
 using System.IO;
 using System.Reflection;
