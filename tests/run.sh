@@ -4,7 +4,7 @@
 set -e
 cd "$(dirname "$0")/.."
 dotnet build BELRITEC.slnx -nologo -v q
-[ -f stubs/services.sh ] && bash stubs/services.sh start
+bash stubs/services.sh start
 export DISPLAY=${DISPLAY:-:99}
 if [ ! -e "/tmp/.X11-unix/X${DISPLAY#:}" ]; then
   Xvfb "$DISPLAY" -screen 0 1280x1024x24 >/dev/null 2>&1 &

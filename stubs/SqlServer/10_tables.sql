@@ -1,8 +1,10 @@
 -- Stand-in for the plant's SQL Server database (ITS): its tables, as the program's calls imply.
 -- Columns are unquoted, so lower case in PostgreSQL; the program's own SQL text and its DataRow
--- lookups (case-insensitive) both take that.
+-- lookups (case-insensitive) both take that. User IDs are citext: SQL Server's collation compares them
+-- without case, and users type them so.
+CREATE EXTENSION IF NOT EXISTS citext SCHEMA public;
 CREATE TABLE pts_user (
-    userid      varchar(20) PRIMARY KEY,
+    userid      citext PRIMARY KEY,
     usernm      varchar(50) NOT NULL DEFAULT '',
     password    varchar(100) NOT NULL DEFAULT '',
     userclass   varchar(1) NOT NULL DEFAULT '0',   -- '1' = administrator
@@ -22,7 +24,7 @@ CREATE TABLE pts_menu (
 
 -- Programs a user may open.
 CREATE TABLE pts_userprogram (
-    userid    varchar(20) REFERENCES pts_user ON DELETE CASCADE,
+    userid    citext REFERENCES pts_user ON DELETE CASCADE,
     programid varchar(30) REFERENCES pts_menu,
     PRIMARY KEY (userid, programid)
 );

@@ -7,7 +7,7 @@ DECLARE
     n int;
 BEGIN
     IF pts_crud_userinfo2.programid = 'CR_104' THEN
-        UPDATE pts_user SET password = pts_crud_userinfo2.password WHERE upper(userid) = upper(pts_crud_userinfo2.userid);
+        UPDATE pts_user SET password = pts_crud_userinfo2.password WHERE userid = pts_crud_userinfo2.userid;
     ELSE
         RAISE EXCEPTION 'pts_CRUD_UserInfo2: unknown ProgramID %', pts_crud_userinfo2.programid;
     END IF;

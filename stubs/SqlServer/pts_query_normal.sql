@@ -8,7 +8,7 @@ BEGIN
     CASE lower(queryid)
     WHEN 'programcode' THEN     -- Key1 user, Key2 program: a row when the user may open it
         OPEN c FOR SELECT userid, programid FROM pts_userprogram
-                    WHERE upper(userid) = upper(pts_query_normal.key1) AND programid = pts_query_normal.key2;
+                    WHERE userid = pts_query_normal.key1 AND programid = pts_query_normal.key2;
     WHEN 'gf_getdaqindex' THEN  -- Key1 computer name
         OPEN c FOR SELECT daqindex FROM pts_daq WHERE upper(computername) = upper(pts_query_normal.key1);
     WHEN 'gf_getlotprocesslist' THEN    -- Key1 lot: the processes it has results for

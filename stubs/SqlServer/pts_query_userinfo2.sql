@@ -8,7 +8,7 @@ BEGIN
     CASE lower(queryid)
     WHEN 'logon' THEN
         OPEN c FOR SELECT userid, password, usernm, userclass, usertype FROM pts_user
-                    WHERE upper(userid) = upper(pts_query_userinfo2.userid);
+                    WHERE userid = pts_query_userinfo2.userid;
     ELSE
         RAISE EXCEPTION 'pts_Query_UserInfo2: unknown QueryID %', queryid;
     END CASE;

@@ -1,11 +1,13 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
 using System.Windows.Forms;
+using Utils;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -40,6 +42,64 @@ namespace BELRITEC.Tests
                 Application.DoEvents();
                 Thread.Sleep(10);
             }
+        }
+
+        /// <summary>
+        /// Runs an action on a form once it is shown: the program shows its dialogs modally, so the
+        /// test acts on them from a timer of the message loop.
+        /// </summary>
+        public static IDisposable OnForm<T>(Action<T> action) where T : Form
+        {
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                foreach (Form form in new List<Form>(Application.OpenForms.Cast()))
+                {
+                    if (form is T && form.Visible)
+                    {
+                        timer.Stop();
+                        action((T)form);
+                        return;
+                    }
+                }
+            };
+            timer.Start();
+            return timer;
+        }
+
+        /// <summary>A control of a form by its designer name.</summary>
+        public static T Find<T>(Control form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true)[0];
+        }
+
+        /// <summary>Loads the stand-in database afresh (stubs/services.sh reset).</summary>
+        public static void ResetDatabase()
+        {
+            using (Process reset = Process.Start(new ProcessStartInfo("bash", Path.Combine(RepoRoot, "stubs", "services.sh") + " reset") { UseShellExecute = false }))
+            {
+                reset.WaitForExit();
+                Assert.Equal(0, reset.ExitCode);
+            }
+        }
+
+        /// <summary>Runs SQL text on the plant database, as another system or a test sets up data.</summary>
+        public static DataTable Sql(string text)
+        {
+            using (DBA.SQL sql = new DBA.SQL())
+            {
+                DataSet data = sql.Fill(text);
+                return data.Tables.Count > 0 ? data.Tables[0] : null;
+            }
+        }
+
+        /// <summary>The program's settings loaded from the shipped ini, and a fresh database, as at start.</summary>
+        public static void StartProgram()
+        {
+            Statics.APP_PATH = AppPath;
+            Statics.COMPUTER_NM = Environment.MachineName;
+            new Ut_Ini(EM_DML.L);
+            ResetDatabase();
         }
 
         public static int FreePort()

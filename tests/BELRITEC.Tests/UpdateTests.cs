@@ -34,12 +34,14 @@ namespace BELRITEC.Tests
             if (ftp != null && !ftp.HasExited)
             {
                 ftp.Kill();
+                ftp.WaitForExit();
             }
             if (shippedCommonInfo != null)
             {
                 File.WriteAllText(commonInfo, shippedCommonInfo);
             }
             Directory.Delete(serverRoot, true);
+            Directory.Delete(Path.GetDirectoryName(localFile), true);
         }
 
         private void WriteCommonInfo(int ftpPort)
@@ -132,7 +134,7 @@ namespace BELRITEC.Tests
             {
                 XLauncher launcher;
                 Assert.Equal(XLauncher.EnumFinishType.No, Run(out launcher));
-                Assert.Single(boxes.Texts);
+                Assert.Contains("업데이트 서버에 연결할 수 없습니다.", Assert.Single(boxes.Texts));
             }
         }
     }

@@ -42,10 +42,10 @@ namespace BELRITEC.ES {
 			cbo_ZalsanixDirection.Items.Add("180도+Mirror");
 
 			if (Statics.LoginName != string.Empty) {
-                InitControl();
                 // dtDefectBase must be filled before a process is shown, since the list colours
                 // and the save both read it. It stays empty when no one is logged in.
                 dtDefectBase = GetBaseDefectList();
+                InitControl();
             }
 		}
 

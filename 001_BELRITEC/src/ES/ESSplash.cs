@@ -178,7 +178,7 @@ namespace BELRITEC.ES
                                 }
                                 else
                                 {
-                                    if (System.Convert.ToString(dt.Rows[0]["UserID"]) == this.tb_UserID.Text)
+                                    if (System.Convert.ToString(dt.Rows[0]["UserID"]) != this.tb_UserID.Text)
                                         return;
 
                                     Statics.LoginID = System.Convert.ToString(dt.Rows[0]["UserID"]);
