@@ -53,21 +53,6 @@ namespace BELRITEC.Tests
             }
         }
 
-        private static ESSplash ReadySplash()
-        {
-            ESSplash splash = new ESSplash();
-            splash.Show();
-            Support.PumpUntil(() => Support.Find<KryptonLabel>(splash, "lbl_Message").Text == "System Ready....");
-            return splash;
-        }
-
-        private static void Login(ESSplash splash, string user, string password)
-        {
-            Support.Find<KryptonTextBox>(splash, "tb_UserID").Text = user;
-            Support.Find<KryptonTextBox>(splash, "tb_PassWord").Text = password;
-            Support.Find<KryptonButton>(splash, "btn_Save").PerformClick();
-        }
-
         [Fact]
         public void StartGoesFromTheUpdateCheckToLoginToTheMainWindow()
         {
@@ -76,7 +61,7 @@ namespace BELRITEC.Tests
             {
                 Support.PumpUntil(() => Support.Find<KryptonLabel>(splash, "lbl_Message").Text == "System Ready....");
                 Assert.Equal("SYSTEM", Support.Find<KryptonTextBox>(splash, "tb_UserID").Text);
-                Login(splash, "SYSTEM", "system");
+                Support.Login(splash, "SYSTEM", "system");
             }, mdi => title = mdi.Text);
             Assert.Equal("ITS.Net [SYSTEM/시스템 관리자]", title);
         }
@@ -99,9 +84,9 @@ namespace BELRITEC.Tests
         public void RightPasswordLogsIn()
         {
             Statics.LoginID = string.Empty;
-            using (ESSplash splash = ReadySplash())
+            using (ESSplash splash = Support.ReadySplash())
             {
-                Login(splash, "system", "system");
+                Support.Login(splash, "system", "system");
                 Assert.Equal("SYSTEM", Statics.LoginID);
                 Assert.Equal("시스템 관리자", Statics.LoginName);
                 Assert.Equal("1", Statics.UserClass);
@@ -112,10 +97,10 @@ namespace BELRITEC.Tests
         public void WrongPasswordAndUnknownUserAreRefused()
         {
             Statics.LoginID = string.Empty;
-            using (ESSplash splash = ReadySplash())
+            using (ESSplash splash = Support.ReadySplash())
             {
-                Login(splash, "SYSTEM", "nope");
-                Login(splash, "NOBODY", "system");
+                Support.Login(splash, "SYSTEM", "nope");
+                Support.Login(splash, "NOBODY", "system");
                 Assert.Equal(new[] { "비밀번호가 일치하지 않습니다.", "사용자 ID가 존재하지 않습니다." }, boxes.Texts.ConvertAll(t => t.Trim()));
                 Assert.True(splash.Visible);
                 Assert.Equal(string.Empty, Statics.LoginID);

@@ -3,10 +3,12 @@ using System.Collections.Generic;
 using System.Data;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
 using System.Windows.Forms;
+using ComponentFactory.Krypton.Toolkit;
 using Utils;
 using Xunit;
 
@@ -53,7 +55,7 @@ namespace BELRITEC.Tests
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
             timer.Tick += delegate
             {
-                foreach (Form form in new List<Form>(Application.OpenForms.Cast()))
+                foreach (Form form in new List<Form>(Application.OpenForms.Cast<Form>()))
                 {
                     if (form is T && form.Visible)
                     {
@@ -71,6 +73,22 @@ namespace BELRITEC.Tests
         public static T Find<T>(Control form, string name) where T : Control
         {
             return (T)form.Controls.Find(name, true)[0];
+        }
+
+        /// <summary>The login dialog, shown and past its checks.</summary>
+        public static BELRITEC.ES.ESSplash ReadySplash()
+        {
+            BELRITEC.ES.ESSplash splash = new BELRITEC.ES.ESSplash();
+            splash.Show();
+            PumpUntil(() => Find<KryptonLabel>(splash, "lbl_Message").Text == "System Ready....");
+            return splash;
+        }
+
+        public static void Login(BELRITEC.ES.ESSplash splash, string user, string password)
+        {
+            Find<KryptonTextBox>(splash, "tb_UserID").Text = user;
+            Find<KryptonTextBox>(splash, "tb_PassWord").Text = password;
+            Find<KryptonButton>(splash, "btn_Save").PerformClick();
         }
 
         /// <summary>Loads the stand-in database afresh (stubs/services.sh reset).</summary>
@@ -147,7 +165,7 @@ namespace BELRITEC.Tests
         {
             timer.Tick += delegate
             {
-                foreach (Form form in new List<Form>(Application.OpenForms.Cast()))
+                foreach (Form form in new List<Form>(Application.OpenForms.Cast<Form>()))
                 {
                     if (form.GetType().Name.Contains("MessageBox") && form.Visible)
                     {
@@ -177,17 +195,6 @@ namespace BELRITEC.Tests
         public void Dispose()
         {
             timer.Dispose();
-        }
-    }
-
-    internal static class FormCollectionExtensions
-    {
-        public static IEnumerable<Form> Cast(this FormCollection forms)
-        {
-            foreach (Form form in forms)
-            {
-                yield return form;
-            }
         }
     }
 }
