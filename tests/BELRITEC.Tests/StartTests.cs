@@ -30,10 +30,13 @@ namespace BELRITEC.Tests
         /// Runs Program.Main with the update server's stand-in up, as the start command does. Once a
         /// process: under Mono the program's named mutex outlives its first holder.
         /// </summary>
-        private static void RunProgram(string[] args, Action<ESSplash> login, Action<Mdi> main)
+        private static void RunProgram(Action<ESSplash> login, Action<Mdi> main)
         {
             string updateFolder = Path.Combine(Path.GetTempPath(), "belritec-ftp-" + Guid.NewGuid().ToString("N"));
-            Process ftp = Support.StartFtp(Path.Combine(Support.AppPath, "CommonInfo.xml"), updateFolder, 2121);
+            string shipped = File.ReadAllText(Support.CommonInfo);
+            int port = Support.FreePort();
+            Support.WriteCommonInfo(port);
+            Process ftp = Support.StartFtp(Support.CommonInfo, updateFolder, port);
             try
             {
                 using (Support.OnForm(login))
@@ -42,7 +45,7 @@ namespace BELRITEC.Tests
                 {
                     watchdog.Tick += delegate { watchdog.Stop(); Application.Exit(); };
                     watchdog.Start();
-                    typeof(Mdi).Assembly.GetType("BELRITEC.Program").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { args });
+                    typeof(Mdi).Assembly.GetType("BELRITEC.Program").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { new string[0] });
                 }
             }
             finally
@@ -50,6 +53,7 @@ namespace BELRITEC.Tests
                 ftp.Kill();
                 ftp.WaitForExit();
                 Directory.Delete(updateFolder, true);
+                File.WriteAllText(Support.CommonInfo, shipped);
             }
         }
 
@@ -57,7 +61,7 @@ namespace BELRITEC.Tests
         public void StartGoesFromTheUpdateCheckToLoginToTheMainWindow()
         {
             string title = null;
-            RunProgram(new string[0], splash =>
+            RunProgram(splash =>
             {
                 Support.PumpUntil(() => Support.Find<KryptonLabel>(splash, "lbl_Message").Text == "System Ready....");
                 Assert.Equal("SYSTEM", Support.Find<KryptonTextBox>(splash, "tb_UserID").Text);

@@ -9,6 +9,7 @@ using System.Net.Sockets;
 using System.Threading;
 using System.Windows.Forms;
 using ComponentFactory.Krypton.Toolkit;
+using LandeTia.Smartupdate.Common;
 using Utils;
 using Xunit;
 
@@ -118,6 +119,26 @@ namespace BELRITEC.Tests
             Statics.COMPUTER_NM = Environment.MachineName;
             new Ut_Ini(EM_DML.L);
             ResetDatabase();
+        }
+
+        public static readonly string CommonInfo = Path.Combine(AppPath, "CommonInfo.xml");
+
+        /// <summary>Points the update check (CommonInfo.xml beside the exe) at an FTP stand-in on this port.</summary>
+        public static void WriteCommonInfo(int ftpPort)
+        {
+            AutoupdateInfo info = new AutoupdateInfo
+            {
+                AutoupdatePath = "127.0.0.1",
+                AutoupdatePort = ftpPort.ToString(),
+                AutoupdateAddress = "/ITS",
+                AutoupdateUser = "update",
+                AutoupdatePwd = "update",
+                ExecutePath = "BELRITEC.exe"
+            };
+            using (StreamWriter writer = new StreamWriter(CommonInfo))
+            {
+                new System.Xml.Serialization.XmlSerializer(typeof(AutoupdateInfo)).Serialize(writer, info);
+            }
         }
 
         public static int FreePort()

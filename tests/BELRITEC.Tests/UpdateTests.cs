@@ -14,7 +14,7 @@ namespace BELRITEC.Tests
     /// <summary>The update check at start (XLauncher) against the FTP stand-in.</summary>
     public class UpdateTests : IDisposable
     {
-        private readonly string commonInfo = Path.Combine(Support.AppPath, "CommonInfo.xml");
+        private readonly string commonInfo = Support.CommonInfo;
         private readonly string shippedCommonInfo;
         private readonly string serverRoot = Path.Combine(Path.GetTempPath(), "belritec-update-" + Guid.NewGuid().ToString("N"));
         private readonly string localFile = Path.Combine(Support.AppPath, "upd", "a.txt");
@@ -24,7 +24,7 @@ namespace BELRITEC.Tests
         public UpdateTests()
         {
             shippedCommonInfo = File.Exists(commonInfo) ? File.ReadAllText(commonInfo) : null;
-            WriteCommonInfo(port);
+            Support.WriteCommonInfo(port);
             Directory.CreateDirectory(Path.Combine(serverRoot, "ITS", "upd"));
             Directory.CreateDirectory(Path.GetDirectoryName(localFile));
         }
@@ -42,23 +42,6 @@ namespace BELRITEC.Tests
             }
             Directory.Delete(serverRoot, true);
             Directory.Delete(Path.GetDirectoryName(localFile), true);
-        }
-
-        private void WriteCommonInfo(int ftpPort)
-        {
-            AutoupdateInfo info = new AutoupdateInfo
-            {
-                AutoupdatePath = "127.0.0.1",
-                AutoupdatePort = ftpPort.ToString(),
-                AutoupdateAddress = "/ITS",
-                AutoupdateUser = "update",
-                AutoupdatePwd = "update",
-                ExecutePath = "BELRITEC.exe"
-            };
-            using (StreamWriter writer = new StreamWriter(commonInfo))
-            {
-                new XmlSerializer(typeof(AutoupdateInfo)).Serialize(writer, info);
-            }
         }
 
         /// <summary>Puts a.txt on the server with its entry in VersionData.xml, MD5 written as the uploader writes it.</summary>
