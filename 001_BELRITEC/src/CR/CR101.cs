@@ -8,6 +8,8 @@ using DBA;
 
 namespace BELRITEC.CR {
     public partial class CR101 : BaseFormCR, ISearch, IPrint, IExcel {
+        private string strSubName = string.Empty;
+
         public CR101() {
             InitializeComponent();
 

@@ -6,7 +6,6 @@ using FarPoint.Win.Spread;
 using System.ComponentModel;
 using System.Data.SqlClient;
 using BELRITEC.Common;
-using BELRITEC.Common.Properties;
 using ComponentFactory.Krypton.Toolkit;
 using Utils;
 

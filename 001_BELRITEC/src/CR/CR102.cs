@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using FarPoint.Win.Spread;
 using System.Data.SqlClient;
 using BELRITEC.Common;
-using BELRITEC.Common.Properties;
 using ComponentFactory.Krypton.Toolkit;
 using DBA;
 using Utils;
@@ -14,6 +13,8 @@ namespace BELRITEC.CR
     // 윈도우 사용자 정보 관리
     public partial class CR102 : BaseForm, ISearch, IPrint, IExcel
     {
+        private string FormQuery = string.Empty;
+
         #region 생성자 소멸자
 
         public CR102()

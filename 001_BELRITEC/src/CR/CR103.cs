@@ -12,6 +12,7 @@ namespace BELRITEC.CR
         /// stays null until then.
         /// </summary>
         private FarPoint.Win.Spread.FpSpread MainSpd;
+        private string query = string.Empty;
         #endregion
 
         #region Constructor

@@ -14,6 +14,8 @@ namespace BELRITEC.CR
 {
     public partial class CR201 : BELRITEC.Common.BaseFormCR, BELRITEC.Common.ISearch, BELRITEC.Common.IPrint, BELRITEC.Common.IExcel
     {
+        private string ProcedureName = string.Empty;
+
         public CR201()
         {
             InitializeComponent();

@@ -13,6 +13,8 @@ namespace BELRITEC.CR
 {
     public partial class CR202 : BaseFormCR, ISearch, IPrint, IExcel
     {
+        private string SP = string.Empty;
+
         public CR202()
         {
             InitializeComponent();

@@ -26,6 +26,7 @@ namespace BELRITEC.CR
         private BELRITEC.Common.uc_Text tb_DAQName;
         private FarPoint.Win.Spread.FpSpread spd_List;
         private FarPoint.Win.Spread.SheetView spd_List_Sheet1;
+        private string sp = string.Empty;
         #region << 공통이벤트 메소드 >>
         public CR204()
         {
