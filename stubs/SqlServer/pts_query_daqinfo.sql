@@ -9,6 +9,35 @@ BEGIN
     WHEN 'registeredprocess' THEN
         OPEN c FOR SELECT processcode AS "ProcessCode", processname AS "ProcessName", processflag AS "ProcessFlag" FROM pts_process
                     WHERE processcode LIKE pts_query_daqinfo.processcode || '%' ORDER BY processcode;
+    WHEN 'registeredequipment' THEN -- CR202 (EquipmentCode = search): 26 columns, process, group, folders, file parser 9-17, data parser 18-25
+        OPEN c FOR SELECT e.processcode AS "ProcessCode", p.processflag AS "ProcessFlag", p.processname AS "ProcessName",
+                          e.equipmentcode AS "EquipmentCode", e.equipmenttype AS "EquipmentType", e.equipmentname AS "EquipmentName",
+                          e.foldershared AS "FolderShared", e.folderbackup AS "FolderBackup", e.folderindex AS "FolderIndex",
+                          e.fileextension AS "FileExtension", e.filenamedelimeter AS "FileNameDelimeter", e.lotheader AS "LotHeader",
+                          e.filepointmodelcode AS "FilePointModelCode", e.filepointlotnumber AS "FilePointLotNumber",
+                          e.filepointinspector AS "FilePointInspector", e.filepointerrorallow AS "FilePointErrorAllow",
+                          e.filepointinspecttimes AS "FilePointInspectTimes", e.filepointside AS "FilePointSide",
+                          e.datadelimeter AS "DataDelimeter", e.datapointlot AS "DataPointLot", e.datapointpanel AS "DataPointPanel",
+                          e.datapointstrip AS "DataPointStrip", e.datapointpcscols AS "DataPointPCSCols", e.datapointpcsrows AS "DataPointPCSRows",
+                          e.datapointdefectcode AS "DataPointDefectCode", e.datapointdefectside AS "DataPointDefectSide"
+                     FROM pts_equipment e JOIN pts_process p ON p.processcode = e.processcode
+                    WHERE e.equipmentcode ILIKE pts_query_daqinfo.equipmentcode || '%' ORDER BY e.processcode, e.equipmentcode;
+    WHEN 'registeredcomputer' THEN  -- CR203 (ComputerName = search): 10 columns, see Utils.SpreadGF.ColumnIndex.spd_List
+        OPEN c FOR SELECT m.equipmentcode AS "EquipmentCode", e.equipmentname AS "EquipmentName", m.computername AS "ComputerName",
+                          m.computerdescription AS "ComputerDescription", m.computeraddress AS "ComputerAddress",
+                          m.useraccount AS "UserAccount", m.userpassword AS "UserPassword", m.workcentercode AS "WorkcenterCode",
+                          coalesce(w.workcentername, '') AS "WorkcenterName", CASE m.isused WHEN '1' THEN '사용' ELSE '미사용' END AS "IsUsed"
+                     FROM pts_computer m JOIN pts_equipment e ON e.equipmentcode = m.equipmentcode
+                          LEFT JOIN mes.workcenter w ON w.workcentercode = m.workcentercode
+                    WHERE m.computername ILIKE pts_query_daqinfo.computername || '%' ORDER BY m.equipmentcode, m.computername;
+    WHEN 'registereddaq' THEN       -- CR204 (EquipmentCode = the search box's computer name): gathering PCs, name and description
+        OPEN c FOR SELECT computername AS "ComputerName", computerdescription AS "ComputerDescription" FROM pts_daq
+                    WHERE computername ILIKE pts_query_daqinfo.equipmentcode || '%' ORDER BY daqindex, computername;
+    WHEN 'reportingcomputer' THEN   -- CR206 (ComputerName = search): data-link PCs, the 4 report flags as booleans
+        OPEN c FOR SELECT computername AS "ComputerName", substr(reportingflag, 1, 1) = '1' AS "SkipData",
+                          substr(reportingflag, 2, 1) = '1' AS "Customer", substr(reportingflag, 3, 1) = '1' AS "StripMarking",
+                          substr(reportingflag, 4, 1) = '1' AS "InkMarking"
+                     FROM pts_reportingcomputer WHERE computername ILIKE pts_query_daqinfo.computername || '%' ORDER BY computername;
     ELSE
         RAISE EXCEPTION 'pts_Query_DAQInfo: unknown QueryID %', queryid;
     END CASE;

@@ -240,6 +240,7 @@ namespace BELRITEC.CR
                 this.spd_List2_Sheet1});
             this.spd_List2.Size = new System.Drawing.Size(611, 582);
             this.spd_List2.TabIndex = 73;
+            this.spd_List2.CellClick += new FarPoint.Win.Spread.CellClickEventHandler(this.SetMainspd);
             //
             // spd_List2_Sheet1
             //
@@ -343,6 +344,7 @@ namespace BELRITEC.CR
                 this.spd_List_Sheet1});
             this.spd_List.Size = new System.Drawing.Size(611, 582);
             this.spd_List.TabIndex = 70;
+            this.spd_List.CellClick += new FarPoint.Win.Spread.CellClickEventHandler(this.SetMainspd);
             //
             // spd_List_Sheet1
             //
