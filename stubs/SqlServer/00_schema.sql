@@ -15,7 +15,7 @@
 --    [db.][owner.]name: owner is dropped; db is used as the schema when a schema of that name exists
 --    (msdb.dbo.sp_send_dbmail -> msdb.sp_send_dbmail), else ignored.
 --  * Result sets: RETURNS SETOF refcursor, OPEN one cursor per result set and RETURN NEXT it, in order
---    (ExecuteNonQuery then gives -1). RETURNS TABLE (...) or SETOF record also works for one result set.
+--    (ExecuteNonQuery then gives -1, or n when the function did PERFORM set_config('tds.rowcount', n::text, true)). RETURNS TABLE (...) or SETOF record also works for one result set.
 --  * RETURNS integer: no result set; the value is both the procedure's RETURN value
 --    (ParameterDirection.ReturnValue) and the rows-affected count that ExecuteNonQuery returns. void: -1.
 --  * RAISE EXCEPTION 'text' reaches the program as a SqlException whose Message is 'text'.

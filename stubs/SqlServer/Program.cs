@@ -14,7 +14,8 @@
 //   a parameter sent without value (SqlParameter with only a SqlDbType) is left out when the function has a
 //   default for it, else NULL. sp_executesql runs its statement with @names turned into $n.
 // - Row-count convention, by what the function returns: SETOF refcursor -> one result set per cursor, in order,
-//   and no row count (ExecuteNonQuery gives -1); integer -> no result set, the value is both the RETURN value
+//   and no row count (ExecuteNonQuery gives -1) unless the function sets one by
+//   set_config('tds.rowcount', n::text, true); integer -> no result set, the value is both the RETURN value
 //   (RETURNSTATUS, for ParameterDirection.ReturnValue) and the rows affected (DONEINPROC, ExecuteNonQuery's
 //   result); void -> nothing (-1); anything else (TABLE, SETOF record, other scalars) -> one result set.
 // - Types: text/varchar -> nvarchar (MAX beyond 4000 chars), int2/4/8 -> smallint/int/bigint, numeric ->
@@ -360,6 +361,8 @@ sealed class Session(TcpClient client, int id)
                     using var rd = fetch.ExecuteReader();
                     w.Done(0xFF, 0x11, 0xC1, SendResult(rd));
                 }
+                using var rc = Cmd("SELECT current_setting('tds.rowcount', true), set_config('tds.rowcount', '', true)", []);
+                if (rc.ExecuteScalar() is string n && n != "") w.Done(0xFF, 0x11, 0xC3, long.Parse(n));
             }
             else if (f.Returns == "void") cmd.ExecuteNonQuery();
             else if (!f.RetSet && f.Returns is "integer" or "bigint" or "smallint")
