@@ -18,25 +18,25 @@ BEGIN
                           e.filepointinspector AS "FilePointInspector", e.filepointerrorallow AS "FilePointErrorAllow",
                           e.filepointinspecttimes AS "FilePointInspectTimes", e.filepointside AS "FilePointSide",
                           e.datadelimeter AS "DataDelimeter", e.datapointlot AS "DataPointLot", e.datapointpanel AS "DataPointPanel",
-                          e.datapointstrip AS "DataPointStrip", e.datapointpcscols AS "DataPointPCSCols", e.datapointpcsrows AS "DataPointPCSRows",
-                          e.datapointdefectcode AS "DataPointDefectCode", e.datapointdefectside AS "DataPointDefectSide"
+                          e.datapointstrip AS "DataPointStrip", e.datapointpcscols AS "Cols", e.datapointpcsrows AS "Rows",
+                          e.datapointdefectcode AS "Code", e.datapointdefectside AS "Side"
                      FROM pts_equipment e JOIN pts_process p ON p.processcode = e.processcode
                     WHERE e.equipmentcode ILIKE pts_query_daqinfo.equipmentcode || '%' ORDER BY e.processcode, e.equipmentcode;
     WHEN 'registeredcomputer' THEN  -- CR203 (ComputerName = search): 10 columns, see Utils.SpreadGF.ColumnIndex.spd_List
-        OPEN c FOR SELECT m.equipmentcode AS "EquipmentCode", e.equipmentname AS "EquipmentName", m.computername AS "ComputerName",
-                          m.computerdescription AS "ComputerDescription", m.computeraddress AS "ComputerAddress",
-                          m.useraccount AS "UserAccount", m.userpassword AS "UserPassword", m.workcentercode AS "WorkcenterCode",
-                          coalesce(w.workcentername, '') AS "WorkcenterName", CASE m.isused WHEN '1' THEN '사용' ELSE '미사용' END AS "IsUsed"
+        OPEN c FOR SELECT m.equipmentcode AS "EquipmentCode", e.equipmentname AS "EquipmentName", m.computername AS "이름",
+                          m.computerdescription AS "설명", m.computeraddress AS "주소",
+                          m.useraccount AS "계정", m.userpassword AS "비밀번호", m.workcentercode AS "작업장 코드",
+                          coalesce(w.workcentername, '') AS "작업장 명", CASE m.isused WHEN '1' THEN '사용' ELSE '미사용' END AS "IsUsed"
                      FROM pts_computer m JOIN pts_equipment e ON e.equipmentcode = m.equipmentcode
                           LEFT JOIN mes.workcenter w ON w.workcentercode = m.workcentercode
                     WHERE m.computername ILIKE pts_query_daqinfo.computername || '%' ORDER BY m.equipmentcode, m.computername;
     WHEN 'registereddaq' THEN       -- CR204 (EquipmentCode = the search box's computer name): gathering PCs, name and description
-        OPEN c FOR SELECT computername AS "ComputerName", computerdescription AS "ComputerDescription" FROM pts_daq
+        OPEN c FOR SELECT computername AS "이름", computerdescription AS "설명" FROM pts_daq
                     WHERE computername ILIKE pts_query_daqinfo.equipmentcode || '%' ORDER BY daqindex, computername;
     WHEN 'reportingcomputer' THEN   -- CR206 (ComputerName = search): data-link PCs, the 4 report flags as booleans
-        OPEN c FOR SELECT computername AS "ComputerName", substr(reportingflag, 1, 1) = '1' AS "SkipData",
-                          substr(reportingflag, 2, 1) = '1' AS "Customer", substr(reportingflag, 3, 1) = '1' AS "StripMarking",
-                          substr(reportingflag, 4, 1) = '1' AS "InkMarking"
+        OPEN c FOR SELECT computername AS "컴퓨터명", substr(reportingflag, 1, 1) = '1' AS "Skip Data",
+                          substr(reportingflag, 2, 1) = '1' AS "거래선용", substr(reportingflag, 3, 1) = '1' AS "Strip Marking",
+                          substr(reportingflag, 4, 1) = '1' AS "INK MARKING"
                      FROM pts_reportingcomputer WHERE computername ILIKE pts_query_daqinfo.computername || '%' ORDER BY computername;
     ELSE
         RAISE EXCEPTION 'pts_Query_DAQInfo: unknown QueryID %', queryid;

@@ -10,10 +10,10 @@ BEGIN
         OPEN c FOR SELECT userid, password, usernm, userclass, usertype FROM pts_user
                     WHERE userid = pts_query_userinfo2.userid;
     WHEN 'registereduserlist' THEN    -- CR101: ID, name, password, class ('0' user, '1' administrator), remark, type ('M' master)
-        OPEN c FOR SELECT userid AS "UserID", usernm AS "UserNM", password AS "Password", userclass AS "UserClass", rmk AS "Rmk", usertype AS "UserType"
+        OPEN c FOR SELECT userid AS "사용자 ID", usernm AS "사용자 명", password AS "비밀 번호", userclass AS "권한", rmk AS "비고", usertype AS "UserType"
                      FROM pts_user WHERE userid LIKE pts_query_userinfo2.userid || '%' ORDER BY userid;
     WHEN 'programuserinfo' THEN       -- CR102: Authority '0' the programs the user lacks, '1' those granted; MenuGroupCode '' = all
-        OPEN c FOR SELECT false AS "Chk", m.programid AS "ProgramID", m.menuname AS "MenuName"
+        OPEN c FOR SELECT false AS "선택", m.programid AS "프로그램", m.menuname AS "MenuName"
                      FROM pts_menu m
                     WHERE (pts_query_userinfo2.menugroupcode = '' OR m.menugroupcode = pts_query_userinfo2.menugroupcode)
                       AND EXISTS (SELECT 1 FROM pts_userprogram u WHERE u.userid = pts_query_userinfo2.userid AND u.programid = m.programid)

@@ -253,7 +253,7 @@ namespace BELRITEC.Tests
             Form f = Open("CR202");
             Click(f, "btn_New");
             Pick<PopupSearch>("AOI1", () => Click(f, "btn_Process"));
-            C<Control>(f, "tb_EquipmentCode").Text = "EQ1";
+            C<Control>(f, "tb_EquipmentCode").Text = "E1";
             C<Control>(f, "tb_EquipmentName").Text = "AOI 설비";
             C<KryptonComboBox>(f, "cbo_EquipType").SelectedIndex = 1;
             C<Control>(f, "tb_FolderShared").Text = "Share";
@@ -265,7 +265,7 @@ namespace BELRITEC.Tests
 
             C<Control>(f, "tb_FolderBackup").Text = "Backup";
             Click(f, "btn_Save");
-            Assert.Equal("AOI1|EQ1|AOI 설비|1|txt|_||0|1|2|3|4|5|Share|Backup|,|0|1|2|3|4|5|6", string.Join("|", Support.Sql(
+            Assert.Equal("AOI1|E1|AOI 설비|1|txt|_||0|1|2|3|4|5|Share|Backup|,|0|1|2|3|4|5|6", string.Join("|", Support.Sql(
                 @"SELECT processcode, equipmentcode, equipmentname, equipmenttype, fileextension, filenamedelimeter, lotheader, filepointmodelcode,
                   filepointlotnumber, filepointinspector, filepointerrorallow, filepointinspecttimes, filepointside, foldershared, folderbackup,
                   datadelimeter, datapointlot, datapointpanel, datapointstrip, datapointpcscols, datapointpcsrows, datapointdefectcode,
@@ -287,15 +287,15 @@ namespace BELRITEC.Tests
         public void CR203SavesUpdatesAndDeletesAnEquipmentPc()
         {
             Support.Sql(@"INSERT INTO pts_process VALUES ('AOI1', 'AOI 검사', '1');
-                INSERT INTO pts_equipment (equipmentcode, processcode, equipmentname) VALUES ('EQ1', 'AOI1', 'AOI 설비')");
+                INSERT INTO pts_equipment (equipmentcode, processcode, equipmentname) VALUES ('E1', 'AOI1', 'AOI 설비')");
             Form f = Open("CR203");
             Click(f, "btn_New");
-            C<KryptonComboBox>(f, "cbo_Equipment").SelectedValue = "EQ1";
+            C<KryptonComboBox>(f, "cbo_Equipment").SelectedValue = "E1";
             C<KryptonComboBox>(f, "cbo_Workcenter").SelectedValue = "W2";
             C<Control>(f, "tb_ComputerName").Text = "AOIPC01";
             C<Control>(f, "tb_ComputerDescription").Text = "1호기";
             Click(f, "btn_Save");
-            Assert.Equal("EQ1|1호기|W2|1", string.Join("|", Support.Sql("SELECT equipmentcode, computerdescription, workcentercode, isused FROM pts_computer WHERE computername = 'AOIPC01'").Rows[0].ItemArray));
+            Assert.Equal("E1|1호기|W2|1", string.Join("|", Support.Sql("SELECT equipmentcode, computerdescription, workcentercode, isused FROM pts_computer WHERE computername = 'AOIPC01'").Rows[0].ItemArray));
             Assert.Equal("W2", C<KryptonComboBox>(f, "cbo_Workcenter").SelectedValue);
 
             Click(f, "btn_Update");
