@@ -265,3 +265,9 @@ CREATE TABLE pts_lotprocess (
     workdate       timestamp NOT NULL DEFAULT now(),
     PRIMARY KEY (lotnumber, processcode, layercode)
 );
+-- Customers, from the plant's MES/ERP (another system: tests and tries insert them).
+CREATE SCHEMA IF NOT EXISTS mes;
+CREATE TABLE mes.customer (
+    customercode varchar(20) PRIMARY KEY,
+    customername varchar(100) NOT NULL DEFAULT ''
+);
