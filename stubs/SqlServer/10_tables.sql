@@ -271,3 +271,9 @@ CREATE TABLE mes.customer (
     customercode varchar(20) PRIMARY KEY,
     customername varchar(100) NOT NULL DEFAULT ''
 );
+-- Defects of interest per user (CR402_Popup; read by the IR screens' 관심불량 filter, @UserDefect/@UserID). Owner: i11.
+CREATE TABLE pts_userdefect (
+    userid     citext NOT NULL,
+    defectcode varchar(20) REFERENCES pts_defect ON DELETE CASCADE,
+    PRIMARY KEY (userid, defectcode)
+);

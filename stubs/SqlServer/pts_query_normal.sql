@@ -18,6 +18,35 @@ BEGIN
     WHEN 'gf_getreportingcomputer' THEN -- BG202-BG205 (Key1 computer name): its 4-character report flag (CR206)
         OPEN c FOR SELECT computername AS "ComputerName", reportingflag AS "ReportingFlag" FROM pts_reportingcomputer
                     WHERE upper(computername) = upper(pts_query_normal.key1);
+    WHEN 'gf_getmastercode' THEN    -- PopupSearch's lists and lot lookups, chosen by QueryFlag (Key2 = search text unless noted)
+        CASE queryflag
+        WHEN '1' THEN       -- Key2 lot: [0] lot, [1] its management code (MES)
+            OPEN c FOR SELECT lot_no AS "LotNumber", managementcode AS "ManagementCode" FROM mes.lotinfo
+                        WHERE lot_no = pts_query_normal.key2;
+        WHEN '5' THEN       -- management codes with their product (model) name
+            OPEN c FOR SELECT managementcode AS "ManagementCode", modelname AS "ProductName" FROM productspec ORDER BY managementcode;
+        WHEN '6' THEN       -- DEFECT_LIST: defect code, name
+            OPEN c FOR SELECT defectcode AS "DefectCode", defectname AS "DefectName" FROM pts_defect
+                        WHERE defectcode ILIKE '%' || pts_query_normal.key2 || '%' OR defectname ILIKE '%' || pts_query_normal.key2 || '%'
+                        ORDER BY defectcode;
+        WHEN '7' THEN       -- 202_Process (Key1 = search text): process code, name, flag
+            OPEN c FOR SELECT processcode AS "ProcessCode", processname AS "ProcessName", processflag AS "ProcessFlag" FROM pts_process
+                        WHERE processcode ILIKE '%' || pts_query_normal.key1 || '%' OR processname ILIKE '%' || pts_query_normal.key1 || '%'
+                        ORDER BY processcode;
+        WHEN '10' THEN      -- CUSTOMER_LIST: customer code, name
+            OPEN c FOR SELECT customercode AS "CustomerCode", customername AS "CustomerName" FROM mes.customer
+                        WHERE customercode ILIKE '%' || pts_query_normal.key2 || '%' OR customername ILIKE '%' || pts_query_normal.key2 || '%'
+                        ORDER BY customercode;
+        WHEN '11', '12' THEN    -- MANAGEMENT_FTP / MANAGEMENT_MAIL (Key1 customer or ''): customer code, name, management code, model
+            OPEN c FOR SELECT s.customercode AS "CustomerCode", coalesce(cu.customername, '') AS "CustomerName",
+                              s.managementcode AS "ManagementCode", s.modelname AS "ManagementName"
+                         FROM productspec s LEFT JOIN mes.customer cu ON cu.customercode = s.customercode
+                        WHERE (pts_query_normal.key1 = '' OR s.customercode = pts_query_normal.key1)
+                          AND s.managementcode ILIKE '%' || pts_query_normal.key2 || '%'
+                        ORDER BY s.managementcode;
+        ELSE
+            RAISE EXCEPTION 'pts_Query_Normal Gf_GetMasterCode: unknown QueryFlag %', queryflag;
+        END CASE;
     WHEN 'getstripdata' THEN    -- Key1 lot, Key2 process codes "'P1','P2'", Key3 n: the lot's strips done in at least n of them
         OPEN c FOR SELECT s.stripid AS "StripID", count(DISTINCT s.processcode)::int AS "ProcessCount" FROM pts_stripdone s
                     WHERE s.lotnumber = pts_query_normal.key1

@@ -176,6 +176,19 @@ namespace BELRITEC.Tests
             Form bg202 = Open("BG202");
             Search(bg202);
             Assert.Equal(new[] { Lot2 }, Lots(bg202));
+
+            // The lot popup lists the vendor's lots (LOT_LIST2); a double-click puts the lot into the search box.
+            string[] listed = null;
+            using (Support.OnForm<PopupSearch>(popup =>
+            {
+                listed = Lots(popup);
+                Click(popup, 0, "CellDoubleClick");
+            }))
+            {
+                Support.Find<KryptonButton>(bg202, "btn_LotFinder").PerformClick();
+            }
+            Assert.Equal(new[] { "M02" }, listed);
+            Assert.Equal(Lot2, Support.Find<Control>(bg202, "tb_Search").Text);
         }
 
         [Fact]
