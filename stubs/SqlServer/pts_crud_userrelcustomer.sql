@@ -29,8 +29,8 @@ BEGIN
         OPEN c FOR SELECT u.userid AS "UserID", u.customercode AS "CustomerCode" FROM pts_usercustomer u
                     WHERE u.userid = pts_crud_userrelcustomer.userid ORDER BY u.customercode;
     WHEN 'VENDOR_USER_DATE' THEN    -- BG202 for a vendor user: lots done in the period, of management codes of the user's customers
-        OPEN c FOR SELECT d.lotnumber AS "LotNumber", d.managementcode AS "ManagementCode",
-                          coalesce((SELECT i.managementcode FROM pts_lotinfo i WHERE i.lot_no = d.lotnumber AND i.managementcode <> d.managementcode), '') AS "ChgManagementCode"
+        OPEN c FOR SELECT d.lotnumber AS "Lot No", d.managementcode AS "관리번호",
+                          coalesce((SELECT i.managementcode FROM pts_lotinfo i WHERE i.lot_no = d.lotnumber AND i.managementcode <> d.managementcode), '') AS "Chg 관리번호"
                      FROM (SELECT s.lotnumber, max(s.managementcode) AS managementcode FROM pts_stripdone s
                             WHERE s.lotnumber LIKE pts_crud_userrelcustomer.lotnumber || '%'
                               AND s.workdate >= coalesce(nullif(pts_crud_userrelcustomer.fromdate, '')::timestamp, '-infinity')

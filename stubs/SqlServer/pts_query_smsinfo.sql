@@ -12,8 +12,8 @@ DECLARE
 BEGIN
     CASE lower(queryid)
     WHEN 'inspectdonelotbydate', 'inspectdonelotbyflag' THEN    -- lots with strips done in the period (ByFlag: a strip not yet sent by data link JobClass)
-        OPEN c FOR SELECT d.lotnumber AS "LotNumber", d.managementcode AS "ManagementCode",
-                          coalesce((SELECT i.managementcode FROM pts_lotinfo i WHERE i.lot_no = d.lotnumber AND i.managementcode <> d.managementcode), '') AS "ChgManagementCode"
+        OPEN c FOR SELECT d.lotnumber AS "Lot No", d.managementcode AS "관리번호",
+                          coalesce((SELECT i.managementcode FROM pts_lotinfo i WHERE i.lot_no = d.lotnumber AND i.managementcode <> d.managementcode), '') AS "Chg 관리번호"
                      FROM (SELECT s.lotnumber, max(s.managementcode) AS managementcode FROM pts_stripdone s
                             WHERE s.lotnumber LIKE pts_query_smsinfo.lotnumber || '%'
                               AND s.workdate >= coalesce(nullif(pts_query_smsinfo.fromdate, '')::timestamp, '-infinity')
@@ -33,7 +33,7 @@ BEGIN
                     WHERE s.lotnumber = pts_query_smsinfo.lotnumber AND p.processflag <> '0'
                     GROUP BY s.lotnumber, s.stripid ORDER BY s.stripid;
     WHEN 'aoibcldata' THEN    -- the lot's defective cells of the inspection processes, one row per strip cell
-        OPEN c FOR SELECT coalesce(max(s.panelid), '') AS "PanelID", b.stripid AS "StripID", b.pcscol AS "Col", b.pcsrow AS "Row"
+        OPEN c FOR SELECT coalesce(max(s.panelid), '') AS "Panel ID", b.stripid AS "Strip ID", b.pcscol AS "Col", b.pcsrow AS "Row"
                      FROM pts_bcldata b JOIN pts_process p ON p.processcode = b.processcode
                      LEFT JOIN pts_stripdone s ON s.stripid = b.stripid AND s.processcode = b.processcode AND s.layercode = b.layercode
                     WHERE b.lotnumber = pts_query_smsinfo.lotnumber AND p.processflag <> '0'
