@@ -1,12 +1,13 @@
 -- PTS_CRUD_UserRelCustomer: customers per user (CR103), chosen by QueryID. CHECK_USERID: the user (ID, name) or no row;
 -- NOTEXIST_LIST / EXIST_LIST: customers (mes.customer) not yet / already assigned; CREATE / DELETE: assign / unassign
--- the customers of ParamList "C1;C2;" (returns the rows changed).
+-- the customers of ParamList "C1;C2;" (reports the rows changed through tds.rowcount, see 00_schema.sql).
 CREATE OR REPLACE FUNCTION pts_crud_userrelcustomer(queryid text, userid text DEFAULT '', creator text DEFAULT '', paramlist text DEFAULT '',
     lotnumber text DEFAULT '', fromdate text DEFAULT '', todate text DEFAULT '', managementcode text DEFAULT '')
 RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
 #variable_conflict use_column
 DECLARE
     c refcursor;
+    n int;
 BEGIN
     CASE upper(queryid)
     WHEN 'CHECK_USERID' THEN
@@ -21,9 +22,13 @@ BEGIN
         INSERT INTO pts_usercustomer (userid, customercode, creator)
         SELECT pts_crud_userrelcustomer.userid, p, creator FROM unnest(string_to_array(paramlist, ';')) p WHERE p <> ''
         ON CONFLICT DO NOTHING;
+        GET DIAGNOSTICS n = ROW_COUNT;
+        PERFORM set_config('tds.rowcount', n::text, true);
         RETURN;
     WHEN 'DELETE' THEN
         DELETE FROM pts_usercustomer WHERE userid = pts_crud_userrelcustomer.userid AND customercode = ANY (string_to_array(paramlist, ';'));
+        GET DIAGNOSTICS n = ROW_COUNT;
+        PERFORM set_config('tds.rowcount', n::text, true);
         RETURN;
     WHEN 'CHECK_VENDOR_USERID' THEN     -- BG202: a row per customer of the user (a vendor user), none for a plant user
         OPEN c FOR SELECT u.userid AS "UserID", u.customercode AS "CustomerCode" FROM pts_usercustomer u
