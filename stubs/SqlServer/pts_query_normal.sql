@@ -35,6 +35,9 @@ BEGIN
             OPEN c FOR SELECT processcode AS "ProcessCode", processname AS "ProcessName", processflag AS "ProcessFlag" FROM pts_process
                         WHERE processcode ILIKE pts_query_normal.key1 || '%' ORDER BY processcode;
         END IF;
+    WHEN 'gf_getreportingcomputer' THEN -- BG202-BG205 (Key1 computer name): its 4-character report flag (CR206)
+        OPEN c FOR SELECT computername AS "ComputerName", reportingflag AS "ReportingFlag" FROM pts_reportingcomputer
+                    WHERE upper(computername) = upper(pts_query_normal.key1);
     WHEN 'gf_getmastercode' THEN    -- PopupSearch's lists and lot lookups, chosen by QueryFlag (Key2 = search text unless noted)
         CASE queryflag
         WHEN '1' THEN       -- Key2 lot: [0] lot, [1] its management code (MES)
@@ -64,9 +67,12 @@ BEGIN
         ELSE
             RAISE EXCEPTION 'pts_Query_Normal Gf_GetMasterCode: unknown QueryFlag %', queryflag;
         END CASE;
-    WHEN 'gf_getreportingcomputer' THEN -- BG202-BG205 (Key1 computer name): its 4-character report flag (CR206)
-        OPEN c FOR SELECT computername AS "ComputerName", reportingflag AS "ReportingFlag" FROM pts_reportingcomputer
-                    WHERE upper(computername) = upper(pts_query_normal.key1);
+    WHEN 'getstripdata' THEN    -- Key1 lot, Key2 process codes "'P1','P2'", Key3 n: the lot's strips done in at least n of them
+        OPEN c FOR SELECT s.stripid AS "StripID", count(DISTINCT s.processcode)::int AS "ProcessCount" FROM pts_stripdone s
+                    WHERE s.lotnumber = pts_query_normal.key1
+                      AND s.processcode IN (SELECT trim(replace(k, '''', '')) FROM unnest(string_to_array(pts_query_normal.key2, ',')) k)
+                    GROUP BY s.stripid HAVING count(DISTINCT s.processcode) >= coalesce(nullif(trim(pts_query_normal.key3), ''), '0')::int
+                    ORDER BY s.stripid;
     ELSE
         RAISE EXCEPTION 'pts_Query_Normal: unknown QueryID %', queryid;
     END CASE;
