@@ -30,6 +30,7 @@ namespace BELRITEC.BG
         private string Ls_Date = string.Empty;
 
         private string Ls_LblCaption = string.Empty;
+        private string QueryID = string.Empty;
 
         /// <summary>
         /// Set by Stop and by SetCommand(false). Cleared when ExportFiles starts and by

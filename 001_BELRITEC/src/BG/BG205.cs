@@ -65,6 +65,7 @@ namespace BELRITEC.BG
         private string Ls_ReportFlag = string.Empty;
         private string Ls_Date = string.Empty;
         private string Ls_LblCaption = string.Empty;
+        private string Query = string.Empty;
         private Common.MainPTS.ManagementSize TMP_SIZE;
         private bool Lb_Edit;
         /// <summary>
