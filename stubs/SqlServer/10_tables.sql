@@ -53,22 +53,53 @@ CREATE TABLE pts_processdefect (
     PRIMARY KEY (processcode, defectcode)
 );
 
--- Spec per management code.
+-- replaces the pts_sizeinfo of main
+-- Spec (size) per management code, written by CR301 (pts_CRUD_SizeInfo2: approve = C sets allowflag '1',
+-- cancel approval = U sets '0'). BG/IR read the approved rows (pts_Query_SizeInfo Gf_GetManagementSize2);
+-- customer, model, special name and layup code come from ProductSpec (MES) by managementcode.
+-- Stored "no mold gate" is 9 (0-3 = top/left/bottom/right), "no strip arrangement" 99; direction 0-15.
 CREATE TABLE pts_sizeinfo (
-    managementcode  varchar(30) PRIMARY KEY,
-    positionbarcode int NOT NULL DEFAULT 0,
-    panelviewtype   varchar(10) NOT NULL DEFAULT 'CAM'
+    managementcode    varchar(30) PRIMARY KEY,
+    positionbarcode   int NOT NULL DEFAULT 0,
+    panelviewtype     varchar(10) NOT NULL DEFAULT 'CAM',
+    countpanelperlot  int NOT NULL DEFAULT 0,
+    stripcols         int NOT NULL DEFAULT 0,
+    striprows         int NOT NULL DEFAULT 0,
+    blockcols         int NOT NULL DEFAULT 0,
+    blockrows         int NOT NULL DEFAULT 0,
+    pcscols           int NOT NULL DEFAULT 0,
+    pcsrows           int NOT NULL DEFAULT 0,
+    scalepcswidth     int NOT NULL DEFAULT 0,
+    scalepcsheight    int NOT NULL DEFAULT 0,
+    allowerror        float NOT NULL DEFAULT 0,
+    allowerror_sample float NOT NULL DEFAULT 0,
+    direction         int NOT NULL DEFAULT 0,
+    resultext         varchar(20) NOT NULL DEFAULT '',
+    resulttype        int NOT NULL DEFAULT 0,
+    sidno             varchar(30) NOT NULL DEFAULT '',
+    striparrange      int NOT NULL DEFAULT 99,
+    allowflag         varchar(1) NOT NULL DEFAULT '1',   -- '1' approved, '0' approval cancelled
+    createdate        varchar(30) NOT NULL DEFAULT '',
+    userid            varchar(20) NOT NULL DEFAULT '',   -- who approved (or saved) it
+    regdate           timestamp NOT NULL DEFAULT now()
 );
 
--- A lot's gathered result per process.
+-- replaces the pts_lotprocess of main. Gathering history: one row per lot, process and layer, written by
+-- BG201 (pts_Set_BCLData) on each gathered file; initpcscount/sampleflag are the MES ORIGINALPNL/OrderType.
 CREATE TABLE pts_lotprocess (
-    lotnumber     varchar(30),
-    processcode   varchar(20) REFERENCES pts_process,
-    equipmentcode varchar(20) NOT NULL DEFAULT '',
-    computername  varchar(50) NOT NULL DEFAULT '',
-    workid        varchar(20) NOT NULL DEFAULT '',
-    workdate      timestamp NOT NULL DEFAULT now(),
-    PRIMARY KEY (lotnumber, processcode)
+    lotnumber      varchar(30),
+    processcode    varchar(20) REFERENCES pts_process,
+    layercode      varchar(20) NOT NULL DEFAULT '',
+    managementcode varchar(30) NOT NULL DEFAULT '',
+    processflag    int NOT NULL DEFAULT 0,
+    equipmentcode  varchar(20) NOT NULL DEFAULT '',
+    computername   varchar(50) NOT NULL DEFAULT '',
+    fileside       varchar(1) NOT NULL DEFAULT '',
+    initpcscount   varchar(30) NOT NULL DEFAULT '',
+    sampleflag     varchar(10) NOT NULL DEFAULT '',
+    workid         varchar(20) NOT NULL DEFAULT '',
+    workdate       timestamp NOT NULL DEFAULT now(),
+    PRIMARY KEY (lotnumber, processcode, layercode)
 );
 
 CREATE TABLE pts_lotclearhistory (
@@ -87,3 +118,143 @@ CREATE TABLE mes.lotinfo (
     managementcode varchar(30) NOT NULL DEFAULT ''
 );
 CREATE TABLE pts_lotinfo (LIKE mes.lotinfo INCLUDING ALL);
+
+-- Management codes of the MES (another system writes them; tests insert rows). CR301 sends
+-- `SELECT * FROM ProductSpec WHERE ManagementCode = '...'` as is; unapproved codes are the ProductSpec rows
+-- (or the cancelled pts_sizeinfo rows). positionbarcode 9 = no mold gate, striparrange 99 = none.
+CREATE TABLE productspec (
+    managementcode   varchar(30) PRIMARY KEY,
+    modelname        varchar(100) NOT NULL DEFAULT '',
+    customercode     varchar(20) NOT NULL DEFAULT '',
+    specialname      varchar(100) NOT NULL DEFAULT '',
+    layupcode        varchar(30) NOT NULL DEFAULT '',
+    countpanelperlot int NOT NULL DEFAULT 0,
+    stripcols        int NOT NULL DEFAULT 0,
+    striprows        int NOT NULL DEFAULT 0,
+    blockcols        int NOT NULL DEFAULT 0,
+    blockrows        int NOT NULL DEFAULT 0,
+    pcscols          int NOT NULL DEFAULT 0,
+    pcsrows          int NOT NULL DEFAULT 0,
+    scalepcswidth    int NOT NULL DEFAULT 0,
+    scalepcsheight   int NOT NULL DEFAULT 0,
+    allowerror       float NOT NULL DEFAULT 0,
+    positionbarcode  int NOT NULL DEFAULT 9,
+    sidno            varchar(30) NOT NULL DEFAULT '',
+    striparrange     int NOT NULL DEFAULT 99,
+    panelviewtype    varchar(10) NOT NULL DEFAULT 'CAM',
+    createdate       timestamp NOT NULL DEFAULT now()
+);
+
+-- The processes a management code goes through (CR301 ticks them; pts_Query_SizeInfo GetManagementProcess).
+CREATE TABLE pts_managementprocess (
+    managementcode varchar(30) NOT NULL,
+    processcode    varchar(20) NOT NULL,
+    PRIMARY KEY (managementcode, processcode)
+);
+
+-- Customers, from the plant's MES/ERP (another system: tests and tries insert them).
+CREATE SCHEMA IF NOT EXISTS mes;
+CREATE TABLE mes.customer (
+    customercode varchar(20) PRIMARY KEY,
+    customername varchar(100) NOT NULL DEFAULT ''
+);
+
+-- Customer data type per customer (CR303 PTS_CRUD_CustomerDataType): '0' Default, '1' Quavilor, '2' Evvador.
+-- BG204/BG205 read it by management code (GetCustomerDataTypeFromManagement -> ProductSpec.customercode),
+-- MainPTS.GetLotNumberInfo by customer (CustomerViewCode). No row = '0'. Customers from mes.customer.
+CREATE TABLE pts_customerdatatype (
+    customercode     varchar(20) PRIMARY KEY,
+    customerdatatype varchar(1) NOT NULL DEFAULT '0',
+    regdate          timestamp NOT NULL DEFAULT now()
+);
+
+-- Done strips (BG201 pts_Set_BCLData @DONE_DATA "StripID,PanelNo,StripNo,PanelID;"): one row per strip,
+-- process and layer that an equipment inspected; a strip of a process without a pts_bcldata row is good.
+-- reportflag: BG202/BG203/BG204-205 data links set character @ReportFlag+1 ('0' -> 1st, '1' -> 2nd,
+-- '2' -> 3rd) to '1' through pts_Set_ReportingFlag.
+CREATE TABLE pts_stripdone (
+    stripid        varchar(40),
+    processcode    varchar(20) REFERENCES pts_process,
+    layercode      varchar(20) NOT NULL DEFAULT '',
+    lotnumber      varchar(30) NOT NULL,
+    managementcode varchar(30) NOT NULL DEFAULT '',
+    panelno        int NOT NULL DEFAULT 0,
+    stripno        int NOT NULL DEFAULT 0,
+    panelid        varchar(40) NOT NULL DEFAULT '',
+    processflag    int NOT NULL DEFAULT 0,
+    equipmentcode  varchar(20) NOT NULL DEFAULT '',
+    computername   varchar(50) NOT NULL DEFAULT '',
+    fileside       varchar(1) NOT NULL DEFAULT '',
+    reportflag     varchar(3) NOT NULL DEFAULT '000',
+    workid         varchar(20) NOT NULL DEFAULT '',
+    workdate       timestamp NOT NULL DEFAULT now(),
+    PRIMARY KEY (stripid, processcode, layercode)
+);
+CREATE INDEX pts_stripdone_lot ON pts_stripdone (lotnumber);
+
+-- BCL data: the defects per strip cell that BG201 gathers (pts_Set_BCLData @BCL_DATA
+-- "StripID,PCSCol,PCSRow,DefectCode,DefectSide,OriginCol,OriginRow;"); IR301 edits them (pts_EditBCLData).
+-- Panel/strip numbers of a strip: pts_stripdone. Defect name: pts_defect.
+CREATE TABLE pts_bcldata (
+    stripid        varchar(40),
+    processcode    varchar(20) REFERENCES pts_process,
+    layercode      varchar(20) NOT NULL DEFAULT '',
+    defectside     varchar(1) NOT NULL DEFAULT 'T',
+    pcscol         int,
+    pcsrow         int,
+    origincol      int NOT NULL DEFAULT 0,
+    originrow      int NOT NULL DEFAULT 0,
+    defectcode     varchar(20) NOT NULL,
+    lotnumber      varchar(30) NOT NULL,
+    managementcode varchar(30) NOT NULL DEFAULT '',
+    processflag    int NOT NULL DEFAULT 0,
+    equipmentcode  varchar(20) NOT NULL DEFAULT '',
+    computername   varchar(50) NOT NULL DEFAULT '',
+    workid         varchar(20) NOT NULL DEFAULT '',
+    workdate       timestamp NOT NULL DEFAULT now(),
+    PRIMARY KEY (stripid, processcode, layercode, defectside, pcscol, pcsrow)
+);
+CREATE INDEX pts_bcldata_lot ON pts_bcldata (lotnumber);
+
+-- Data-link PCs (CR206 pts_CRUD_DAQInfo @REPORTFLAG): reportingflag is 4 characters '0'/'1':
+-- [0] SKIP DATA (BG202), [1] for customer (BG204/BG205), [2] STRIP MARKING (BG203), [3] INK MARKING.
+-- Read by pts_Query_Normal Gf_GetReportingComputer (column "ReportingFlag").
+CREATE TABLE pts_reportingcomputer (
+    computername  varchar(50) PRIMARY KEY,
+    reportingflag varchar(4) NOT NULL DEFAULT '0000',
+    regdate       timestamp NOT NULL DEFAULT now()
+);
+
+-- SAP (Oracle) table SAPSR3.ZTSD0060: delivery lots per MES sub-lot, another system's rows (tests and tries
+-- insert them). BG204/BG205 read it through DBA.Oracle (stubs/Oracle runs the SQL text here, schema sapsr3):
+-- DELIVERYLOTID, CUSTOM_MATERIAL (SAP material code), ZTXT (customer text, BG205's zip name); type "2"
+-- exports set FLAG 'N' -> 'Y' with R_DATE yyyyMMdd, R_TIME HHmmss.
+CREATE SCHEMA IF NOT EXISTS sapsr3;
+CREATE TABLE sapsr3.ztsd0060 (
+    lotid           varchar(30) NOT NULL,
+    deliverylotid   varchar(30) NOT NULL DEFAULT '',
+    custom_material varchar(40) NOT NULL DEFAULT '',
+    ztxt            varchar(100) NOT NULL DEFAULT '',
+    flag            varchar(1) NOT NULL DEFAULT 'N',
+    r_date          varchar(8) NOT NULL DEFAULT '',
+    r_time          varchar(6) NOT NULL DEFAULT '',
+    PRIMARY KEY (lotid, deliverylotid)
+);
+
+-- MES sub-lots (SIM lots) of a lot, another system's rows (tests and tries insert them): GET_SIM_LOT_NO
+-- (@LOT_NO) returns their LOTID, the key of SAP's SAPSR3.ZTSD0060 (BG204/BG205).
+CREATE SCHEMA IF NOT EXISTS mes;
+CREATE TABLE mes.simlot (
+    lot_no varchar(30) NOT NULL,
+    lotid  varchar(30) NOT NULL,
+    PRIMARY KEY (lot_no, lotid)
+);
+
+-- Map-file header template per customer (PTS_CRUD_CustomerHeader SELECT, read by BG204): HeaderContent with
+-- the placeholders @STRIP_ID, @UNIT_X, @UNIT_Y, @LOT_NO, @GOOD, @REJECT, @SAPCODE, @VenderName, @MAP_FILE.
+-- No screen writes it: tests and tries insert rows.
+CREATE TABLE pts_customerheader (
+    customercode  varchar(20) PRIMARY KEY,
+    headercontent text NOT NULL DEFAULT '',
+    regdate       timestamp NOT NULL DEFAULT now()
+);
