@@ -47,9 +47,13 @@ CREATE TABLE pts_defect (
     color      int
 );
 
+-- replaces the pts_processdefect of main: defects per process (CR401), with the defect's kind per process
+-- (DefectFlag '0' general, '2' external-inspection defect, '3' other) and its hot key (0..10). Owner: i11.
 CREATE TABLE pts_processdefect (
     processcode varchar(20) REFERENCES pts_process ON DELETE CASCADE,
     defectcode  varchar(20) REFERENCES pts_defect ON DELETE CASCADE,
+    defectflag  varchar(1) NOT NULL DEFAULT '0',
+    hotkey      int NOT NULL DEFAULT 0,
     PRIMARY KEY (processcode, defectcode)
 );
 
@@ -257,4 +261,51 @@ CREATE TABLE pts_customerheader (
     customercode  varchar(20) PRIMARY KEY,
     headercontent text NOT NULL DEFAULT '',
     regdate       timestamp NOT NULL DEFAULT now()
+);
+
+-- Equipment groups (CR202 pts_CRUD_EquipInfo): the process they serve, the shared/backup/index folders
+-- of their result files and the file-name and data parser layouts (positions are 0-based field indexes).
+-- equipmenttype: 0 Normal, 1 Laser, 2 Sorting, 3 Customer. Read by BG201 through pts_Query_DAQInfo
+-- Gf_GetEquipmentInfo (columns 0-20 in MainPTS.GetEquipmentInfo's order).
+CREATE TABLE pts_equipment (
+    equipmentcode         varchar(20) PRIMARY KEY,
+    processcode           varchar(20) NOT NULL REFERENCES pts_process,
+    equipmentname         varchar(100) NOT NULL DEFAULT '',
+    equipmenttype         int NOT NULL DEFAULT 0,
+    fileextension         varchar(20) NOT NULL DEFAULT '',
+    filenamedelimeter     varchar(10) NOT NULL DEFAULT '',
+    lotheader             varchar(20) NOT NULL DEFAULT '',
+    filepointmodelcode    int NOT NULL DEFAULT 0,
+    filepointlotnumber    int NOT NULL DEFAULT 0,
+    filepointinspector    int NOT NULL DEFAULT 0,
+    filepointerrorallow   int NOT NULL DEFAULT 0,
+    filepointinspecttimes int NOT NULL DEFAULT 0,
+    filepointside         int NOT NULL DEFAULT 0,
+    foldershared          varchar(200) NOT NULL DEFAULT '',
+    folderbackup          varchar(200) NOT NULL DEFAULT '',
+    folderindex           varchar(200) NOT NULL DEFAULT '',
+    datadelimeter         varchar(10) NOT NULL DEFAULT '',
+    datapointlot          int NOT NULL DEFAULT 0,
+    datapointpanel        int NOT NULL DEFAULT 0,
+    datapointstrip        int NOT NULL DEFAULT 0,
+    datapointpcscols      int NOT NULL DEFAULT 0,
+    datapointpcsrows      int NOT NULL DEFAULT 0,
+    datapointdefectcode   int NOT NULL DEFAULT 0,
+    datapointdefectside   int NOT NULL DEFAULT 0,
+    regdate               timestamp NOT NULL DEFAULT now()
+);
+
+-- Equipment PCs (CR203 pts_CRUD_DAQInfo): the PC whose shared folder holds an equipment group's result
+-- files (\\computername\foldershared\folderindex), its work centre (mes.workcenter) and whether it is in
+-- use ('1') or not ('0'). BG201 gathers from the PCs in use.
+CREATE TABLE pts_computer (
+    computername        varchar(50) PRIMARY KEY,
+    equipmentcode       varchar(20) NOT NULL REFERENCES pts_equipment,
+    computerdescription varchar(200) NOT NULL DEFAULT '',
+    computeraddress     varchar(100) NOT NULL DEFAULT '',
+    useraccount         varchar(50) NOT NULL DEFAULT '',
+    userpassword        varchar(50) NOT NULL DEFAULT '',
+    workcentercode      varchar(20) NOT NULL DEFAULT '',
+    isused              varchar(1) NOT NULL DEFAULT '1',
+    regdate             timestamp NOT NULL DEFAULT now()
 );

@@ -15,6 +15,15 @@ BEGIN
         OPEN c FOR SELECT l.processcode AS "ProcessCode", p.processname AS "ProcessName", l.workdate AS "WorkDate"
                      FROM pts_lotprocess l JOIN pts_process p ON p.processcode = l.processcode
                     WHERE l.lotnumber = pts_query_normal.key1 ORDER BY l.workdate;
+    WHEN 'gf_getreportingcomputer' THEN -- BG202-BG205 (Key1 computer name): its 4-character report flag (CR206)
+        OPEN c FOR SELECT computername AS "ComputerName", reportingflag AS "ReportingFlag" FROM pts_reportingcomputer
+                    WHERE upper(computername) = upper(pts_query_normal.key1);
+    WHEN 'getstripdata' THEN    -- Key1 lot, Key2 process codes "'P1','P2'", Key3 n: the lot's strips done in at least n of them
+        OPEN c FOR SELECT s.stripid AS "StripID", count(DISTINCT s.processcode)::int AS "ProcessCount" FROM pts_stripdone s
+                    WHERE s.lotnumber = pts_query_normal.key1
+                      AND s.processcode IN (SELECT trim(replace(k, '''', '')) FROM unnest(string_to_array(pts_query_normal.key2, ',')) k)
+                    GROUP BY s.stripid HAVING count(DISTINCT s.processcode) >= coalesce(nullif(trim(pts_query_normal.key3), ''), '0')::int
+                    ORDER BY s.stripid;
     ELSE
         RAISE EXCEPTION 'pts_Query_Normal: unknown QueryID %', queryid;
     END CASE;

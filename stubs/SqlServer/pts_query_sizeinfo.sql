@@ -9,6 +9,24 @@ BEGIN
     WHEN 'registeredsize' THEN
         OPEN c FOR SELECT managementcode AS "ManagementCode", positionbarcode AS "PositionBarcode", panelviewtype AS "PanelViewType" FROM pts_sizeinfo
                     WHERE managementcode LIKE pts_query_sizeinfo.managementcode || '%' ORDER BY managementcode;
+    WHEN 'getprocesscode' THEN  -- the ITS processes with a tick column (MainPTS.GetProcessList(): CR301's process grid)
+        OPEN c FOR SELECT 0 AS "Select", processcode AS "ProcessCode", processname AS "ProcessName",
+                          CASE processflag WHEN '0' THEN 'Marking' WHEN '1' THEN 'AOI (O사)' WHEN '2' THEN 'AFVI' WHEN '3' THEN 'AOI' ELSE processflag END AS "ProcessFlag"
+                     FROM pts_process ORDER BY processcode;
+    WHEN 'getmanagementprocess' THEN    -- ManagementCode: its processes (MainPTS.GetProcessList(code))
+        OPEN c FOR SELECT processcode AS "ProcessCode" FROM pts_managementprocess
+                    WHERE managementcode = pts_query_sizeinfo.managementcode ORDER BY processcode;
+    WHEN 'gf_getmanagementsize2' THEN   -- ManagementCode: its approved size, columns 0-21 in MainPTS.GetManagementSizetInfo's order
+        OPEN c FOR SELECT s.positionbarcode AS "PositionMoldgate", s.countpanelperlot AS "CountPanelPerLot", s.stripcols AS "StripCol",
+                          s.striprows AS "StripRow", s.blockcols AS "BlockCol", s.blockrows AS "BlockRow", s.pcscols AS "PCSCol",
+                          s.pcsrows AS "PCSRow", s.scalepcswidth AS "ScaleWidth", s.scalepcsheight AS "ScaleHeight",
+                          s.allowerror AS "AllowError", s.allowerror_sample AS "AllowError_Sample", s.direction AS "Direction",
+                          s.resultext AS "ResultExt", coalesce(p.customercode, '') AS "CustomerCode",
+                          coalesce(p.specialname, '') AS "SpecialName", s.resulttype AS "ResultType", s.sidno AS "SidNo",
+                          coalesce(p.layupcode, '') AS "LayupCode", coalesce(p.modelname, '') AS "ModelName",
+                          s.striparrange AS "StripArrange", s.panelviewtype AS "PanelViewType"
+                     FROM pts_sizeinfo s LEFT JOIN productspec p ON p.managementcode = s.managementcode
+                    WHERE s.managementcode = pts_query_sizeinfo.managementcode AND s.allowflag = '1';
     ELSE
         RAISE EXCEPTION 'pts_Query_SizeInfo: unknown QueryID %', queryid;
     END CASE;

@@ -1366,6 +1366,8 @@ namespace BELRITEC.BG
                 // When the lot cannot be read, no file is written and Result stays error.
                 if (LM_LOT.IsOK)
                 {
+                    // The lot folder, where the type "2" reports and the ResultType 0/2 strip files go.
+                    Folderpath(string.Format(@"{0}{1}\{2}", Save_Path, LM_LOT.LotNumber.Substring(0, 5), LM_LOT.LotNumber.Trim()));
                     // Jobs other than 1 also write <lot>_Master.pmk in the lot's pmk folder,
                     // listing the collected strip IDs one per line.
                     if (Pi_CurJob != 1)
@@ -1743,10 +1745,8 @@ namespace BELRITEC.BG
                                                             if (!string.IsNullOrEmpty(TMP_DELIVERYLOTID))
                                                             {
                                                                 // Every delivery lot ID gets the same report text,
-                                                                // named with the model prefix plus that ID. This
-                                                                // branch creates no folders, so the group\lot folder
-                                                                // must already exist or the FileStream constructor
-                                                                // throws.
+                                                                // named with the model prefix plus that ID, in the
+                                                                // group\lot folder made when the lot was read.
                                                                 Ls_SaveFile = $@"{Save_Path.Trim()}{LM_LOT.LotNumber.Substring(0, 5)}\{LM_LOT.LotNumber.Trim()}\{TMP_EXTENSION}{TMP_DELIVERYLOTID.Trim()}.txt";
                                                                 if (System.IO.File.Exists(Ls_SaveFile))
                                                                 {
