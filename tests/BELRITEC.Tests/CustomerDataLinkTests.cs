@@ -164,6 +164,22 @@ namespace BELRITEC.Tests
         }
 
         [Fact]
+        public void BG205CarrierSampleLotReportsOnlyTheDeliveryLotsNotYetSent()
+        {
+            Support.Sql(@"INSERT INTO pts_customerdatatype (customercode, customerdatatype) VALUES ('C100', '2');
+                INSERT INTO sapsr3.ztsd0060 (lotid, deliverylotid, flag, r_date) VALUES ('SIM001', 'DL001', 'Y', '20200101'), ('SIM001', 'DL002', 'N', '');");
+            Form form = Open("BG205");
+            Search(form);
+            DoubleClickRow(Support.Find<FpSpread>(form, "spd_List"), 0);
+
+            Assert.Equal("정상적으로 처리 하였습니다.", boxes.Texts.Single().Trim());
+            Assert.Equal(new[] { "MODELADL002.txt" }, Directory.GetFiles(LotFolder).Select(Path.GetFileName));
+            Assert.StartsWith("[Original Value]\r\nX axis number=3", File.ReadAllText(Path.Combine(LotFolder, "MODELADL002.txt")));
+            Assert.Equal(new[] { "DL001:Y:20200101", "DL002:Y:" + DateTime.Now.ToString("yyyyMMdd") },
+                Support.Sql("SELECT deliverylotid, flag, r_date FROM sapsr3.ztsd0060 ORDER BY deliverylotid").Rows.Cast<DataRow>().Select(r => r[0] + ":" + r[1] + ":" + r[2]));
+        }
+
+        [Fact]
         public void ExportsRefuseWithoutOracleSettingsOrSapRowsAndOnAnUnregisteredPC()
         {
             Support.Sql("INSERT INTO pts_customerdatatype (customercode, customerdatatype) VALUES ('C100', '2')");
