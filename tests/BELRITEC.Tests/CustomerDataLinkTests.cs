@@ -129,7 +129,9 @@ namespace BELRITEC.Tests
         {
             Support.Sql(@"INSERT INTO sapsr3.ztsd0060 (lotid, deliverylotid, custom_material) VALUES ('SIM001', 'DL001', 'MAT-77');
                 INSERT INTO pts_customerheader (customercode, headercontent)
-                     VALUES ('C100', 'LOT=@LOT_NO STRIP=@STRIP_ID SAP=@SAPCODE X=@UNIT_X Y=@UNIT_Y GOOD=@GOOD NG=@REJECT' || chr(13) || chr(10) || '@MAP_FILE');");
+                     VALUES ('C100', 'LOT=@LOT_NO STRIP=@STRIP_ID SAP=@SAPCODE X=@UNIT_X Y=@UNIT_Y GOOD=@GOOD NG=@REJECT' || chr(13) || chr(10) || '@MAP_FILE');
+                INSERT INTO pts_lotprocess (lotnumber, processcode, managementcode) VALUES ('FGHIJ1234567', 'P1', 'MG-1');
+                INSERT INTO pts_stripdone (stripid, processcode, lotnumber, managementcode) VALUES ('FGHIJ1234567S01', 'P1', 'FGHIJ1234567', 'MG-1');");
             Form form = Open("BG204");
             Support.Find<KryptonButton>(form, "btn_Start").PerformClick();
 
@@ -138,6 +140,8 @@ namespace BELRITEC.Tests
             Assert.StartsWith("LOT=" + Lot + " STRIP=" + Lot + "S01 SAP=MAT-77 X=3 Y=2 GOOD=5 NG=1\r\n", map);
             Assert.Contains("101", map);
             Assert.True(File.Exists(Path.Combine(LotFolder, Lot + "_" + Lot + "S02.map")));
+            // The next lot of the run has no SAP rows: no material code.
+            Assert.StartsWith("LOT=FGHIJ1234567 STRIP=FGHIJ1234567S01 SAP= X=3", File.ReadAllText(Path.Combine(output, "FGHIJ", "FGHIJ1234567", "FGHIJ1234567_FGHIJ1234567S01.map")));
             Assert.Equal("010", Support.Sql("SELECT DISTINCT reportflag FROM pts_stripdone").Rows.Cast<DataRow>().Single()[0]);
         }
 

@@ -2685,8 +2685,8 @@ namespace BELRITEC.BG
                                         }
                                         Ls_Formt_RowData = Ls_Formt_RowData.Replace("@GOOD", Convert.ToString(Pass_Count));
                                         Ls_Formt_RowData = Ls_Formt_RowData.Replace("@REJECT", Convert.ToString(Fail_Count));
-                                        // SAPCODE comes from getSapCode. If that call found
-                                        // nothing, the field keeps whatever value it had before.
+                                        // SAPCODE comes from getSapCode, empty when it found
+                                        // nothing.
                                         Ls_Formt_RowData = Ls_Formt_RowData.Replace("@SAPCODE", LM_LOT.SAPCODE);
                                         Ls_Formt_RowData = Ls_Formt_RowData.Replace("@VenderName", "SampleVendor");
                                         Ls_Formt_RowData = Ls_Formt_RowData.Replace("@MAP_FILE", Map_File);
@@ -2734,6 +2734,8 @@ namespace BELRITEC.BG
             try
             {
                 SqlParameter[] parameters = null;
+                // A lot without SAP rows has no material code (not the previous lot's).
+                LM_LOT.SAPCODE = string.Empty;
 
                 QueryID = "GET_SIM_LOT_NO";
                 parameters = new SqlParameter[1];
