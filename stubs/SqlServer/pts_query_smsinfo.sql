@@ -9,8 +9,8 @@ DECLARE
 BEGIN
     CASE lower(queryid)
     WHEN 'inspectdonelotbydate', 'inspectdonelotbyflag' THEN    -- lots with strips done in the period (ByFlag: a strip not yet sent by data link JobClass)
-        OPEN c FOR SELECT d.lotnumber AS "LotNumber", d.managementcode AS "ManagementCode",
-                          coalesce((SELECT i.managementcode FROM pts_lotinfo i WHERE i.lot_no = d.lotnumber AND i.managementcode <> d.managementcode), '') AS "ChgManagementCode"
+        OPEN c FOR SELECT d.lotnumber AS "Lot No", d.managementcode AS "관리번호",
+                          coalesce((SELECT i.managementcode FROM pts_lotinfo i WHERE i.lot_no = d.lotnumber AND i.managementcode <> d.managementcode), '') AS "Chg 관리번호"
                      FROM (SELECT s.lotnumber, max(s.managementcode) AS managementcode FROM pts_stripdone s
                             WHERE s.lotnumber LIKE pts_query_smsinfo.lotnumber || '%'
                               AND s.workdate >= coalesce(nullif(pts_query_smsinfo.fromdate, '')::timestamp, '-infinity')
