@@ -15,6 +15,51 @@ BEGIN
         OPEN c FOR SELECT l.processcode AS "ProcessCode", p.processname AS "ProcessName", l.workdate AS "WorkDate"
                      FROM pts_lotprocess l JOIN pts_process p ON p.processcode = l.processcode
                     WHERE l.lotnumber = pts_query_normal.key1 ORDER BY l.workdate;
+    WHEN 'gf_getmastercode' THEN    -- PopupSearch's lists and lot lookups, chosen by QueryFlag (Key2 = search text unless noted)
+        CASE queryflag
+        WHEN '1' THEN       -- Key2 lot: [0] lot, [1] its management code (MES)
+            OPEN c FOR SELECT lot_no AS "LotNumber", managementcode AS "ManagementCode" FROM mes.lotinfo
+                        WHERE lot_no = pts_query_normal.key2;
+        WHEN '5' THEN       -- management codes with their product (model) name
+            OPEN c FOR SELECT managementcode AS "ManagementCode", modelname AS "ProductName" FROM productspec ORDER BY managementcode;
+        WHEN '6' THEN       -- DEFECT_LIST: defect code, name
+            OPEN c FOR SELECT defectcode AS "DefectCode", defectname AS "DefectName" FROM pts_defect
+                        WHERE defectcode ILIKE '%' || pts_query_normal.key2 || '%' OR defectname ILIKE '%' || pts_query_normal.key2 || '%'
+                        ORDER BY defectcode;
+        WHEN '7' THEN       -- 202_Process (Key1 = search text): process code, name, flag
+            OPEN c FOR SELECT processcode AS "ProcessCode", processname AS "ProcessName", processflag AS "ProcessFlag" FROM pts_process
+                        WHERE processcode ILIKE '%' || pts_query_normal.key1 || '%' OR processname ILIKE '%' || pts_query_normal.key1 || '%'
+                        ORDER BY processcode;
+        WHEN '10' THEN      -- CUSTOMER_LIST: customer code, name
+            OPEN c FOR SELECT customercode AS "CustomerCode", customername AS "CustomerName" FROM mes.customer
+                        WHERE customercode ILIKE '%' || pts_query_normal.key2 || '%' OR customername ILIKE '%' || pts_query_normal.key2 || '%'
+                        ORDER BY customercode;
+        WHEN '11', '12' THEN    -- MANAGEMENT_FTP / MANAGEMENT_MAIL (Key1 customer or ''): customer code, name, management code, model
+            OPEN c FOR SELECT s.customercode AS "CustomerCode", coalesce(cu.customername, '') AS "CustomerName",
+                              s.managementcode AS "ManagementCode", s.modelname AS "ManagementName"
+                         FROM productspec s LEFT JOIN mes.customer cu ON cu.customercode = s.customercode
+                        WHERE (pts_query_normal.key1 = '' OR s.customercode = pts_query_normal.key1)
+                          AND s.managementcode ILIKE '%' || pts_query_normal.key2 || '%'
+                        ORDER BY s.managementcode;
+        ELSE
+            RAISE EXCEPTION 'pts_Query_Normal Gf_GetMasterCode: unknown QueryFlag %', queryflag;
+        END CASE;
+    WHEN 'gf_getcustomerlist' THEN  -- customers for combos: CustomerCode, CustomerName
+        OPEN c FOR SELECT customercode AS "CustomerCode", customername AS "CustomerName" FROM mes.customer ORDER BY customercode;
+    WHEN 'gf_getequipmentlist' THEN -- CR203: equipment groups (CR202)
+        OPEN c FOR SELECT equipmentcode AS "EquipmentCode", equipmentname AS "EquipmentName" FROM pts_equipment ORDER BY equipmentcode;
+    WHEN 'gf_getuserinfo' THEN      -- PopupSearch "UserList", PopupSearchUser (Key2 = search text): user ID, name
+        OPEN c FOR SELECT userid AS "UserID", usernm AS "UserNM" FROM pts_user
+                    WHERE userid ILIKE '%' || pts_query_normal.key2 || '%' OR usernm ILIKE '%' || pts_query_normal.key2 || '%'
+                    ORDER BY userid;
+    WHEN 'changeeqpdefect' THEN     -- CR403 (Key1 = search text): equipment group, its name, its own defect code, plant defect code, name
+        OPEN c FOR SELECT a.equipmentcode AS "EquipmentCode", coalesce(e.equipmentname, '') AS "EquipmentName", a.aoidefectcode AS "AoiDefectCode",
+                          a.defectcode AS "DefectCode", d.defectname AS "DefectName"
+                     FROM pts_aoidefect a JOIN pts_defect d ON d.defectcode = a.defectcode
+                     LEFT JOIN pts_equipment e ON e.equipmentcode = a.equipmentcode
+                    WHERE a.equipmentcode ILIKE '%' || pts_query_normal.key1 || '%' OR a.aoidefectcode ILIKE '%' || pts_query_normal.key1 || '%'
+                       OR a.defectcode ILIKE '%' || pts_query_normal.key1 || '%'
+                    ORDER BY a.equipmentcode, a.aoidefectcode;
     ELSE
         RAISE EXCEPTION 'pts_Query_Normal: unknown QueryID %', queryid;
     END CASE;

@@ -10,6 +10,7 @@ namespace BELRITEC.CR
 {
     public partial class CR401 : BaseFormCR, ISearch, IPrint, IExcel
     {
+        private string sqlCmd;
         public CR401()
         {
             InitializeComponent();

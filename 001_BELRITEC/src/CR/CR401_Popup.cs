@@ -15,6 +15,7 @@ namespace BELRITEC.CR {
         private KryptonCheckBox chk_All2;
         private string Ms_ProcessCode = string.Empty;
         private bool Mb_Actived;
+        private string procedureID;
         private KryptonPanel kryptonPanel1;
         private KryptonPanel kryptonPanel5;
         private KryptonHeader kryptonHeader1;

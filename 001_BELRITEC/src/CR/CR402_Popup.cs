@@ -13,6 +13,7 @@ namespace BELRITEC.CR
     public partial class CR402_Popup : Base
     {
         private bool Mb_Actived = false;
+        private string strProgID;
         
         /// <summary>
         /// The user fields are read-only and the first search runs here. A query failure propagates

@@ -11,6 +11,7 @@ namespace BELRITEC.CR
 {
 	public partial class CR403 : BaseFormCR, ISearch, IPrint, IExcel
 	{
+		private string ProcedureName;
 		public CR403()
 		{
 			InitializeComponent();

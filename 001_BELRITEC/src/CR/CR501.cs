@@ -23,6 +23,7 @@ namespace BELRITEC.CR
         #region 변수 선언 / Dispose
 
         private System.ComponentModel.IContainer components = null;
+        private string Process;
 
         #endregion
 

@@ -13,6 +13,7 @@ namespace BELRITEC.CR
     {
         #region 디자이너
         private System.ComponentModel.IContainer components = null;
+        private string Ms_SQLName;
         protected KryptonGroupBox kryptonGroupBox1;
         private FpSpread spd_List;
         private SheetView spd_List_Sheet1;

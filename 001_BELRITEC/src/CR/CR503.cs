@@ -19,6 +19,7 @@ namespace BELRITEC.CR
         /// sets it, so it stays null until the first such click.
         /// </summary>
         private FarPoint.Win.Spread.FpSpread MainSpd;
+        private string _Sql;
 
         public CR503()
         {

@@ -18,6 +18,7 @@ namespace BELRITEC.CR
     public partial class CR504 : BaseFormCR, ISearch, IPrint, IExcel
     {
         #region "Definition"
+        private string spName;
         #endregion
 
         #region "Constructor"

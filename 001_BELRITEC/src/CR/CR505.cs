@@ -21,6 +21,7 @@ namespace BELRITEC.CR
     public class CR505 : BaseFormCR, ISearch, IPrint, IExcel
     {
         private IContainer components;
+        private string Procedure;
         protected KryptonLabel kryptonLabel1;
         protected uc_Text tb_Search2;
         private FarPoint.Win.Spread.FpSpread spd_List;
@@ -483,7 +484,7 @@ namespace BELRITEC.CR
                             // There is one slot per parameter assigned below, so the array length
                             // must match that count.
                             para = new SqlParameter[35];
-                            if (this.currStatus == BaseForm.CurrentStatus.New)
+                            if (this.currStatus == BaseForm.CurrentStatus.Insert)
                                 para[0] = new SqlParameter("@QueryID", (object)"INSERT_CUSTOMER2");
                             else if (this.currStatus == BaseForm.CurrentStatus.Update)
                                 para[0] = new SqlParameter("@QueryID", (object)"UPDATE_CUSTOMER_CS");

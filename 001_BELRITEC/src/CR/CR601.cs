@@ -23,6 +23,7 @@ namespace BELRITEC.CR
     /// </summary>
     public partial class CR601 : BaseFormCR
     {
+        private string sql;
         #region Init
 
         /// <summary>
