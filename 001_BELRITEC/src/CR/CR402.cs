@@ -16,6 +16,7 @@ namespace BELRITEC.CR
         public CR402()
         {
             Name = "CR402";
+            btn_User.Name = "btn_User";
             btn_User.Values.Text = "사용자 선택";
             btn_User.Location = new System.Drawing.Point(20, 60);
             btn_User.Size = new System.Drawing.Size(120, 30);
