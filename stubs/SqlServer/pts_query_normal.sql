@@ -73,6 +73,16 @@ BEGIN
                       AND s.processcode IN (SELECT trim(replace(k, '''', '')) FROM unnest(string_to_array(pts_query_normal.key2, ',')) k)
                     GROUP BY s.stripid HAVING count(DISTINCT s.processcode) >= coalesce(nullif(trim(pts_query_normal.key3), ''), '0')::int
                     ORDER BY s.stripid;
+    WHEN 'gf_getcustomerlist' THEN  -- customers for combos: CustomerCode, CustomerName
+        OPEN c FOR SELECT customercode AS "CustomerCode", customername AS "CustomerName" FROM mes.customer ORDER BY customercode;
+    WHEN 'changeeqpdefect' THEN     -- CR403 (Key1 = search text): equipment group, its name, its own defect code, plant defect code, name
+        OPEN c FOR SELECT a.equipmentcode AS "EquipmentCode", coalesce(e.equipmentname, '') AS "EquipmentName", a.aoidefectcode AS "AoiDefectCode",
+                          a.defectcode AS "DefectCode", d.defectname AS "DefectName"
+                     FROM pts_aoidefect a JOIN pts_defect d ON d.defectcode = a.defectcode
+                     LEFT JOIN pts_equipment e ON e.equipmentcode = a.equipmentcode
+                    WHERE a.equipmentcode ILIKE '%' || pts_query_normal.key1 || '%' OR a.aoidefectcode ILIKE '%' || pts_query_normal.key1 || '%'
+                       OR a.defectcode ILIKE '%' || pts_query_normal.key1 || '%'
+                    ORDER BY a.equipmentcode, a.aoidefectcode;
     ELSE
         RAISE EXCEPTION 'pts_Query_Normal: unknown QueryID %', queryid;
     END CASE;
