@@ -15,6 +15,7 @@ namespace BELRITEC.IR
     public partial class IR201 : BaseFormIR, ISearch, IPrint, IExcel
     {
         #region 변수
+        private string PS_ID;
         #endregion
 
         #region 화면 init

@@ -23,6 +23,7 @@ namespace BELRITEC.IR
         private LegendArea Legend;
         private PieSeries series1;
         private PiePlotArea pieArea;
+        private string Subpgm;
         /// <summary>
         /// This is the grid used by print and export. It is set only by a cell click on a data row
         /// of either list.

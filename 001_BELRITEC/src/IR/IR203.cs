@@ -14,6 +14,8 @@ namespace BELRITEC.IR
 {
     public partial class IR203 : BaseFormIR, ISearch, IPrint, IExcel
     {
+        private string Ms_ProcName;
+
         #region ▒▒ 화면 초기화 ▒▒
         /// <summary>
         /// Errors are shown in a message box instead of propagating, because GetData rethrows

@@ -21,6 +21,7 @@ namespace BELRITEC.IR
         #region 전역 변수 Global
 
         private int InnerPlate;
+        private string ProcedureName;
 
         private MainPTS.LotInfo Lot;
 

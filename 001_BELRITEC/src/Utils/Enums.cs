@@ -18,4 +18,10 @@ namespace Utils
             public enum spd_List { EquipmentCode = 0, ComputerName = 2, ComputerDescription = 3, WorkcenterCode = 7, IsUsed = 9 }
         }
     }
+
+    /// <summary>IR203 불량 Worst 목록 컬럼 위치</summary>
+    public static class Def
+    {
+        public enum Worst { Code = 0, Name = 1, Cnt = 2, Perc = 3 }
+    }
 }
