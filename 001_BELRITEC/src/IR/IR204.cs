@@ -178,27 +178,24 @@ namespace BELRITEC.IR
                         if (rb_Auth1.Checked == true)
                         {
                             numDay = Statics.DateDiff("d", dtp_FromDate.Value, dtp_ToDate.Value);
-                            if (numDay > 0)
+                            if (numDay >= 0)
                             {
                                 QueryID = "GetTrendByDay";
                             }
                             // numDay + 1 columns are added, so the start period always gets a
-                            // column; a negative numDay adds none. QueryID is assigned only when
-                            // numDay is above 0.
+                            // column; a negative numDay adds none.
                             for (int i = 0; i <= numDay; i++)
                             {
                                 spd_List_Sheet1.AddColumns(i, 1);
-                                // The label is the first 10 characters of DateTime.ToString() in
-                                // the current culture. It matches the result only where that
-                                // culture prints the date as a yyyy-MM-dd style prefix.
-                                spd_List_Sheet1.ColumnHeader.Columns[i].Label = Convert.ToDateTime(dtp_FromDate.Value).AddDays(i).ToString().Substring(0, 10);
+                                // The label is the date as yyyy-MM-dd, the text form the result uses.
+                                spd_List_Sheet1.ColumnHeader.Columns[i].Label = Convert.ToDateTime(dtp_FromDate.Value).AddDays(i).ToString("yyyy-MM-dd");
                                 spd_List_Sheet1.ColumnHeader.Columns[i].Width = 100;
                             }
                         }
                         else if (rb_Auth2.Checked == true)
                         {
                             numDay = Statics.DateDiff("w", dtp_FromDate.Value, dtp_ToDate.Value);
-                            if (numDay > 0)
+                            if (numDay >= 0)
                             {
                                 QueryID = "GetTrendByWeek";
                             }
@@ -227,15 +224,15 @@ namespace BELRITEC.IR
                         else if (rb_Auth3.Checked == true)
                         {
                             numDay = Statics.DateDiff("m", dtp_FromDate.Value, dtp_ToDate.Value);
-                            if (numDay > 0)
+                            if (numDay >= 0)
                             {
                                 QueryID = "GetTrendByMonth";
                             }
                             for (int i = 0; i <= numDay; i++)
                             {
                                 spd_List_Sheet1.AddColumns(i, 1);
-                                // Same rule with 7 characters, giving a yyyy-MM style prefix.
-                                spd_List_Sheet1.ColumnHeader.Columns[i].Label = Convert.ToDateTime(dtp_FromDate.Value).AddMonths(i).ToString().Substring(0, 7);
+                                // The same with yyyy-MM.
+                                spd_List_Sheet1.ColumnHeader.Columns[i].Label = Convert.ToDateTime(dtp_FromDate.Value).AddMonths(i).ToString("yyyy-MM");
                                 spd_List_Sheet1.ColumnHeader.Columns[i].Width = 100;
                             }
                         }
@@ -454,14 +451,14 @@ namespace BELRITEC.IR
                         if (rb_Auth1.Checked == true)
                         {
                             numDay = Statics.DateDiff("d", dtp_FromDate.Value, dtp_ToDate.Value);
-                            if (numDay > 0)
+                            if (numDay >= 0)
                             {
                                 QueryID = "GetTrendByDay";
                             }
                             for (int i = ct; i <= numDay+ct; i++)
                             {
                                 spd_List_Sheet2.AddColumns(i, 1);
-                                spd_List_Sheet2.SetValue(0, i, Convert.ToDateTime(dtp_FromDate.Value).AddDays(i - ct).ToString().Substring(0, 10));
+                                spd_List_Sheet2.SetValue(0, i, Convert.ToDateTime(dtp_FromDate.Value).AddDays(i - ct).ToString("yyyy-MM-dd"));
                                 spd_List_Sheet2.Columns[i].Width = 100;
                                 spd_List_Sheet2.Columns[i].HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
                                 spd_List_Sheet2.Columns[i].VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;
@@ -470,7 +467,7 @@ namespace BELRITEC.IR
                         else if (rb_Auth2.Checked == true)
                         {
                             numDay = Statics.DateDiff("w", dtp_FromDate.Value, dtp_ToDate.Value);
-                            if (numDay > 0)
+                            if (numDay >= 0)
                             {
                                 QueryID = "GetTrendByWeek";
                             }
@@ -497,14 +494,14 @@ namespace BELRITEC.IR
                         else if (rb_Auth3.Checked == true)
                         {
                             numDay = Statics.DateDiff("m", dtp_FromDate.Value, dtp_ToDate.Value);
-                            if (numDay > 0)
+                            if (numDay >= 0)
                             {
                                 QueryID = "GetTrendByMonth";
                             }
                             for (int i = ct; i <= numDay+ct; i++)
                             {
                                 spd_List_Sheet2.AddColumns(i, 1);
-                                spd_List_Sheet2.SetValue(0, i, Convert.ToDateTime(dtp_FromDate.Value).AddMonths(i - ct).ToString().Substring(0, 7));
+                                spd_List_Sheet2.SetValue(0, i, Convert.ToDateTime(dtp_FromDate.Value).AddMonths(i - ct).ToString("yyyy-MM"));
                                 spd_List_Sheet2.Columns[i].Width = 100;
                                 spd_List_Sheet2.Columns[i].HorizontalAlignment = FarPoint.Win.Spread.CellHorizontalAlignment.Center;
                                 spd_List_Sheet2.Columns[i].VerticalAlignment = FarPoint.Win.Spread.CellVerticalAlignment.Center;

@@ -1,0 +1,75 @@
+-- pts_Query_GatheringHistory: gathering history (what BG201 writes), chosen by QueryID; IR101-IR103, IR302, IR303.
+CREATE OR REPLACE FUNCTION pts_query_gatheringhistory(queryid text, fromdate text DEFAULT '', todate text DEFAULT '',
+    managementcode text DEFAULT '', processcode text DEFAULT '', lotnumber text DEFAULT '', computername text DEFAULT '',
+    daqcode text DEFAULT '', errorclass text DEFAULT '')
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+#variable_conflict use_column
+DECLARE
+    c refcursor;
+    cols text;
+BEGIN
+    CASE lower(queryid)
+    WHEN 'getlotnumber' THEN    -- IR101/IR103 basic: the lots gathered in the period (pts_lotprocess), by management code, process, lot
+        OPEN c FOR SELECT l.managementcode AS "ManagementCode", l.lotnumber AS "LotNumber"
+                     FROM pts_lotprocess l
+                    WHERE (pts_query_gatheringhistory.fromdate = '' OR l.workdate >= pts_query_gatheringhistory.fromdate::timestamp)
+                      AND (pts_query_gatheringhistory.todate = '' OR l.workdate <= pts_query_gatheringhistory.todate::timestamp)
+                      AND (pts_query_gatheringhistory.managementcode = '' OR l.managementcode = pts_query_gatheringhistory.managementcode)
+                      AND (pts_query_gatheringhistory.processcode = '' OR l.processcode = pts_query_gatheringhistory.processcode)
+                      AND l.lotnumber ILIKE '%' || pts_query_gatheringhistory.lotnumber || '%'
+                    GROUP BY l.managementcode, l.lotnumber ORDER BY max(l.workdate) DESC, l.lotnumber;
+    WHEN 'getlotnumber2' THEN   -- IR101 cumulative: every lot gathered up to the end of the period (the start date is not applied)
+        OPEN c FOR SELECT l.managementcode AS "ManagementCode", l.lotnumber AS "LotNumber"
+                     FROM pts_lotprocess l
+                    WHERE (pts_query_gatheringhistory.todate = '' OR l.workdate <= pts_query_gatheringhistory.todate::timestamp)
+                      AND (pts_query_gatheringhistory.managementcode = '' OR l.managementcode = pts_query_gatheringhistory.managementcode)
+                      AND (pts_query_gatheringhistory.processcode = '' OR l.processcode = pts_query_gatheringhistory.processcode)
+                      AND l.lotnumber ILIKE '%' || pts_query_gatheringhistory.lotnumber || '%'
+                    GROUP BY l.managementcode, l.lotnumber ORDER BY max(l.workdate) DESC, l.lotnumber;
+    WHEN 'getstrip' THEN        -- IR101 basic: a lot's strips (pts_stripdone), each with its last gathering (process, PC, worker, date)
+        OPEN c FOR SELECT "StripID", "ProcessCode", "ProcessName", "ComputerName", "ComputerDescription", "WorkName", "WorkDate" FROM (
+                   SELECT DISTINCT ON (d.stripid) d.stripid AS "StripID", d.processcode AS "ProcessCode", coalesce(p.processname, '') AS "ProcessName",
+                          d.computername AS "ComputerName", coalesce(m.computerdescription, '') AS "ComputerDescription",
+                          coalesce(u.usernm, d.workid) AS "WorkName", to_char(d.workdate, 'YYYY-MM-DD HH24:MI:SS') AS "WorkDate"
+                     FROM pts_stripdone d LEFT JOIN pts_process p ON p.processcode = d.processcode
+                     LEFT JOIN pts_computer m ON m.computername = d.computername LEFT JOIN pts_user u ON u.userid = d.workid
+                    WHERE d.lotnumber = pts_query_gatheringhistory.lotnumber
+                      AND (pts_query_gatheringhistory.processcode = '' OR d.processcode = pts_query_gatheringhistory.processcode)
+                    ORDER BY d.stripid, d.workdate DESC) s ORDER BY "StripID";
+    WHEN 'getstrip2' THEN       -- IR101 cumulative: every gathering of a lot's strips (per process and layer)
+        OPEN c FOR SELECT d.stripid AS "StripID", d.processcode AS "ProcessCode", coalesce(p.processname, '') AS "ProcessName",
+                          d.computername AS "ComputerName", coalesce(m.computerdescription, '') AS "ComputerDescription",
+                          coalesce(u.usernm, d.workid) AS "WorkName", to_char(d.workdate, 'YYYY-MM-DD HH24:MI:SS') AS "WorkDate"
+                     FROM pts_stripdone d LEFT JOIN pts_process p ON p.processcode = d.processcode
+                     LEFT JOIN pts_computer m ON m.computername = d.computername LEFT JOIN pts_user u ON u.userid = d.workid
+                    WHERE d.lotnumber = pts_query_gatheringhistory.lotnumber
+                      AND (pts_query_gatheringhistory.processcode = '' OR d.processcode = pts_query_gatheringhistory.processcode)
+                    ORDER BY d.stripid, d.workdate, d.processcode, d.layercode;
+    WHEN 'getstrip3' THEN       -- IR103: a lot's strips, one column per ITS process (GET_SysInfo PROC_ITS, named by SysCode)
+                                -- holding the date the strip was gathered there, '' where it was not
+        SELECT string_agg(format('coalesce(max(to_char(d.workdate, ''YYYY-MM-DD HH24:MI'')) FILTER (WHERE d.processcode = %L), '''') AS %I',
+                                 s.syscode, s.syscode), ', ' ORDER BY s.sortindex, s.syscode)
+          INTO cols FROM pts_sysinfo s WHERE s.sysgroupcode = 'PROC_ITS' AND s.useyn = 'Y';
+        OPEN c FOR EXECUTE format('SELECT d.stripid AS "stripID"%s FROM pts_stripdone d WHERE d.lotnumber = $1
+                                    AND ($2 = '''' OR d.stripid IN (SELECT stripid FROM pts_stripdone WHERE lotnumber = $1 AND processcode = $2))
+                                  GROUP BY d.stripid ORDER BY d.stripid', coalesce(', ' || cols, ''))
+            USING pts_query_gatheringhistory.lotnumber, pts_query_gatheringhistory.processcode;
+    WHEN 'geterror' THEN        -- IR102: the gathering errors (pts_errorlog); ErrorClass 'A' or '' = all, else D data, F file, G gathering, ...
+        OPEN c FOR SELECT coalesce(nullif(q.computerdescription, ''), e.daqcode) AS "DAQName", e.computername AS "ComputerName",
+                          e.functionname AS "FunctionName",
+                          CASE e.errorclass WHEN 'D' THEN '데이터' WHEN 'F' THEN '파일' WHEN 'G' THEN '게더링' WHEN 'N' THEN '설비' ELSE e.errorclass END AS "ErrorClass",
+                          e.errordescription AS "ErrorDescription", to_char(e.errordate, 'YYYY-MM-DD HH24:MI:SS') AS "ErrorDate",
+                          e.lotnumber AS "LotNumber", e.filename AS "FileName", e.conntype AS "ConnType"
+                     FROM pts_errorlog e LEFT JOIN pts_daq q ON q.computername = e.daqcode
+                    WHERE (pts_query_gatheringhistory.fromdate = '' OR e.errordate >= pts_query_gatheringhistory.fromdate::timestamp)
+                      AND (pts_query_gatheringhistory.todate = '' OR e.errordate <= pts_query_gatheringhistory.todate::timestamp)
+                      AND e.lotnumber ILIKE '%' || pts_query_gatheringhistory.lotnumber || '%'
+                      AND (pts_query_gatheringhistory.computername = '' OR e.computername = pts_query_gatheringhistory.computername)
+                      AND (pts_query_gatheringhistory.daqcode = '' OR e.daqcode = pts_query_gatheringhistory.daqcode)
+                      AND (pts_query_gatheringhistory.errorclass IN ('', 'A') OR e.errorclass = pts_query_gatheringhistory.errorclass)
+                    ORDER BY e.errordate DESC, e.errorid DESC;
+    ELSE
+        RAISE EXCEPTION 'pts_Query_GatheringHistory: unknown QueryID %', queryid;
+    END CASE;
+    RETURN NEXT c;
+END $$;
