@@ -10,7 +10,7 @@ DECLARE
 BEGIN
     CASE lower(queryid)
     WHEN 'getlotnumber' THEN    -- IR101/IR103 basic: the lots gathered in the period (pts_lotprocess), by management code, process, lot
-        OPEN c FOR SELECT l.managementcode AS "ManagementCode", l.lotnumber AS "LotNumber"
+        OPEN c FOR SELECT l.managementcode AS "관리번호", l.lotnumber AS "Lot No"
                      FROM pts_lotprocess l
                     WHERE (pts_query_gatheringhistory.fromdate = '' OR l.workdate >= pts_query_gatheringhistory.fromdate::timestamp)
                       AND (pts_query_gatheringhistory.todate = '' OR l.workdate <= pts_query_gatheringhistory.todate::timestamp)
@@ -19,7 +19,7 @@ BEGIN
                       AND l.lotnumber ILIKE '%' || pts_query_gatheringhistory.lotnumber || '%'
                     GROUP BY l.managementcode, l.lotnumber ORDER BY max(l.workdate) DESC, l.lotnumber;
     WHEN 'getlotnumber2' THEN   -- IR101 cumulative: every lot gathered up to the end of the period (the start date is not applied)
-        OPEN c FOR SELECT l.managementcode AS "ManagementCode", l.lotnumber AS "LotNumber"
+        OPEN c FOR SELECT l.managementcode AS "관리번호", l.lotnumber AS "Lot No"
                      FROM pts_lotprocess l
                     WHERE (pts_query_gatheringhistory.todate = '' OR l.workdate <= pts_query_gatheringhistory.todate::timestamp)
                       AND (pts_query_gatheringhistory.managementcode = '' OR l.managementcode = pts_query_gatheringhistory.managementcode)
@@ -27,19 +27,19 @@ BEGIN
                       AND l.lotnumber ILIKE '%' || pts_query_gatheringhistory.lotnumber || '%'
                     GROUP BY l.managementcode, l.lotnumber ORDER BY max(l.workdate) DESC, l.lotnumber;
     WHEN 'getstrip' THEN        -- IR101 basic: a lot's strips (pts_stripdone), each with its last gathering (process, PC, worker, date)
-        OPEN c FOR SELECT "StripID", "ProcessCode", "ProcessName", "ComputerName", "ComputerDescription", "WorkName", "WorkDate" FROM (
-                   SELECT DISTINCT ON (d.stripid) d.stripid AS "StripID", d.processcode AS "ProcessCode", coalesce(p.processname, '') AS "ProcessName",
-                          d.computername AS "ComputerName", coalesce(m.computerdescription, '') AS "ComputerDescription",
-                          coalesce(u.usernm, d.workid) AS "WorkName", to_char(d.workdate, 'YYYY-MM-DD HH24:MI:SS') AS "WorkDate"
+        OPEN c FOR SELECT "Strip ID", "공정", "공정명", "컴퓨터", "비고", "작업자", "작업일자" FROM (
+                   SELECT DISTINCT ON (d.stripid) d.stripid AS "Strip ID", d.processcode AS "공정", coalesce(p.processname, '') AS "공정명",
+                          d.computername AS "컴퓨터", coalesce(m.computerdescription, '') AS "비고",
+                          coalesce(u.usernm, d.workid) AS "작업자", to_char(d.workdate, 'YYYY-MM-DD HH24:MI:SS') AS "작업일자"
                      FROM pts_stripdone d LEFT JOIN pts_process p ON p.processcode = d.processcode
                      LEFT JOIN pts_computer m ON m.computername = d.computername LEFT JOIN pts_user u ON u.userid = d.workid
                     WHERE d.lotnumber = pts_query_gatheringhistory.lotnumber
                       AND (pts_query_gatheringhistory.processcode = '' OR d.processcode = pts_query_gatheringhistory.processcode)
-                    ORDER BY d.stripid, d.workdate DESC) s ORDER BY "StripID";
+                    ORDER BY d.stripid, d.workdate DESC) s ORDER BY "Strip ID";
     WHEN 'getstrip2' THEN       -- IR101 cumulative: every gathering of a lot's strips (per process and layer)
-        OPEN c FOR SELECT d.stripid AS "StripID", d.processcode AS "ProcessCode", coalesce(p.processname, '') AS "ProcessName",
-                          d.computername AS "ComputerName", coalesce(m.computerdescription, '') AS "ComputerDescription",
-                          coalesce(u.usernm, d.workid) AS "WorkName", to_char(d.workdate, 'YYYY-MM-DD HH24:MI:SS') AS "WorkDate"
+        OPEN c FOR SELECT d.stripid AS "Strip ID", d.processcode AS "공정", coalesce(p.processname, '') AS "공정명",
+                          d.computername AS "컴퓨터", coalesce(m.computerdescription, '') AS "비고",
+                          coalesce(u.usernm, d.workid) AS "작업자", to_char(d.workdate, 'YYYY-MM-DD HH24:MI:SS') AS "작업일자"
                      FROM pts_stripdone d LEFT JOIN pts_process p ON p.processcode = d.processcode
                      LEFT JOIN pts_computer m ON m.computername = d.computername LEFT JOIN pts_user u ON u.userid = d.workid
                     WHERE d.lotnumber = pts_query_gatheringhistory.lotnumber
@@ -55,11 +55,11 @@ BEGIN
                                   GROUP BY d.stripid ORDER BY d.stripid', coalesce(', ' || cols, ''))
             USING pts_query_gatheringhistory.lotnumber, pts_query_gatheringhistory.processcode;
     WHEN 'geterror' THEN        -- IR102: the gathering errors (pts_errorlog); ErrorClass 'A' or '' = all, else D data, F file, G gathering, ...
-        OPEN c FOR SELECT coalesce(nullif(q.computerdescription, ''), e.daqcode) AS "DAQName", e.computername AS "ComputerName",
-                          e.functionname AS "FunctionName",
-                          CASE e.errorclass WHEN 'D' THEN '데이터' WHEN 'F' THEN '파일' WHEN 'G' THEN '게더링' WHEN 'N' THEN '설비' ELSE e.errorclass END AS "ErrorClass",
-                          e.errordescription AS "ErrorDescription", to_char(e.errordate, 'YYYY-MM-DD HH24:MI:SS') AS "ErrorDate",
-                          e.lotnumber AS "LotNumber", e.filename AS "FileName", e.conntype AS "ConnType"
+        OPEN c FOR SELECT coalesce(nullif(q.computerdescription, ''), e.daqcode) AS "게더링 PC", e.computername AS "설비 PC",
+                          e.functionname AS "발생지",
+                          CASE e.errorclass WHEN 'D' THEN '데이터' WHEN 'F' THEN '파일' WHEN 'G' THEN '게더링' WHEN 'N' THEN '설비' ELSE e.errorclass END AS "오류 내역",
+                          e.errordescription AS "오류 상세", to_char(e.errordate, 'YYYY-MM-DD HH24:MI:SS') AS "발생 일자",
+                          e.lotnumber AS "Lot No", e.filename AS "파일명", e.conntype AS "접속 방식"
                      FROM pts_errorlog e LEFT JOIN pts_daq q ON q.computername = e.daqcode
                     WHERE (pts_query_gatheringhistory.fromdate = '' OR e.errordate >= pts_query_gatheringhistory.fromdate::timestamp)
                       AND (pts_query_gatheringhistory.todate = '' OR e.errordate <= pts_query_gatheringhistory.todate::timestamp)
