@@ -158,6 +158,27 @@ INSERT INTO pts_errorlog (errordate, errorclass, errordescription, functionname,
         }
 
         [Fact]
+        public void LotPopupPutsTheLotChosenInTheSearchAndSearchesIt()
+        {
+            IR.IR101 screen = Open<IR.IR101>("menu_ir_101");
+            Period(screen, "2026-12-01", "2026-12-31");
+            int listed = -1;
+            using (Support.OnForm<PopupSearch>(pop =>
+            {
+                Support.Find<KryptonTextBox>(pop, "txt_Search").Text = "LOT1";
+                Support.Find<KryptonButton>(pop, "btn_Search").PerformClick();
+                listed = Support.Find<FpSpread>(pop, "spd_List").Sheets[0].RowCount;
+                Click(Support.Find<FpSpread>(pop, "spd_List"), 0, 1, true);
+            }))
+            {
+                Support.Find<KryptonButton>(screen, "btn_LotFinder").PerformClick();
+            }
+            Assert.Equal(1, listed);
+            Assert.Equal("LOT1", Support.Find<Control>(screen, "tb_Search").Text);
+            Assert.Equal(new[] { "LOT1" }, Column(Sheet(screen, "spd_List"), 1));
+        }
+
+        [Fact]
         public void GatheringErrorHistoryFiltersByErrorType()
         {
             Form screen = Open<Form>("menu_ir_102");
@@ -301,6 +322,27 @@ INSERT INTO pts_errorlog (errordate, errorclass, errordescription, functionname,
             // The lot view counts the defects per map cell: origin (1,1) holds one D1 of S11.
             Assert.Equal(Statics.BCLDefectColor.ToArgb(), map.Cells[0, 0].BackColor.ToArgb());
             Assert.Equal("1", map.GetText(0, 0));
+
+            // Panel 1 alone: each defect cell shows its side in the defect's colour (ESEnvSet's colour of D1);
+            // a click on it shows the PCS's details.
+            System.Data.DataTable colours = Statics.ProcessColor;
+            Statics.ProcessColor = colours.Clone();
+            Statics.ProcessColor.Rows.Add("D1", Color.Blue.ToArgb());
+            try
+            {
+                Support.Find<KryptonCheckBox>(screen, "chk_View").Checked = false;
+                Click(Support.Find<FpSpread>(screen, "spd_List"), 0, 0, true);
+            }
+            finally
+            {
+                Statics.ProcessColor = colours;
+            }
+            Assert.Equal(new[] { "T", "T", "B" }, new[] { map.GetText(0, 0), map.GetText(0, 1), map.GetText(1, 4) });   // column 3: the margin between strips
+            Assert.Equal(Color.Blue.ToArgb(), map.Cells[0, 0].BackColor.ToArgb());
+            Assert.Equal(Statics.BCLDefectColor.ToArgb(), map.Cells[0, 1].BackColor.ToArgb());
+            Click(Support.Find<FpSpread>(screen, "spd_Panel"), 0, 0);
+            Assert.True(Support.Find<Control>(screen, "grp_PCS").Visible);
+            Assert.Equal("S11", Sheet(screen, "spd_PCS").GetText(0, 0));
             Assert.Empty(boxes.Texts);
         }
     }
