@@ -68,6 +68,37 @@ BEGIN
                       AND (pts_query_gatheringhistory.daqcode = '' OR e.daqcode = pts_query_gatheringhistory.daqcode)
                       AND (pts_query_gatheringhistory.errorclass IN ('', 'A') OR e.errorclass = pts_query_gatheringhistory.errorclass)
                     ORDER BY e.errordate DESC, e.errorid DESC;
+    WHEN 'getedithistory' THEN    -- IR303: the BCL edits of the period (pts_bcledithistory), 15 columns before and 15 after each edit
+        OPEN c FOR SELECT h.managementcode AS "ManagementCode", h.lotnumber AS "LotNumber", h.stripid AS "StripID", coalesce(d.panelno, 0) AS "PanelNo",
+                          coalesce(d.stripno, 0) AS "StripNo", h.pcscol AS "PCSCol", h.pcsrow AS "PCSRow", h.processcode AS "ProcessCode",
+                          coalesce(p.processname, '') AS "ProcessName", h.defectcode AS "DefectCode", coalesce(f.defectname, '') AS "DefectName",
+                          h.defectside AS "DefectSide", coalesce(u.usernm, h.editid) AS "EditName", h.editdate::timestamp(0) AS "EditDate", h.layercode AS "LayerCode",
+                          h.managementcode AS "E_ManagementCode", h.e_lotnumber AS "E_LotNumber", h.e_stripid AS "E_StripID", coalesce(d.panelno, 0) AS "E_PanelNo",
+                          coalesce(d.stripno, 0) AS "E_StripNo", h.pcscol AS "E_PCSCol", h.pcsrow AS "E_PCSRow", h.e_processcode AS "E_ProcessCode",
+                          coalesce(ep.processname, '') AS "E_ProcessName", h.e_defectcode AS "E_DefectCode", coalesce(ef.defectname, '') AS "E_DefectName",
+                          h.e_defectside AS "E_DefectSide", coalesce(u.usernm, h.editid) AS "E_EditName", h.editdate::timestamp(0) AS "E_EditDate", h.e_layercode AS "E_LayerCode"
+                     FROM pts_bcledithistory h
+                     LEFT JOIN LATERAL (SELECT s.panelno, s.stripno FROM pts_stripdone s WHERE s.stripid = h.stripid LIMIT 1) d ON true
+                     LEFT JOIN pts_process p ON p.processcode = h.processcode
+                     LEFT JOIN pts_process ep ON ep.processcode = h.e_processcode
+                     LEFT JOIN pts_defect f ON f.defectcode = h.defectcode
+                     LEFT JOIN pts_defect ef ON ef.defectcode = h.e_defectcode
+                     LEFT JOIN pts_user u ON u.userid = h.editid
+                    WHERE (pts_query_gatheringhistory.fromdate = '' OR h.editdate >= pts_query_gatheringhistory.fromdate::timestamp)
+                      AND (pts_query_gatheringhistory.todate = '' OR h.editdate <= pts_query_gatheringhistory.todate::timestamp)
+                      AND (pts_query_gatheringhistory.managementcode = '' OR h.managementcode = pts_query_gatheringhistory.managementcode)
+                      AND (pts_query_gatheringhistory.processcode = '' OR pts_query_gatheringhistory.processcode IN (h.processcode, h.e_processcode))
+                      AND h.lotnumber ILIKE pts_query_gatheringhistory.lotnumber || '%'
+                    ORDER BY h.editdate, h.editseq;
+    WHEN 'getgatheringhistory' THEN    -- IR302: the lot's gathering per process and layer (process code, name, equipment code, name, worker ID, name, strips)
+        OPEN c FOR SELECT l.processcode AS "ProcessCode", coalesce(p.processname, '') AS "ProcessName", l.equipmentcode AS "EquipmentCode",
+                          coalesce(e.equipmentname, '') AS "EquipmentName", l.workid AS "WorkID", coalesce(u.usernm, '') AS "WorkName",
+                          (SELECT count(DISTINCT s.stripid)::int FROM pts_stripdone s WHERE s.lotnumber = l.lotnumber AND s.processcode = l.processcode AND s.layercode = l.layercode) AS "StripCount"
+                     FROM pts_lotprocess l LEFT JOIN pts_process p ON p.processcode = l.processcode
+                     LEFT JOIN pts_equipment e ON e.equipmentcode = l.equipmentcode
+                     LEFT JOIN pts_user u ON u.userid = l.workid
+                    WHERE l.lotnumber = pts_query_gatheringhistory.lotnumber
+                    ORDER BY l.workdate, l.processcode, l.layercode;
     ELSE
         RAISE EXCEPTION 'pts_Query_GatheringHistory: unknown QueryID %', queryid;
     END CASE;
