@@ -449,7 +449,7 @@ namespace BELRITEC.IR
         {
             try
             {
-                PrintGrid(spd_List, false, "완성목록");
+                PrintGrid(spd_List, false, "게더링 오류 이력");
             }
             catch (Exception ex)
             {
