@@ -237,6 +237,54 @@ INSERT INTO pts_errorlog (errordate, errorclass, errordescription, functionname,
         }
 
         [Fact]
+        public void ToolbarRefreshesAndExportsTheGridClickedLast()
+        {
+            Form screen = Open<Form>("menu_ir_201");
+            Period(screen, "2026-12-01", "2026-12-31");
+            Search(screen);
+            SheetView detail = Sheet(screen, "spd_List2");
+            Support.Sql("INSERT INTO pts_bcldata (stripid, processcode, pcscol, pcsrow, defectcode, lotnumber, managementcode, workdate) VALUES ('S22', 'P1', 1, 1, 'D3', 'LOT1', 'M1', '2026-12-01 10:00')");
+            Support.Find<KryptonButton>(mdi, "btn_Refresh").PerformClick();
+            Application.DoEvents();
+            Assert.Equal(new[] { "D1", "D2", "D3" }, Column(detail, 0));
+
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "ir201_" + Guid.NewGuid().ToString("N") + ".xls");
+            Click(Support.Find<FpSpread>(screen, "spd_List2"), 0, 0);
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                // Mono's SaveFileDialog: a CommonDialog+DialogForm with the file name in a plain ComboBox.
+                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name == "DialogForm");
+                if (dialog == null) return;
+                timer.Stop();
+                All(dialog).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle != ComboBoxStyle.DropDownList).Text = file;
+                All(dialog).OfType<Button>().First(b => b.Text == "Save").PerformClick();
+            };
+            timer.Start();
+            Support.Find<KryptonButton>(mdi, "btn_Excel").PerformClick();
+            timer.Dispose();
+            Assert.Equal("저장이 완료 되었습니다!", boxes.Texts.Single().Trim());
+            using (System.IO.FileStream stream = System.IO.File.OpenRead(file))
+            {
+                NPOI.SS.UserModel.ISheet sheet = new NPOI.HSSF.UserModel.HSSFWorkbook(stream).GetSheetAt(0);
+                Assert.Equal("D3", sheet.GetRow(3).GetCell(0).StringCellValue);
+            }
+            System.IO.File.Delete(file);
+        }
+
+        private static System.Collections.Generic.IEnumerable<Control> All(Control parent)
+        {
+            foreach (Control child in parent.Controls)
+            {
+                yield return child;
+                foreach (Control grandchild in All(child))
+                {
+                    yield return grandchild;
+                }
+            }
+        }
+
+        [Fact]
         public void DefectDetailsFilterByProcessAndSideAndSumUpInThePie()
         {
             Form screen = Open<Form>("menu_ir_202");
