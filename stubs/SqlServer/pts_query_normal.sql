@@ -83,6 +83,24 @@ BEGIN
                     WHERE a.equipmentcode ILIKE '%' || pts_query_normal.key1 || '%' OR a.aoidefectcode ILIKE '%' || pts_query_normal.key1 || '%'
                        OR a.defectcode ILIKE '%' || pts_query_normal.key1 || '%'
                     ORDER BY a.equipmentcode, a.aoidefectcode;
+    WHEN 'gf_getmanagementlist' THEN    -- the approved management codes (CR301) with their product (model) name; Key2 = customer or ''
+        OPEN c FOR SELECT s.managementcode AS "ManagementCode", coalesce(nullif(p.modelname, ''), s.managementcode) AS "ProductName"
+                     FROM pts_sizeinfo s LEFT JOIN productspec p ON p.managementcode = s.managementcode
+                    WHERE s.allowflag = '1' AND (pts_query_normal.key2 = '' OR p.customercode = pts_query_normal.key2)
+                    ORDER BY s.managementcode;
+    WHEN 'gf_getdaqlist' THEN   -- the gathering PCs (CR204): code = computer name, name = its description (else the name)
+        OPEN c FOR SELECT computername AS "DAQCode", coalesce(nullif(computerdescription, ''), computername) AS "DAQName"
+                     FROM pts_daq ORDER BY daqindex, computername;
+    WHEN 'gf_getcomputerlist' THEN  -- the equipment PCs (CR203)
+        OPEN c FOR SELECT computername AS "ComputerName", coalesce(nullif(computerdescription, ''), computername) AS "ComputerDescription"
+                     FROM pts_computer ORDER BY computername;
+    WHEN 'gf_getdefectlist' THEN    -- the defects (CR401)
+        OPEN c FOR SELECT defectcode AS "DefectCode", defectname AS "DefectName" FROM pts_defect ORDER BY defectcode;
+    WHEN 'gf_getlayercodelist' THEN     -- Key1 = quoted AOI process codes ("'A','B'"), Key2 = lot: the layers gathered (BCL data, done strips)
+        OPEN c FOR SELECT DISTINCT layercode AS "LayerCode" FROM pts_stripdone
+                    WHERE lotnumber = pts_query_normal.key2 AND layercode <> ''
+                      AND position('''' || processcode || '''' IN pts_query_normal.key1) > 0
+                    ORDER BY 1;
     ELSE
         RAISE EXCEPTION 'pts_Query_Normal: unknown QueryID %', queryid;
     END CASE;
