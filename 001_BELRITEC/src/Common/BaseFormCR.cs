@@ -368,6 +368,24 @@ namespace BELRITEC.Common
         }
 
         /// <summary>
+        /// View mode: every input control in ControlList is disabled (grids locked) and none is
+        /// enabled; same as the Control[] overload with an empty list.
+        /// </summary>
+        protected void ChangeStatus(ArrayList ControlList)
+        {
+            this.ChangeStatus(ControlList, new Control[] { });
+        }
+
+        /// <summary>
+        /// Every input control in ControlList is disabled (grids locked) except the one control given,
+        /// which is enabled; same as the Control[] overload with that one control.
+        /// </summary>
+        protected void ChangeStatus(ArrayList ControlList, Control EnableControl)
+        {
+            this.ChangeStatus(ControlList, new Control[] { EnableControl });
+        }
+
+        /// <summary>
         /// Among the bottom button panel, only Close and Save remain enabled; New, Delete, Update,
         /// Excel and Print are disabled. btn_Search sits in grp_Search, so it is not affected.
         /// </summary>
