@@ -15,6 +15,9 @@ BEGIN
         OPEN c FOR SELECT l.processcode AS "ProcessCode", p.processname AS "ProcessName", l.workdate AS "WorkDate"
                      FROM pts_lotprocess l JOIN pts_process p ON p.processcode = l.processcode
                     WHERE l.lotnumber = pts_query_normal.key1 ORDER BY l.workdate;
+    WHEN 'checkstriphistory' THEN   -- Key1 management code: its lots that have done strips (CR301 refuses layout changes)
+        OPEN c FOR SELECT DISTINCT lotnumber AS "LotNumber" FROM pts_stripdone
+                    WHERE managementcode = pts_query_normal.key1 ORDER BY lotnumber;
     ELSE
         RAISE EXCEPTION 'pts_Query_Normal: unknown QueryID %', queryid;
     END CASE;

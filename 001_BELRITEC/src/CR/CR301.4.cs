@@ -269,9 +269,9 @@ namespace BELRITEC.CR
             oParms[16] = new SqlParameter("@RESULTTYPE", sManagementCode == this.MSize.ManagementCode ? this.MSize.ResultType.ToString().Trim() : iRestType.ToString().Trim());
             oParms[17] = new SqlParameter("@PARAMLIST", string.Empty);
             oParms[18] = new SqlParameter("@SIDNO", sManagementCode == this.MSize.ManagementCode ? this.MSize.SidNo : sSidNo);
-            // The process list is sent only when deleting the selected record. In every other case
+            // The process list is sent only when approving the selected record. In every other case
             // it is empty.
-            oParms[19] = new SqlParameter("@PARAMLIST_PROC", sManagementCode == this.MSize.ManagementCode && this.currStatus == CurrentStatus.Delete ? this.MSize.ProcessList : string.Empty);
+            oParms[19] = new SqlParameter("@PARAMLIST_PROC", sManagementCode == this.MSize.ManagementCode && this.currStatus == CurrentStatus.Insert ? this.MSize.ProcessList : string.Empty);
             oParms[20] = new SqlParameter("@STRIPARRANGE", sManagementCode == this.MSize.ManagementCode ? this.MSize.StripArrange : iStripArrange);
             oParms[21] = new SqlParameter("@UserID", Utils.Statics.LoginID);
             // CreateDate always comes from MSize, even when another row is being saved.

@@ -11,7 +11,6 @@ using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.CellType;
 using Utils;
 using BELRITEC.Common;
-using BELRITEC.Data.DataSets;
 using FTP;
 
 namespace BELRITEC.CR
@@ -32,6 +31,8 @@ namespace BELRITEC.CR
         DataTable tmpdt;
         FpSpread MainSpd;
         bool bFirstSel;
+        string FormQuery;
+        string sp;
 
         FTPclient ftpclient;
         #endregion

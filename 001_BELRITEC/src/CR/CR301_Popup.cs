@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using FarPoint.Win.Spread;
-using BELRITEC.Common.MainPTS;
+using static BELRITEC.Common.MainPTS;
 using BELRITEC.Properties;
 using Utils;
 using StrCmp = System.String;

@@ -11,6 +11,8 @@ using Utils;
 
 namespace BELRITEC.CR {
     public partial class CR302 : BaseFormCR, ISearch, IPrint, IExcel {
+        string CmdText;
+
         public CR302() {
             InitializeComponent();
 

@@ -14,6 +14,7 @@ namespace BELRITEC.CR
 {
     public partial class CR303 : BaseFormCR, ISearch, IPrint, IExcel
     {
+        string Procedure;
 
         public CR303()
         {
