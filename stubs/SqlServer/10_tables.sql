@@ -176,3 +176,27 @@ CREATE TABLE pts_customerdatatype (
     customerdatatype varchar(1) NOT NULL DEFAULT '0',
     regdate          timestamp NOT NULL DEFAULT now()
 );
+
+-- Done strips (BG201 pts_Set_BCLData @DONE_DATA "StripID,PanelNo,StripNo,PanelID;"): one row per strip,
+-- process and layer that an equipment inspected; a strip of a process without a pts_bcldata row is good.
+-- reportflag: BG202/BG203/BG204-205 data links set character @ReportFlag+1 ('0' -> 1st, '1' -> 2nd,
+-- '2' -> 3rd) to '1' through pts_Set_ReportingFlag.
+CREATE TABLE pts_stripdone (
+    stripid        varchar(40),
+    processcode    varchar(20) REFERENCES pts_process,
+    layercode      varchar(20) NOT NULL DEFAULT '',
+    lotnumber      varchar(30) NOT NULL,
+    managementcode varchar(30) NOT NULL DEFAULT '',
+    panelno        int NOT NULL DEFAULT 0,
+    stripno        int NOT NULL DEFAULT 0,
+    panelid        varchar(40) NOT NULL DEFAULT '',
+    processflag    int NOT NULL DEFAULT 0,
+    equipmentcode  varchar(20) NOT NULL DEFAULT '',
+    computername   varchar(50) NOT NULL DEFAULT '',
+    fileside       varchar(1) NOT NULL DEFAULT '',
+    reportflag     varchar(3) NOT NULL DEFAULT '000',
+    workid         varchar(20) NOT NULL DEFAULT '',
+    workdate       timestamp NOT NULL DEFAULT now(),
+    PRIMARY KEY (stripid, processcode, layercode)
+);
+CREATE INDEX pts_stripdone_lot ON pts_stripdone (lotnumber);
