@@ -62,11 +62,12 @@ namespace BELRITEC.Tests
             return Support.Find<FpSpread>(form, name).ActiveSheet;
         }
 
-        /// <summary>A click on a check box cell, as the spread handles it (ButtonClicked, then the toggle).</summary>
-        private static void Tick(Form form, string spread, int row)
+        /// <summary>A mouse click on a cell, as the spread handles it: the active cell moves (LeaveCell), then a check box toggles (ButtonClicked).</summary>
+        private static void Tick(Form form, string spread, int row, int col = 0)
         {
             FpSpread spd = Support.Find<FpSpread>(form, spread);
-            typeof(FpSpread).GetMethod("CellAction", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(spd, new object[] { spd.ActiveSheet, row, 0 });
+            typeof(FpSpread).GetMethod("MoveTo", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(spd, new object[] { spd.ActiveSheet, row, col, false, false, false });
+            typeof(FpSpread).GetMethod("CellAction", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(spd, new object[] { spd.ActiveSheet, row, col });
         }
 
         private static void Click(Form form, string button)
@@ -112,6 +113,94 @@ namespace BELRITEC.Tests
             MainPTS.GetManagementSizetInfo(ref read);
             Assert.True(read.IsOK);
             Assert.Equal(new object[] { "C1", "모델1", 4, 3 }, new object[] { read.CustomerCode, read.ModelName, read.PCSCol, read.PCSRow });
+        }
+
+        [Fact]
+        public void CR301CancelsApprovalAndFiltersTheListByApproval()
+        {
+            Support.Sql(@"INSERT INTO pts_sizeinfo (managementcode, positionbarcode, panelviewtype, countpanelperlot, stripcols, striprows,
+                blockcols, blockrows, pcscols, pcsrows, scalepcswidth, scalepcsheight, striparrange, userid)
+                VALUES ('M2', 0, 'VRS', 4, 2, 1, 1, 1, 4, 3, 10, 10, 0, 'KIM')");
+            CR301 cr = Open<CR301>("menu_cr_301");
+            SheetView list = Sheet(cr, "spd_List");
+            Assert.Equal(new[] { "M1:0:N", "M2:1:Y" }, Enumerable.Range(0, list.RowCount).Select(r => list.GetText(r, 1) + ":" + list.GetText(r, 26) + ":" + list.GetText(r, 27)));
+            Assert.Equal(Statics.BCLGoodColor, list.Cells[1, 0].BackColor);
+            Assert.Equal(Color.White, list.Cells[0, 0].BackColor);
+
+            KryptonComboBox allow = Support.Find<KryptonComboBox>(cr, "cbo_allow");
+            allow.SelectedIndex = 2;
+            cr.Search();
+            Assert.Equal("M2", list.GetText(0, 1));
+            Assert.Equal(1, list.RowCount);
+
+            Tick(cr, "spd_List", 0);
+            Click(cr, "btn_Cancel");
+            Assert.Equal("0", Support.Sql("SELECT allowflag FROM pts_sizeinfo WHERE managementcode = 'M2'").Rows[0][0]);
+            Assert.Equal(0, list.RowCount);
+            allow.SelectedIndex = 1;
+            cr.Search();
+            Assert.Equal(new[] { "M1", "M2" }, Enumerable.Range(0, list.RowCount).Select(r => list.GetText(r, 1)));
+            Assert.False(Support.Find<KryptonButton>(cr, "btn_Moldgate").Enabled);
+            Assert.Equal(new[] { "규격 정보를 승인 취소 하시겠습니까?", "정상처리 하였습니다." }, boxes.Texts.Select(t => t.Trim()));
+        }
+
+        [Fact]
+        public void CR301RefusesApprovalWithoutATickAndWithAnUnsetMoldgate()
+        {
+            CR301 cr = Open<CR301>("menu_cr_301");
+            Click(cr, "btn_OK");
+            Tick(cr, "spd_List", 0);
+            Support.Find<KryptonComboBox>(cr, "cbo_PositionMoldGate").SelectedIndex = 0;
+            Click(cr, "btn_OK");
+            Assert.Empty(Support.Sql("SELECT * FROM pts_sizeinfo").Rows);
+            Assert.Equal(new[] { "승인 처리할 관리번호를 체크하지 않았습니다.", "규격 정보를 승인 하시겠습니까?", "몰드게이트 위치를 설정 하세요." }, boxes.Texts.Select(t => t.Trim()));
+        }
+
+        [Fact]
+        public void CR301PreviewDrawsTheStripAndTheMoldgateReLaysTheSizes()
+        {
+            CR301 cr = Open<CR301>("menu_cr_301");
+            SheetView strip = Sheet(cr, "spd_Strip");
+            Assert.Equal("8,5", string.Join(",", strip.RowCount, strip.ColumnCount));
+            Tick(cr, "spd_List", 0);
+            KryptonComboBox gate = Support.Find<KryptonComboBox>(cr, "cbo_PositionMoldGate");
+            gate.SelectedIndex = 1;
+            SheetView size = Sheet(cr, "spd_Size");
+            Assert.Equal("4,2,1,1,1,3,4", string.Join(",", Enumerable.Range(0, 7).Select(c => size.GetText(0, c))));
+            size.SetValue(0, 5, "6");
+            Click(cr, "btn_Preview");
+            Assert.Equal("8,8", string.Join(",", strip.RowCount, strip.ColumnCount));
+        }
+
+        [Fact]
+        public void CR301PopupNumbersTheUnitsByDirection()
+        {
+            CR301 cr = Open<CR301>("menu_cr_301");
+            Support.Find<KryptonComboBox>(cr, "cbo_Direction").SelectedIndex = 2;
+            Click(cr, "bnt_stripPreview");
+            Application.DoEvents();
+            CR301_Popup popup = Application.OpenForms.OfType<CR301_Popup>().Single();
+            SheetView strip = Sheet(popup, "spd_Strip");
+            Assert.Equal("산출물 방향 (좌상단 상하 단방향)", popup.Text);
+            // M1's 4 x 3 units turned by its left mold gate; direction 2 numbers them column by column from the top left.
+            Assert.Equal("1,5,9|2,6,10|3,7,11|4,8,12", string.Join("|", Enumerable.Range(3, 4).Select(r => string.Join(",", Enumerable.Range(1, 3).Select(c => strip.GetText(r, c))))));
+        }
+
+        [Fact]
+        public void CR301SpecFileButtonWritesTheTickedApprovedCodes()
+        {
+            Support.Sql(@"INSERT INTO pts_sizeinfo (managementcode, positionbarcode, panelviewtype, countpanelperlot, stripcols, striprows,
+                blockcols, blockrows, pcscols, pcsrows, scalepcswidth, scalepcsheight, striparrange)
+                VALUES ('M2', 0, 'VRS', 4, 2, 1, 1, 1, 4, 3, 10, 10, 0)");
+            Directory.CreateDirectory(Path.GetDirectoryName(MoldgateFile("M2")));
+            File.Delete(MoldgateFile("M1"));
+            File.Delete(MoldgateFile("M2"));
+            CR301 cr = Open<CR301>("menu_cr_301");
+            Tick(cr, "spd_List", 0);
+            Tick(cr, "spd_List", 1);
+            Click(cr, "btn_Moldgate");
+            Assert.False(File.Exists(MoldgateFile("M1")));
+            Assert.Equal("-1,-1,-1,-1,-1,-1,-1,-1,-1,-1,-1,3,-1,-1,EOL", File.ReadAllText(MoldgateFile("M2")).Trim());
         }
     }
 }
