@@ -62,12 +62,28 @@ namespace BELRITEC.Tests
             return Support.Find<FpSpread>(form, name).ActiveSheet;
         }
 
-        /// <summary>A mouse click on a cell, as the spread handles it: the active cell moves (LeaveCell), then a check box toggles (ButtonClicked).</summary>
+        /// <summary>A mouse click on a cell, as the spread handles it: CellClick, the active cell moves (LeaveCell), then a check box toggles (ButtonClicked).</summary>
         private static void Tick(Form form, string spread, int row, int col = 0)
         {
             FpSpread spd = Support.Find<FpSpread>(form, spread);
+            Raise(spd, "CellClick", row, col);
             typeof(FpSpread).GetMethod("MoveTo", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(spd, new object[] { spd.ActiveSheet, row, col, false, false, false });
             typeof(FpSpread).GetMethod("CellAction", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(spd, new object[] { spd.ActiveSheet, row, col });
+        }
+
+        private static void Raise(FpSpread spd, string clickEvent, int row, int col)
+        {
+            Delegate handler = (Delegate)typeof(FpSpread).GetField(clickEvent, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(spd);
+            handler?.DynamicInvoke(spd, new CellClickEventArgs(spd.GetRootWorkbook(), row, col, 0, 0, MouseButtons.Left, false, false));
+        }
+
+        /// <summary>Picks row 0 of the customer lookup the button opens.</summary>
+        private static void PickCustomer(Form form)
+        {
+            using (Support.OnForm<PopupSearch>(popup => Raise(Support.Find<FpSpread>(popup, "spd_List"), "CellDoubleClick", 0, 0)))
+            {
+                Click(form, "btn_GetCustomer");
+            }
         }
 
         private static void Click(Form form, string button)
@@ -201,6 +217,50 @@ namespace BELRITEC.Tests
             Click(cr, "btn_Moldgate");
             Assert.False(File.Exists(MoldgateFile("M1")));
             Assert.Equal("-1,-1,-1,-1,-1,-1,-1,-1,-1,-1,-1,3,-1,-1,EOL", File.ReadAllText(MoldgateFile("M2")).Trim());
+        }
+
+        [Fact]
+        public void CR302RefusesAWrongTotalLengthAndSavesTheFormat()
+        {
+            CR302 cr = Open<CR302>("menu_cr_302");
+            Click(cr, "btn_New");
+            PickCustomer(cr);
+            Assert.Equal("C1 고객1", Support.Find<Control>(cr, "txt_CustomerCode").Text + " " + Support.Find<Control>(cr, "txt_CustomerName").Text);
+            // Lot 1-10, panel 11-12, strip 13-14: total 14.
+            SheetView detail = Sheet(cr, "spd_Detail");
+            string[] cells = { "15", "1", "10", "11", "2", "13", "2", "숫자" };
+            for (int c = 0; c < cells.Length; c++)
+            {
+                detail.SetValue(0, c, cells[c]);
+            }
+            Click(cr, "btn_Save");
+            Assert.Empty(Support.Sql("SELECT * FROM pts_customerbcrinfo").Rows);
+            detail.SetValue(0, 0, "14");
+            Click(cr, "btn_Save");
+
+            Assert.Equal(new[] { "2D 바코드 입력값을 확인 하세요.", "정상처리 하였습니다." }, new[] { boxes.Texts[0].Trim(), boxes.Texts.Last().Trim() });
+            SheetView list = Sheet(cr, "spd_List");
+            Assert.Equal("C1,고객1,14,1,10,11,2,13,2,0", string.Join(",", Enumerable.Range(0, 10).Select(c => list.GetText(0, c))));
+            // What gathering reads for management code M1 (customer C1).
+            MainPTS.GetBCRInfo("M1");
+            Assert.Equal(new[] { 14, 10, 2, 0, 2, 0 }, new[] { MainPTS.StripIdLength, MainPTS.LotLength, MainPTS.PanelNoLength, MainPTS.PanelGapLength, MainPTS.StripNoLength, MainPTS.StripType });
+        }
+
+        [Fact]
+        public void CR303SavesACustomersDataTypeAndReloadsIt()
+        {
+            CR303 cr = Open<CR303>("menu_cr_303");
+            Click(cr, "btn_New");
+            PickCustomer(cr);
+            Support.Find<KryptonRadioButton>(cr, "rb_Evvador").Checked = true;
+            Click(cr, "btn_Save");
+
+            Assert.Equal("2", Support.Sql("SELECT customerdatatype FROM pts_customerdatatype WHERE customercode = 'C1'").Rows[0][0]);
+            SheetView list = Sheet(cr, "spd_List");
+            Assert.Equal("C1,고객1,2,Evvador", string.Join(",", Enumerable.Range(0, 4).Select(c => list.GetText(0, c))));
+            Support.Find<KryptonRadioButton>(cr, "rb_Default").Checked = true;
+            Tick(cr, "spd_List", 0, 1);
+            Assert.True(Support.Find<KryptonRadioButton>(cr, "rb_Evvador").Checked);
         }
     }
 }
