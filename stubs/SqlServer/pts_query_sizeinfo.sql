@@ -16,19 +16,20 @@ BEGIN
     WHEN 'getmanagementprocess' THEN    -- ManagementCode: its processes (MainPTS.GetProcessList(code))
         OPEN c FOR SELECT processcode AS "ProcessCode" FROM pts_managementprocess
                     WHERE managementcode = pts_query_sizeinfo.managementcode ORDER BY processcode;
-    WHEN 'registeredsize2' THEN     -- ManagementCode prefix, RegCls 0 all / 1 not approved / 2 approved: CR301's list (28 columns)
+    WHEN 'registeredsize2' THEN     -- ManagementCode prefix, RegCls 0 all / 1 not approved / 2 approved: CR301's list (28 columns; the
+                                    -- last, Stored, is Y once the spec is in pts_sizeinfo: CR301 turns only MES specs by the mold gate)
         OPEN c FOR
         WITH l AS (
             SELECT s.managementcode, p.modelname, p.customercode, s.positionbarcode, s.direction, s.resultext, s.resulttype,
                    s.countpanelperlot, s.stripcols, s.striprows, s.blockcols, s.blockrows, s.pcscols, s.pcsrows,
                    s.scalepcswidth, s.scalepcsheight, s.allowerror, s.allowerror_sample, s.sidno, s.striparrange,
-                   s.panelviewtype, s.createdate, s.userid, s.regdate, s.allowflag
+                   s.panelviewtype, s.createdate, s.userid, s.regdate, s.allowflag, 'Y' AS stored
               FROM pts_sizeinfo s LEFT JOIN productspec p ON p.managementcode = s.managementcode
             UNION ALL
             SELECT p.managementcode, p.modelname, p.customercode, p.positionbarcode, 0, '', 0,
                    p.countpanelperlot, p.stripcols, p.striprows, p.blockcols, p.blockrows, p.pcscols, p.pcsrows,
                    p.scalepcswidth, p.scalepcsheight, p.allowerror, 0, p.sidno, p.striparrange,
-                   p.panelviewtype, to_char(p.createdate, 'YYYY-MM-DD HH24:MI:SS'), '', NULL, '0'
+                   p.panelviewtype, to_char(p.createdate, 'YYYY-MM-DD HH24:MI:SS'), '', NULL, '0', 'N'
               FROM productspec p WHERE NOT EXISTS (SELECT 1 FROM pts_sizeinfo s WHERE s.managementcode = p.managementcode))
         SELECT 0 AS "Select", l.managementcode AS "ManagementCode", coalesce(l.modelname, '') AS "ModelName",
                l.positionbarcode AS "PositionBarCode", l.direction AS "Direction", l.resultext AS "ResultExt",
@@ -39,7 +40,7 @@ BEGIN
                l.striparrange AS "StripArrange", coalesce(l.customercode, '') AS "CustomerCode",
                coalesce(cu.customername, '') AS "CustomerName", l.panelviewtype AS "PanelViewType", l.createdate AS "CreateDate",
                l.userid AS "AllowID", coalesce(to_char(l.regdate, 'YYYY-MM-DD HH24:MI:SS'), '') AS "AllowDate",
-               l.allowflag AS "AllowFlag", CASE l.allowflag WHEN '1' THEN 'Y' ELSE 'N' END AS "AllowYN"
+               l.allowflag AS "AllowFlag", l.stored AS "Stored"
           FROM l LEFT JOIN mes.customer cu ON cu.customercode = l.customercode
          WHERE l.managementcode LIKE pts_query_sizeinfo.managementcode || '%'
            AND (pts_query_sizeinfo.regcls IN ('', '0') OR (pts_query_sizeinfo.regcls = '1' AND l.allowflag = '0')

@@ -157,6 +157,12 @@ namespace BELRITEC.Tests
             cr.Search();
             Assert.Equal(new[] { "M1", "M2" }, Enumerable.Range(0, list.RowCount).Select(r => list.GetText(r, 1)));
             Assert.False(Support.Find<KryptonButton>(cr, "btn_Moldgate").Enabled);
+            // A stored spec is shown as stored: the mold gate turns only the MES's spec (M1's strips 2 x 1 -> 1 x 2).
+            Tick(cr, "spd_List", 1, 1);
+            SheetView size = Sheet(cr, "spd_Size");
+            Assert.Equal("2,1,1,1,4,3", string.Join(",", Enumerable.Range(1, 6).Select(c => size.GetText(0, c))));
+            Tick(cr, "spd_List", 0, 1);
+            Assert.Equal("1,2,1,1,4,3", string.Join(",", Enumerable.Range(1, 6).Select(c => size.GetText(0, c))));
             Assert.Equal(new[] { "규격 정보를 승인 취소 하시겠습니까?", "정상처리 하였습니다." }, boxes.Texts.Select(t => t.Trim()));
         }
 
