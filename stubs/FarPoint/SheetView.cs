@@ -239,6 +239,8 @@ namespace FarPoint.Win.Spread
         {
             if (activeRow >= RowCount) activeRow = RowCount - 1;
             if (activeCol >= ColumnCount) activeCol = ColumnCount - 1;
+            if (activeRow < 0 && RowCount > 0) activeRow = 0;   // rows again after an empty sheet: the active cell is back on row 0
+            if (activeCol < 0 && ColumnCount > 0) activeCol = 0;
         }
         internal bool IsSelected(int r, int c) =>
             Selections.Any(s => (s.Row < 0 || r >= s.Row && r < s.Row + s.RowCount) && (s.Column < 0 || c >= s.Column && c < s.Column + s.ColumnCount));

@@ -226,7 +226,7 @@ namespace BELRITEC.Tests
         }
 
         [Fact]
-        public void CR302RefusesAWrongTotalLengthAndSavesTheFormat()
+        public void CR302RefusesAWrongTotalLengthSavesAndDeletesTheFormat()
         {
             CR302 cr = Open<CR302>("menu_cr_302");
             Click(cr, "btn_New");
@@ -250,10 +250,13 @@ namespace BELRITEC.Tests
             // What gathering reads for management code M1 (customer C1).
             MainPTS.GetBCRInfo("M1");
             Assert.Equal(new[] { 14, 10, 2, 0, 2, 0 }, new[] { MainPTS.StripIdLength, MainPTS.LotLength, MainPTS.PanelNoLength, MainPTS.PanelGapLength, MainPTS.StripNoLength, MainPTS.StripType });
+
+            Click(cr, "btn_Delete");
+            Assert.Empty(Support.Sql("SELECT * FROM pts_customerbcrinfo").Rows);
         }
 
         [Fact]
-        public void CR303SavesACustomersDataTypeAndReloadsIt()
+        public void CR303SavesReloadsAndDeletesACustomersDataType()
         {
             CR303 cr = Open<CR303>("menu_cr_303");
             Click(cr, "btn_New");
@@ -267,6 +270,9 @@ namespace BELRITEC.Tests
             Support.Find<KryptonRadioButton>(cr, "rb_Default").Checked = true;
             Tick(cr, "spd_List", 0, 1);
             Assert.True(Support.Find<KryptonRadioButton>(cr, "rb_Evvador").Checked);
+
+            Click(cr, "btn_Delete");
+            Assert.Empty(Support.Sql("SELECT * FROM pts_customerdatatype").Rows);
         }
     }
 }
