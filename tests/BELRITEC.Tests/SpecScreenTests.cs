@@ -123,6 +123,7 @@ namespace BELRITEC.Tests
             Assert.Equal(new[] { "규격 정보를 승인 하시겠습니까?", "정상처리 하였습니다." }, boxes.Texts.Select(t => t.Trim()));
             Assert.Equal("1", list.GetText(0, 26));
             Assert.Equal(Statics.BCLGoodColor, list.Cells[0, 0].BackColor);
+            Assert.Equal("1,0", string.Join(",", Enumerable.Range(0, 2).Select(r => Convert.ToString(Sheet(cr, "spd_Proc").GetValue(r, 0)))));
 
             // What gathering reads: the approved size.
             MainPTS.ManagementSize read = new MainPTS.ManagementSize { ManagementCode = "M1" };
