@@ -8,8 +8,8 @@ BEGIN
     CASE lower(queryid)
     WHEN 'customerviewcodename' THEN    -- SearchKey: CR303's list: code, name, type, type name
         OPEN c FOR SELECT t.customercode AS "CustomerCode", coalesce(m.customername, '') AS "CustomerName",
-                          t.customerdatatype AS "CustomerDataType",
-                          CASE t.customerdatatype WHEN '0' THEN 'Default' WHEN '1' THEN 'Quavilor' WHEN '2' THEN 'Evvador' ELSE '' END AS "CustomerDataTypeName"
+                          t.customerdatatype AS "Data Type",
+                          CASE t.customerdatatype WHEN '0' THEN 'Default' WHEN '1' THEN 'Quavilor' WHEN '2' THEN 'Evvador' ELSE '' END AS "Data Type Names"
                      FROM pts_customerdatatype t LEFT JOIN mes.customer m ON m.customercode = t.customercode
                     WHERE t.customercode ILIKE '%' || pts_query_customerdatatype.searchkey || '%'
                        OR m.customername ILIKE '%' || pts_query_customerdatatype.searchkey || '%'

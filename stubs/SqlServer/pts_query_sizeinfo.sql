@@ -9,9 +9,9 @@ BEGIN
     WHEN 'registeredsize' THEN
         OPEN c FOR SELECT managementcode AS "ManagementCode", positionbarcode AS "PositionBarcode", panelviewtype AS "PanelViewType" FROM pts_sizeinfo
                     WHERE managementcode LIKE pts_query_sizeinfo.managementcode || '%' ORDER BY managementcode;
-    WHEN 'getprocesscode' THEN  -- the ITS processes with a tick column (MainPTS.GetProcessList(): CR301's process grid)
-        OPEN c FOR SELECT 0 AS "Select", processcode AS "ProcessCode", processname AS "ProcessName",
-                          CASE processflag WHEN '0' THEN 'Marking' WHEN '1' THEN 'AOI (O사)' WHEN '2' THEN 'AFVI' WHEN '3' THEN 'AOI' ELSE processflag END AS "ProcessFlag"
+    WHEN 'getprocesscode' THEN  -- the ITS processes with a tick column (MainPTS.GetProcessList(): CR301's process grid, its headings)
+        OPEN c FOR SELECT 0 AS "선택", processcode AS "공정코드", processname AS "공정",
+                          CASE processflag WHEN '0' THEN 'Marking' WHEN '1' THEN 'AOI (O사)' WHEN '2' THEN 'AFVI' WHEN '3' THEN 'AOI' ELSE processflag END AS "공정구분"
                      FROM pts_process ORDER BY processcode;
     WHEN 'getmanagementprocess' THEN    -- ManagementCode: its processes (MainPTS.GetProcessList(code))
         OPEN c FOR SELECT processcode AS "ProcessCode" FROM pts_managementprocess
