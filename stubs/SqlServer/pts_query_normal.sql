@@ -101,6 +101,9 @@ BEGIN
                     WHERE lotnumber = pts_query_normal.key2 AND layercode <> ''
                       AND position('''' || processcode || '''' IN pts_query_normal.key1) > 0
                     ORDER BY 1;
+    WHEN 'checkstriphistory' THEN   -- Key1 management code: its lots that have done strips (CR301 refuses layout changes)
+        OPEN c FOR SELECT DISTINCT lotnumber AS "LotNumber" FROM pts_stripdone
+                    WHERE managementcode = pts_query_normal.key1 ORDER BY lotnumber;
     ELSE
         RAISE EXCEPTION 'pts_Query_Normal: unknown QueryID %', queryid;
     END CASE;
