@@ -14,6 +14,8 @@ namespace BELRITEC.IR
 {
     public partial class IR501 : BaseFormIR, ISearch, IPrint, IExcel
     {
+        private string sp;
+
         #region 생성자
         public IR501()
         {

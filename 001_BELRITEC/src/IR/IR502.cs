@@ -18,6 +18,7 @@ namespace BELRITEC.IR
     public partial class IR502 : BaseFormIR, ISearch, IPrint, IExcel
     {
         #region 전역변수 및 속성 정의
+        private string ms_SqlDbiName;
 
         #endregion
         public void Search()

@@ -13,6 +13,8 @@ namespace BELRITEC.IR
 {
     public partial class IR503 : BaseFormIR, ISearch, IPrint, IExcel
     {
+        private string SP_name;
+
         #region Interface
         /// <summary>
         /// Failures are shown to the user here instead of being thrown to the caller.
