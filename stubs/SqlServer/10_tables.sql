@@ -96,25 +96,3 @@ CREATE TABLE pts_imprinthistory (
     result      varchar(20) NOT NULL DEFAULT '',   -- '오류' = error, else good
     inspectdate timestamp NOT NULL DEFAULT now()
 );
--- Marking history (BG201 pts_Set_MarkingHistory @BCL_DATA "StripID,PCSCol,PCSRow,InspecTime;").
-CREATE TABLE pts_markinghistory (
-    lotnumber     varchar(30) NOT NULL,
-    stripid       varchar(40) NOT NULL,
-    pcscol        int NOT NULL DEFAULT 0,
-    pcsrow        int NOT NULL DEFAULT 0,
-    inspectime    varchar(30) NOT NULL DEFAULT '',
-    equipmenttype int NOT NULL DEFAULT 1,
-    workdate      timestamp NOT NULL DEFAULT now()
-);
-CREATE INDEX pts_markinghistory_lot ON pts_markinghistory (lotnumber);
--- Sorting history (BG201 pts_Set_SortingHistory2 @BCL_DATA "StripID,MesLot,InspecTime;"; a call with
--- @DelMesLot first deletes the rows of that MES lot).
-CREATE TABLE pts_sortinghistory (
-    lotnumber     varchar(30) NOT NULL,
-    meslot        varchar(30) NOT NULL DEFAULT '',
-    stripid       varchar(40) NOT NULL,
-    inspectime    varchar(30) NOT NULL DEFAULT '',
-    equipmenttype int NOT NULL DEFAULT 0,
-    workdate      timestamp NOT NULL DEFAULT now()
-);
-CREATE INDEX pts_sortinghistory_lot ON pts_sortinghistory (lotnumber);
