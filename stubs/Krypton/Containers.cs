@@ -69,6 +69,10 @@ namespace ComponentFactory.Krypton.Toolkit
             Panel.SetBounds(b.Left, b.Top, Math.Max(0, Width - b.Horizontal), Math.Max(0, Height - b.Vertical));
         }
 
+        // The Panel takes the group's size at once, also while layout is suspended, so that the children the
+        // designer adds (anchored Right or Bottom) keep their distances to the group's designed edges.
+        protected override void OnSizeChanged(EventArgs e) { base.OnSizeChanged(e); OnLayout(new LayoutEventArgs(this, "Bounds")); }
+
         protected override void OnPaintBackground(PaintEventArgs e)
         {
             base.OnPaintBackground(e);
@@ -113,6 +117,8 @@ namespace ComponentFactory.Krypton.Toolkit
             int top = HeadingHeight;
             Panel.SetBounds(2, top, Math.Max(0, Width - 4), Math.Max(0, Height - top - 2));
         }
+
+        protected override void OnSizeChanged(EventArgs e) { base.OnSizeChanged(e); OnLayout(new LayoutEventArgs(this, "Bounds")); }
 
         protected override void OnPaint(PaintEventArgs e)
         {

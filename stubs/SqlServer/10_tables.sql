@@ -190,3 +190,36 @@ CREATE TABLE pts_imprinthistory (
     result      varchar(20) NOT NULL DEFAULT '',   -- '오류' = error, else good
     inspectdate timestamp NOT NULL DEFAULT now()
 );
+
+-- Management codes of the MES (another system writes them; tests insert rows). CR301 sends
+-- `SELECT * FROM ProductSpec WHERE ManagementCode = '...'` as is; unapproved codes are the ProductSpec rows
+-- (or the cancelled pts_sizeinfo rows). positionbarcode 9 = no mold gate, striparrange 99 = none.
+CREATE TABLE productspec (
+    managementcode   varchar(30) PRIMARY KEY,
+    modelname        varchar(100) NOT NULL DEFAULT '',
+    customercode     varchar(20) NOT NULL DEFAULT '',
+    specialname      varchar(100) NOT NULL DEFAULT '',
+    layupcode        varchar(30) NOT NULL DEFAULT '',
+    countpanelperlot int NOT NULL DEFAULT 0,
+    stripcols        int NOT NULL DEFAULT 0,
+    striprows        int NOT NULL DEFAULT 0,
+    blockcols        int NOT NULL DEFAULT 0,
+    blockrows        int NOT NULL DEFAULT 0,
+    pcscols          int NOT NULL DEFAULT 0,
+    pcsrows          int NOT NULL DEFAULT 0,
+    scalepcswidth    int NOT NULL DEFAULT 0,
+    scalepcsheight   int NOT NULL DEFAULT 0,
+    allowerror       float NOT NULL DEFAULT 0,
+    positionbarcode  int NOT NULL DEFAULT 9,
+    sidno            varchar(30) NOT NULL DEFAULT '',
+    striparrange     int NOT NULL DEFAULT 99,
+    panelviewtype    varchar(10) NOT NULL DEFAULT 'CAM',
+    createdate       timestamp NOT NULL DEFAULT now()
+);
+
+-- Defects of interest per user (CR402_Popup; read by the IR screens' 관심불량 filter, @UserDefect/@UserID). Owner: i11.
+CREATE TABLE pts_userdefect (
+    userid     citext NOT NULL,
+    defectcode varchar(20) REFERENCES pts_defect ON DELETE CASCADE,
+    PRIMARY KEY (userid, defectcode)
+);

@@ -15,6 +15,63 @@ BEGIN
         OPEN c FOR SELECT l.processcode AS "ProcessCode", p.processname AS "ProcessName", l.workdate AS "WorkDate"
                      FROM pts_lotprocess l JOIN pts_process p ON p.processcode = l.processcode
                     WHERE l.lotnumber = pts_query_normal.key1 ORDER BY l.workdate;
+    WHEN 'gf_getprocesslist' THEN   -- QueryFlag '0' (PopupSearch "PROC_LIST", Key1 = search text): the MES's processes;
+                                    -- otherwise the registered ITS processes (CR201), Key1 = code filter
+        IF queryflag = '0' THEN
+            OPEN c FOR SELECT processcode AS "ProcessCode", processname AS "ProcessName" FROM mes.process
+                        WHERE processcode ILIKE '%' || pts_query_normal.key1 || '%' OR processname ILIKE '%' || pts_query_normal.key1 || '%'
+                        ORDER BY processcode;
+        ELSE
+            OPEN c FOR SELECT processcode AS "ProcessCode", processname AS "ProcessName", processflag AS "ProcessFlag" FROM pts_process
+                        WHERE processcode ILIKE pts_query_normal.key1 || '%' ORDER BY processcode;
+        END IF;
+    WHEN 'gf_getmastercode' THEN    -- PopupSearch's lists and lot lookups, chosen by QueryFlag (Key2 = search text unless noted)
+        CASE queryflag
+        WHEN '1' THEN       -- Key2 lot: [0] lot, [1] its management code (MES)
+            OPEN c FOR SELECT lot_no AS "LotNumber", managementcode AS "ManagementCode" FROM mes.lotinfo
+                        WHERE lot_no = pts_query_normal.key2;
+        WHEN '5' THEN       -- management codes with their product (model) name
+            OPEN c FOR SELECT managementcode AS "ManagementCode", modelname AS "ProductName" FROM productspec ORDER BY managementcode;
+        WHEN '6' THEN       -- DEFECT_LIST: defect code, name
+            OPEN c FOR SELECT defectcode AS "DefectCode", defectname AS "DefectName" FROM pts_defect
+                        WHERE defectcode ILIKE '%' || pts_query_normal.key2 || '%' OR defectname ILIKE '%' || pts_query_normal.key2 || '%'
+                        ORDER BY defectcode;
+        WHEN '7' THEN       -- 202_Process (Key1 = search text): process code, name, flag
+            OPEN c FOR SELECT processcode AS "ProcessCode", processname AS "ProcessName", processflag AS "ProcessFlag" FROM pts_process
+                        WHERE processcode ILIKE '%' || pts_query_normal.key1 || '%' OR processname ILIKE '%' || pts_query_normal.key1 || '%'
+                        ORDER BY processcode;
+        WHEN '10' THEN      -- CUSTOMER_LIST: customer code, name
+            OPEN c FOR SELECT customercode AS "CustomerCode", customername AS "CustomerName" FROM mes.customer
+                        WHERE customercode ILIKE '%' || pts_query_normal.key2 || '%' OR customername ILIKE '%' || pts_query_normal.key2 || '%'
+                        ORDER BY customercode;
+        WHEN '11', '12' THEN    -- MANAGEMENT_FTP / MANAGEMENT_MAIL (Key1 customer or ''): customer code, name, management code, model
+            OPEN c FOR SELECT s.customercode AS "CustomerCode", coalesce(cu.customername, '') AS "CustomerName",
+                              s.managementcode AS "ManagementCode", s.modelname AS "ManagementName"
+                         FROM productspec s LEFT JOIN mes.customer cu ON cu.customercode = s.customercode
+                        WHERE (pts_query_normal.key1 = '' OR s.customercode = pts_query_normal.key1)
+                          AND s.managementcode ILIKE '%' || pts_query_normal.key2 || '%'
+                        ORDER BY s.managementcode;
+        ELSE
+            RAISE EXCEPTION 'pts_Query_Normal Gf_GetMasterCode: unknown QueryFlag %', queryflag;
+        END CASE;
+    WHEN 'gf_getmanagementlist' THEN    -- the approved management codes (CR301) with their product (model) name; Key2 = customer or ''
+        OPEN c FOR SELECT s.managementcode AS "ManagementCode", coalesce(nullif(p.modelname, ''), s.managementcode) AS "ProductName"
+                     FROM pts_sizeinfo s LEFT JOIN productspec p ON p.managementcode = s.managementcode
+                    WHERE s.allowflag = '1' AND (pts_query_normal.key2 = '' OR p.customercode = pts_query_normal.key2)
+                    ORDER BY s.managementcode;
+    WHEN 'gf_getdaqlist' THEN   -- the gathering PCs (CR204): code = computer name, name = its description (else the name)
+        OPEN c FOR SELECT computername AS "DAQCode", coalesce(nullif(computerdescription, ''), computername) AS "DAQName"
+                     FROM pts_daq ORDER BY daqindex, computername;
+    WHEN 'gf_getcomputerlist' THEN  -- the equipment PCs (CR203)
+        OPEN c FOR SELECT computername AS "ComputerName", coalesce(nullif(computerdescription, ''), computername) AS "ComputerDescription"
+                     FROM pts_computer ORDER BY computername;
+    WHEN 'gf_getdefectlist' THEN    -- the defects (CR401)
+        OPEN c FOR SELECT defectcode AS "DefectCode", defectname AS "DefectName" FROM pts_defect ORDER BY defectcode;
+    WHEN 'gf_getlayercodelist' THEN     -- Key1 = quoted AOI process codes ("'A','B'"), Key2 = lot: the layers gathered (BCL data, done strips)
+        OPEN c FOR SELECT DISTINCT layercode AS "LayerCode" FROM pts_stripdone
+                    WHERE lotnumber = pts_query_normal.key2 AND layercode <> ''
+                      AND position('''' || processcode || '''' IN pts_query_normal.key1) > 0
+                    ORDER BY 1;
     ELSE
         RAISE EXCEPTION 'pts_Query_Normal: unknown QueryID %', queryid;
     END CASE;
