@@ -43,37 +43,37 @@ DECLARE
 BEGIN
     CASE lower(queryid)
     WHEN 'getdefectsumbymanagementcode' THEN    -- IR201: defects per management code (key, defect code, name, count)
-        OPEN c FOR SELECT x.managementcode AS "ManagementCode", x.defectcode AS "DefectCode", x.defectname AS "DefectName", count(*)::int AS "DefectCount"
+        OPEN c FOR SELECT x.managementcode AS "관리 번호", x.defectcode AS "불량", x.defectname AS "불량명", count(*)::int AS "불량수"
                      FROM ir_bcl(pts_query_inspectresult.fromdate, pts_query_inspectresult.todate, pts_query_inspectresult.managementcode, pts_query_inspectresult.lotnumber, pts_query_inspectresult.processcode, pts_query_inspectresult.defectcode, pts_query_inspectresult.defectside, pts_query_inspectresult.userdefect, pts_query_inspectresult.userid, pts_query_inspectresult.innerplate, pts_query_inspectresult.layercode, pts_query_inspectresult.bclmode) x
                     GROUP BY 1, 2, 3 ORDER BY 1, 2;
     WHEN 'getdefectsumbylotnumber' THEN    -- IR201: defects per lot (key, defect code, name, count)
-        OPEN c FOR SELECT x.lotnumber AS "LotNumber", x.defectcode AS "DefectCode", x.defectname AS "DefectName", count(*)::int AS "DefectCount"
+        OPEN c FOR SELECT x.lotnumber AS "Lot No.", x.defectcode AS "불량", x.defectname AS "불량명", count(*)::int AS "불량수"
                      FROM ir_bcl(pts_query_inspectresult.fromdate, pts_query_inspectresult.todate, pts_query_inspectresult.managementcode, pts_query_inspectresult.lotnumber, pts_query_inspectresult.processcode, pts_query_inspectresult.defectcode, pts_query_inspectresult.defectside, pts_query_inspectresult.userdefect, pts_query_inspectresult.userid, pts_query_inspectresult.innerplate, pts_query_inspectresult.layercode, pts_query_inspectresult.bclmode) x
                     GROUP BY 1, 2, 3 ORDER BY 1, 2;
     WHEN 'getdefectsumbydate' THEN    -- IR201: the defects of the period (code, name, count)
-        OPEN c FOR SELECT x.defectcode AS "DefectCode", x.defectname AS "DefectName", count(*)::int AS "DefectCount"
+        OPEN c FOR SELECT x.defectcode AS "불량", x.defectname AS "불량명", count(*)::int AS "불량수"
                      FROM ir_bcl(pts_query_inspectresult.fromdate, pts_query_inspectresult.todate, pts_query_inspectresult.managementcode, pts_query_inspectresult.lotnumber, pts_query_inspectresult.processcode, pts_query_inspectresult.defectcode, pts_query_inspectresult.defectside, pts_query_inspectresult.userdefect, pts_query_inspectresult.userid, pts_query_inspectresult.innerplate, pts_query_inspectresult.layercode, pts_query_inspectresult.bclmode) x
                     GROUP BY 1, 2 ORDER BY 3 DESC, 1;
     WHEN 'getbcldata' THEN    -- IR202: the defect rows (12 columns)
-        OPEN c FOR SELECT x.managementcode AS "ManagementCode", x.lotnumber AS "LotNumber", x.stripid AS "StripID", x.panelno AS "PanelNo",
-                          x.pcscol AS "PCSCol", x.pcsrow AS "PCSRow", x.processcode AS "ProcessCode", x.processname AS "ProcessName",
-                          x.defectcode AS "DefectCode", x.defectname AS "DefectName", x.defectside AS "DefectSide",
-                          to_char(x.workdate, 'YYYY-MM-DD HH24:MI:SS') AS "InspectTime"
+        OPEN c FOR SELECT x.managementcode AS "관리 번호", x.lotnumber AS "Lot No", x.stripid AS "Strip", x.panelno AS "Panel",
+                          x.pcscol AS "Col", x.pcsrow AS "Row", x.processcode AS "검사 공정", x.processname AS "공정명",
+                          x.defectcode AS "Code", x.defectname AS "Name", x.defectside AS "Side",
+                          to_char(x.workdate, 'YYYY-MM-DD HH24:MI:SS') AS "검사시간"
                      FROM ir_bcl(pts_query_inspectresult.fromdate, pts_query_inspectresult.todate, pts_query_inspectresult.managementcode, pts_query_inspectresult.lotnumber, pts_query_inspectresult.processcode, pts_query_inspectresult.defectcode, pts_query_inspectresult.defectside, pts_query_inspectresult.userdefect, pts_query_inspectresult.userid, pts_query_inspectresult.innerplate, pts_query_inspectresult.layercode, pts_query_inspectresult.bclmode) x
                     ORDER BY x.workdate, x.stripid, x.pcscol, x.pcsrow;
     WHEN 'getdefect' THEN    -- IR202: defects (code, name, count)
-        OPEN c FOR SELECT x.defectcode AS "DefectCode", x.defectname AS "DefectName", count(*)::int AS "DefectCount"
+        OPEN c FOR SELECT x.defectcode AS "불량", x.defectname AS "불량명", count(*)::int AS "불량수"
                      FROM ir_bcl(pts_query_inspectresult.fromdate, pts_query_inspectresult.todate, pts_query_inspectresult.managementcode, pts_query_inspectresult.lotnumber, pts_query_inspectresult.processcode, pts_query_inspectresult.defectcode, pts_query_inspectresult.defectside, pts_query_inspectresult.userdefect, pts_query_inspectresult.userid, pts_query_inspectresult.innerplate, pts_query_inspectresult.layercode, pts_query_inspectresult.bclmode) x
                     GROUP BY 1, 2 ORDER BY 3 DESC, 1;
     WHEN 'getdefectworst' THEN    -- IR203: defects by count, most first (code, name, count, share filled in by the screen)
-        OPEN c FOR SELECT x.defectcode AS "DefectCode", x.defectname AS "DefectName", count(*)::int AS "DefectCount", 0.0 AS "Perc"
+        OPEN c FOR SELECT x.defectcode AS "불량", x.defectname AS "불량명", count(*)::int AS "불량수", 0.0 AS "점유율 (%)"
                      FROM ir_bcl(pts_query_inspectresult.fromdate, pts_query_inspectresult.todate, pts_query_inspectresult.managementcode, pts_query_inspectresult.lotnumber, pts_query_inspectresult.processcode, pts_query_inspectresult.defectcode, pts_query_inspectresult.defectside, pts_query_inspectresult.userdefect, pts_query_inspectresult.userid, pts_query_inspectresult.innerplate, pts_query_inspectresult.layercode, pts_query_inspectresult.bclmode) x
                     GROUP BY 1, 2 ORDER BY 3 DESC, 1;
     WHEN 'getmydefect' THEN    -- IR203: the defect rows (12 columns, the screen filters on DefectCode)
-        OPEN c FOR SELECT x.managementcode AS "ManagementCode", x.lotnumber AS "LotNumber", x.stripid AS "StripID", x.panelno AS "PanelNo",
-                          x.pcscol AS "PCSCol", x.pcsrow AS "PCSRow", x.processcode AS "ProcessCode", x.processname AS "ProcessName",
-                          x.defectcode AS "DefectCode", x.defectname AS "DefectName", x.defectside AS "DefectSide",
-                          to_char(x.workdate, 'YYYY-MM-DD HH24:MI:SS') AS "InspectTime"
+        OPEN c FOR SELECT x.managementcode AS "관리 번호", x.lotnumber AS "Lot No", x.stripid AS "Strip", x.panelno AS "Panel",
+                          x.pcscol AS "Col", x.pcsrow AS "Row", x.processcode AS "검사 공정", x.processname AS "공정명",
+                          x.defectcode AS "DefectCode", x.defectname AS "Name", x.defectside AS "Side",
+                          to_char(x.workdate, 'YYYY-MM-DD HH24:MI:SS') AS "검사시간"
                      FROM ir_bcl(pts_query_inspectresult.fromdate, pts_query_inspectresult.todate, pts_query_inspectresult.managementcode, pts_query_inspectresult.lotnumber, pts_query_inspectresult.processcode, pts_query_inspectresult.defectcode, pts_query_inspectresult.defectside, pts_query_inspectresult.userdefect, pts_query_inspectresult.userid, pts_query_inspectresult.innerplate, pts_query_inspectresult.layercode, pts_query_inspectresult.bclmode) x
                     ORDER BY x.workdate, x.stripid, x.pcscol, x.pcsrow;
     WHEN 'getdefectcodelist' THEN    -- IR204: the registered defects (CR401), or the user's defects of interest
@@ -106,7 +106,7 @@ BEGIN
                      FROM ir_bcl(pts_query_inspectresult.fromdate, pts_query_inspectresult.todate, pts_query_inspectresult.managementcode, pts_query_inspectresult.lotnumber, pts_query_inspectresult.processcode, pts_query_inspectresult.defectcode, pts_query_inspectresult.defectside, pts_query_inspectresult.userdefect, pts_query_inspectresult.userid, pts_query_inspectresult.innerplate, pts_query_inspectresult.layercode, pts_query_inspectresult.bclmode) x
                     GROUP BY 1, 2 ORDER BY 1, 2;
     WHEN 'getlotnumberlist' THEN    -- PopupSearch LOT_LIST: the gathered lots (management code, lot), by management code and lot
-        OPEN c FOR SELECT l.managementcode AS "ManagementCode", l.lotnumber AS "LotNumber" FROM pts_lotprocess l
+        OPEN c FOR SELECT l.managementcode AS "관리번호", l.lotnumber AS "Lot No" FROM pts_lotprocess l
                     WHERE (pts_query_inspectresult.managementcode = '' OR l.managementcode = pts_query_inspectresult.managementcode)
                       AND l.lotnumber ILIKE '%' || pts_query_inspectresult.lotnumber || '%'
                       AND (pts_query_inspectresult.fromdate = '' OR l.workdate >= pts_query_inspectresult.fromdate::timestamp)
@@ -118,8 +118,8 @@ BEGIN
                     WHERE x.lotnumber = pts_query_inspectresult.lotnumber
                     GROUP BY 1, 2, 3 ORDER BY 2, 1, 3;
     WHEN 'getdefectsummarywithclass' THEN    -- IR205: a lot's (PanelNo 0) or a panel's defects: select, colour, code, name, count, kind (CR401 flag)
-        OPEN c FOR SELECT true AS "Select", '' AS "Color", x.defectcode AS "DefectCode", x.defectname AS "DefectName", count(*)::int AS "DefectCount",
-                          coalesce((SELECT min(pd.defectflag) FROM pts_processdefect pd WHERE pd.defectcode = x.defectcode), '0')::text AS "DefectClass"
+        OPEN c FOR SELECT true AS "선택", '' AS "불량", x.defectcode AS "불량코드", x.defectname AS "불량명", count(*)::int AS "불량수",
+                          coalesce((SELECT min(pd.defectflag) FROM pts_processdefect pd WHERE pd.defectcode = x.defectcode), '0')::text AS "유형"
                      FROM ir_bcl(pts_query_inspectresult.fromdate, pts_query_inspectresult.todate, pts_query_inspectresult.managementcode, pts_query_inspectresult.lotnumber, pts_query_inspectresult.processcode, pts_query_inspectresult.defectcode, pts_query_inspectresult.defectside, pts_query_inspectresult.userdefect, pts_query_inspectresult.userid, pts_query_inspectresult.innerplate, pts_query_inspectresult.layercode, pts_query_inspectresult.bclmode) x
                     WHERE x.lotnumber = pts_query_inspectresult.lotnumber
                       AND (coalesce(nullif(pts_query_inspectresult.panelno, ''), '0') = '0' OR x.panelno = pts_query_inspectresult.panelno::int)
@@ -133,13 +133,40 @@ BEGIN
                       AND (coalesce(nullif(pts_query_inspectresult.panelno, ''), '0') = '0' OR x.panelno = pts_query_inspectresult.panelno::int)
                     ORDER BY x.panelno, x.stripno, x.pcsrow, x.pcscol;
     WHEN 'getdefectinfobyorigin' THEN    -- IR205: the defects at one map cell (PCSCol/PCSRow = its origin column/row) of a panel or the lot
-        OPEN c FOR SELECT x.stripid AS "StripID", x.panelno AS "PanelNo", x.stripno AS "StripNo", x.pcscol AS "PCSCol", x.pcsrow AS "PCSRow",
-                          x.defectcode AS "DefectCode", x.defectname AS "DefectName", x.defectside AS "DefectSide"
+        OPEN c FOR SELECT x.stripid AS "StripID", x.pcscol AS "Strip 열", x.pcsrow AS "Strip 행", x.origincol AS "Panel 열", x.originrow AS "Panel 행",
+                          x.defectcode AS "불량", x.defectname AS "불량명", x.defectside AS "면"
                      FROM ir_bcl(pts_query_inspectresult.fromdate, pts_query_inspectresult.todate, pts_query_inspectresult.managementcode, pts_query_inspectresult.lotnumber, pts_query_inspectresult.processcode, pts_query_inspectresult.defectlist, pts_query_inspectresult.defectside, pts_query_inspectresult.userdefect, pts_query_inspectresult.userid, pts_query_inspectresult.innerplate, pts_query_inspectresult.layercode, pts_query_inspectresult.bclmode) x
                     WHERE x.lotnumber = pts_query_inspectresult.lotnumber
                       AND (coalesce(nullif(pts_query_inspectresult.panelno, ''), '0') = '0' OR x.panelno = pts_query_inspectresult.panelno::int)
                       AND x.origincol::text = pts_query_inspectresult.pcscol AND x.originrow::text = pts_query_inspectresult.pcsrow
                     ORDER BY x.panelno, x.stripno;
+    WHEN 'getlotdefectlist' THEN    -- IR301 / IR301_BCLEdit: the lot's defects (12 columns: strip, panel, strip no, PCS col/row, defect, side, process, flag, layer)
+        OPEN c FOR SELECT x.stripid AS "StripID", x.panelno AS "Panel", x.stripno AS "Strip", x.pcscol AS "Col", x.pcsrow AS "Row",
+                          x.defectcode AS "DefectCode", x.defectname AS "DefectName", x.defectside AS "DefectSide", x.processcode AS "ProcessCode",
+                          x.processname AS "ProcessName", x.processflag AS "ProcessFlag", x.layercode AS "LayerCode"
+                     FROM ir_bcl(fromdate, todate, managementcode, lotnumber, processcode, defectcode, defectside, userdefect, userid, innerplate, layercode, bclmode) x
+                    WHERE x.lotnumber = pts_query_inspectresult.lotnumber
+                    ORDER BY x.stripid, x.pcscol, x.pcsrow, x.processcode;
+    WHEN 'getprocesslist' THEN    -- IR302 (all) and PopupSearch INSPECTRESULT_PROC_LIST (ProcessCode = search text): process code, name, flag
+        OPEN c FOR SELECT processcode AS "ProcessCode", processname AS "ProcessName", processflag AS "ProcessFlag" FROM pts_process
+                    WHERE processcode ILIKE '%' || pts_query_inspectresult.processcode || '%' OR processname ILIKE '%' || pts_query_inspectresult.processcode || '%'
+                    ORDER BY processcode;
+    WHEN 'getdefectlist' THEN    -- PopupSearch INSPECTRESULT_DEFECT_LIST: the defects of process ProcessCode (CR401), DefectCode = search text: code, name, kind
+        OPEN c FOR SELECT d.defectcode AS "DefectCode", d.defectname AS "DefectName", pd.defectflag AS "DefectFlag"
+                     FROM pts_processdefect pd JOIN pts_defect d ON d.defectcode = pd.defectcode
+                    WHERE pd.processcode = pts_query_inspectresult.processcode
+                      AND (d.defectcode ILIKE '%' || pts_query_inspectresult.defectcode || '%' OR d.defectname ILIKE '%' || pts_query_inspectresult.defectcode || '%')
+                    ORDER BY d.defectcode;
+    WHEN 'getlotdefectlistnoprocess' THEN    -- IR302: the lot's defective PCS, one defect each (strip, col, row, defect code, name, side)
+        OPEN c FOR SELECT x.stripid AS "StripID", x.pcscol AS "Col", x.pcsrow AS "Row", x.defectcode AS "DefectCode", x.defectname AS "DefectName", x.defectside AS "DefectSide"
+                     FROM ir_bcl(fromdate, todate, managementcode, lotnumber, processcode, defectcode, defectside, userdefect, userid, innerplate, layercode, '1') x
+                    WHERE x.lotnumber = pts_query_inspectresult.lotnumber
+                    ORDER BY x.stripid, x.pcscol, x.pcsrow;
+    WHEN 'getlotdefectsummary' THEN    -- IR302: the lot's defects per process and defect (process code, name, defect code, name, count)
+        OPEN c FOR SELECT x.processcode AS "ProcessCode", x.processname AS "ProcessName", x.defectcode AS "DefectCode", x.defectname AS "DefectName", count(*)::int AS "DefectCount"
+                     FROM ir_bcl(fromdate, todate, managementcode, lotnumber, processcode, defectcode, defectside, userdefect, userid, innerplate, layercode, '2') x
+                    WHERE x.lotnumber = pts_query_inspectresult.lotnumber
+                    GROUP BY 1, 2, 3, 4 ORDER BY 1, 3;
     ELSE
         RAISE EXCEPTION 'pts_Query_InspectResult: unknown QueryID %', queryid;
     END CASE;

@@ -72,6 +72,8 @@ BEGIN
                     WHERE lotnumber = pts_query_normal.key2 AND layercode <> ''
                       AND position('''' || processcode || '''' IN pts_query_normal.key1) > 0
                     ORDER BY 1;
+    WHEN 'gf_getcustomerlist' THEN  -- customers for combos: CustomerCode, CustomerName
+        OPEN c FOR SELECT customercode AS "CustomerCode", customername AS "CustomerName" FROM mes.customer ORDER BY customercode;
     ELSE
         RAISE EXCEPTION 'pts_Query_Normal: unknown QueryID %', queryid;
     END CASE;

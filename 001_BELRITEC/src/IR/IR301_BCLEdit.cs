@@ -46,6 +46,7 @@ namespace BELRITEC.IR
         private string StripID = string.Empty;
         private bool DefVal = true;
         private string Side = string.Empty;
+        private string Query;
         //---------------------------------------------------------------------
         public IR301_BCLEdit(MainPTS.LotInfo LotInfo, ref FpSpread DefectSheet, string StripID, int PanelNo, int StripNo, bool Inner, bool defVal, List<string> ProcessCodeList, string Side)
         {
@@ -612,7 +613,7 @@ namespace BELRITEC.IR
                 if (e.Range.RowCount == 1 && e.Range.ColumnCount == 1)
                     return;
 
-                BDI.Clear();
+                this.BDI.Clear();
                 BDI2.Clear();
 
                 // This mirrors the whole selected block onto the other sheet. With 12 rows and a
@@ -749,7 +750,7 @@ namespace BELRITEC.IR
 
             try
             {
-                BDI.Clear();
+                this.BDI.Clear();
                 BDI2.Clear();
 
                 // The lists are cleared first, so leaving to no cell or to the same cell ends with

@@ -27,6 +27,7 @@ namespace BELRITEC.IR
 
         private DataTable Userdt;
         private FTPclient ftpclient;
+        private string sql;
 
         public IR301_Ftp(DataTable dt, MainPTS.LotInfo Lot)
         {

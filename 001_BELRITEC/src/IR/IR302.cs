@@ -797,6 +797,8 @@ namespace BELRITEC.IR
 
 		private DataTable ProcessDt;
 
+		private string IDBName;
+
 		private FpSpread MainSpd;
 
 		protected override void Dispose(bool disposing)

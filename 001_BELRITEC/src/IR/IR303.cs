@@ -21,6 +21,7 @@ namespace BELRITEC.IR
         private ComponentFactory.Krypton.Toolkit.KryptonDateTimePicker dtp_FromDate;
         private ComponentFactory.Krypton.Toolkit.KryptonDateTimePicker dtp_ToDate;
         protected ComponentFactory.Krypton.Toolkit.KryptonLabel kryptonLabel4;
+        private string v_Procedure;
 
         /// <summary>
         /// 구   분 : 품질수집이력조회

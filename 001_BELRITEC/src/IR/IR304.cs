@@ -22,6 +22,8 @@ namespace BELRITEC.IR
 	{
 		private IContainer components;
 
+		private string strSql;
+
 		protected KryptonButton btn_LotFinder;
 
 		protected KryptonLabel kryptonLabel3;

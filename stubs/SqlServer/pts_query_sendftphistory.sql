@@ -1,0 +1,25 @@
+-- pts_Query_SendFTPHistory: IR304's customer send history (pts_sendftphistory) in the period, for a customer and a
+-- management code ('' = all; the lot's code is the one its gathering recorded) and lots starting with LotNumber.
+CREATE OR REPLACE FUNCTION pts_query_sendftphistory(fromdate text DEFAULT '', todate text DEFAULT '', customercode text DEFAULT '',
+    managementcode text DEFAULT '', lotnumber text DEFAULT '')
+RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
+#variable_conflict use_column
+DECLARE
+    c refcursor;
+BEGIN
+    OPEN c FOR SELECT h.workdate::timestamp(0) AS "WorkDate", h.lotnumber AS "LotNumber", coalesce(s.customercode, f.customercode, '') AS "CustomerCode",
+                      coalesce(cu.customername, '') AS "CustomerName", coalesce(m.managementcode, '') AS "ManagementCode", h.ftpcode AS "FTPCode",
+                      coalesce(f.ftpname, '') AS "FTPName", coalesce(f.ftpaddress, '') AS "FTPAddress", h.filecnt AS "FileCount"
+                 FROM pts_sendftphistory h
+                 LEFT JOIN pts_ftpinfo f ON f.ftpcode = h.ftpcode
+                 LEFT JOIN LATERAL (SELECT max(l.managementcode) AS managementcode FROM pts_lotprocess l WHERE l.lotnumber = h.lotnumber) m ON true
+                 LEFT JOIN productspec s ON s.managementcode = m.managementcode
+                 LEFT JOIN mes.customer cu ON cu.customercode = coalesce(s.customercode, f.customercode)
+                WHERE (pts_query_sendftphistory.fromdate = '' OR h.workdate >= pts_query_sendftphistory.fromdate::timestamp)
+                  AND (pts_query_sendftphistory.todate = '' OR h.workdate <= pts_query_sendftphistory.todate::timestamp)
+                  AND (coalesce(pts_query_sendftphistory.customercode, '') = '' OR coalesce(s.customercode, f.customercode) = pts_query_sendftphistory.customercode)
+                  AND (coalesce(pts_query_sendftphistory.managementcode, '') = '' OR m.managementcode = pts_query_sendftphistory.managementcode)
+                  AND h.lotnumber ILIKE coalesce(pts_query_sendftphistory.lotnumber, '') || '%'
+                ORDER BY h.workdate, h.sendseq;
+    RETURN NEXT c;
+END $$;
