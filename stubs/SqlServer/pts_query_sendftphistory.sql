@@ -7,9 +7,9 @@ RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
 DECLARE
     c refcursor;
 BEGIN
-    OPEN c FOR SELECT h.workdate::timestamp(0) AS "WorkDate", h.lotnumber AS "LotNumber", coalesce(s.customercode, f.customercode, '') AS "CustomerCode",
-                      coalesce(cu.customername, '') AS "CustomerName", coalesce(m.managementcode, '') AS "ManagementCode", h.ftpcode AS "FTPCode",
-                      coalesce(f.ftpname, '') AS "FTPName", coalesce(f.ftpaddress, '') AS "FTPAddress", h.filecnt AS "FileCount"
+    OPEN c FOR SELECT h.workdate::timestamp(0) AS "일자", h.lotnumber AS "LotNumber", coalesce(s.customercode, f.customercode, '') AS "거래선",
+                      coalesce(cu.customername, '') AS "거래선명", coalesce(m.managementcode, '') AS "관리 번호", h.ftpcode AS "FTP",
+                      coalesce(f.ftpname, '') AS "FTP명", coalesce(f.ftpaddress, '') AS "FTP 주소", h.filecnt AS "파일 수"
                  FROM pts_sendftphistory h
                  LEFT JOIN pts_ftpinfo f ON f.ftpcode = h.ftpcode
                  LEFT JOIN LATERAL (SELECT max(l.managementcode) AS managementcode FROM pts_lotprocess l WHERE l.lotnumber = h.lotnumber) m ON true

@@ -6,7 +6,7 @@ RETURNS SETOF refcursor LANGUAGE plpgsql AS $$
 DECLARE
     c refcursor;
 BEGIN
-    OPEN c FOR SELECT h.meslot AS "MesLot", h.lotnumber AS "LotNumber", h.stripcount AS "StripCount", h.workid AS "WorkID", h.senddate::timestamp(0) AS "SendDate"
+    OPEN c FOR SELECT h.meslot AS "MES LOT ID", h.lotnumber AS "ITS LOT ID", h.stripcount AS "Strip 수량", h.workid AS "작업자 ID", h.senddate::timestamp(0) AS "전송 시간"
                  FROM pts_sapsendhistory h
                 WHERE h.senddate BETWEEN pts_query_sendsaphistory.fromdate::timestamp AND pts_query_sendsaphistory.todate::timestamp
                   AND h.lotnumber ILIKE coalesce(pts_query_sendsaphistory.lotnumber, '') || '%'

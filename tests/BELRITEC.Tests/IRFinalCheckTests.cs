@@ -228,7 +228,8 @@ INSERT INTO pts_managementmail VALUES ('M1', 'kim', 'kim@example.com'), ('M1', '
             Assert.Equal(Lot, report.GetText(1, 1));
             // 4 strips of 6 PCS; 3 defective PCS; strip 101 has more than the 1 allowed, so its 4 good PCS are scrapped.
             Assert.Equal(new[] { "24", "17", "3", "4" }, Enumerable.Range(1, 4).Select(c => report.GetText(6, c)).ToArray());
-            Assert.Equal(new[] { "AOI", "", "시스템 관리자", "4" }, Enumerable.Range(1, 4).Select(c => report.GetText(8, c == 1 ? 0 : c)).ToArray());
+            // The process history goes below its header row.
+            Assert.Equal(new[] { "공정", "AOI", "시스템 관리자", "4" }, new[] { report.GetText(8, 0), report.GetText(9, 0), report.GetText(9, 3), report.GetText(9, 4) });
         }
 
         [Fact]

@@ -467,12 +467,12 @@ namespace BELRITEC.IR
 						{
 							if (dataTable.Rows.Count > 0)
 							{
-								// Grows the sheet so that the last history row, written at 7 +
-								// Rows.Count, fits.
-								spd_Lot_Sheet1.RowCount += dataTable.Rows.Count - 1;
+								// Grows the sheet so that the history rows, written below the header
+								// row 8, fit.
+								spd_Lot_Sheet1.RowCount += dataTable.Rows.Count;
 								for (int i = 0; i < dataTable.Rows.Count; i++)
 								{
-									num3 = 7 + i + 1;
+									num3 = 7 + i + 2;
 									spd_Lot_Sheet1.SetValue(num3, 0, dataTable.Rows[i][1]);
 									spd_Lot_Sheet1.SetValue(num3, 1, dataTable.Rows[i][3]);
 									spd_Lot_Sheet1.AddSpanCell(num3, 1, 1, 2);
