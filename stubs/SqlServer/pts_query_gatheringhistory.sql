@@ -68,15 +68,6 @@ BEGIN
                       AND (pts_query_gatheringhistory.daqcode = '' OR e.daqcode = pts_query_gatheringhistory.daqcode)
                       AND (pts_query_gatheringhistory.errorclass IN ('', 'A') OR e.errorclass = pts_query_gatheringhistory.errorclass)
                     ORDER BY e.errordate DESC, e.errorid DESC;
-    WHEN 'getgatheringhistory' THEN    -- IR302: the lot's gathering per process and layer (process code, name, equipment code, name, worker ID, name, strips)
-        OPEN c FOR SELECT l.processcode AS "ProcessCode", coalesce(p.processname, '') AS "ProcessName", l.equipmentcode AS "EquipmentCode",
-                          coalesce(e.equipmentname, '') AS "EquipmentName", l.workid AS "WorkID", coalesce(u.usernm, '') AS "WorkName",
-                          (SELECT count(DISTINCT s.stripid)::int FROM pts_stripdone s WHERE s.lotnumber = l.lotnumber AND s.processcode = l.processcode AND s.layercode = l.layercode) AS "StripCount"
-                     FROM pts_lotprocess l LEFT JOIN pts_process p ON p.processcode = l.processcode
-                     LEFT JOIN pts_equipment e ON e.equipmentcode = l.equipmentcode
-                     LEFT JOIN pts_user u ON u.userid = l.workid
-                    WHERE l.lotnumber = pts_query_gatheringhistory.lotnumber
-                    ORDER BY l.workdate, l.processcode, l.layercode;
     WHEN 'getedithistory' THEN    -- IR303: the BCL edits of the period (pts_bcledithistory), 15 columns before and 15 after each edit
         OPEN c FOR SELECT h.managementcode AS "ManagementCode", h.lotnumber AS "LotNumber", h.stripid AS "StripID", coalesce(d.panelno, 0) AS "PanelNo",
                           coalesce(d.stripno, 0) AS "StripNo", h.pcscol AS "PCSCol", h.pcsrow AS "PCSRow", h.processcode AS "ProcessCode",
@@ -99,6 +90,15 @@ BEGIN
                       AND (pts_query_gatheringhistory.processcode = '' OR pts_query_gatheringhistory.processcode IN (h.processcode, h.e_processcode))
                       AND h.lotnumber ILIKE pts_query_gatheringhistory.lotnumber || '%'
                     ORDER BY h.editdate, h.editseq;
+    WHEN 'getgatheringhistory' THEN    -- IR302: the lot's gathering per process and layer (process code, name, equipment code, name, worker ID, name, strips)
+        OPEN c FOR SELECT l.processcode AS "ProcessCode", coalesce(p.processname, '') AS "ProcessName", l.equipmentcode AS "EquipmentCode",
+                          coalesce(e.equipmentname, '') AS "EquipmentName", l.workid AS "WorkID", coalesce(u.usernm, '') AS "WorkName",
+                          (SELECT count(DISTINCT s.stripid)::int FROM pts_stripdone s WHERE s.lotnumber = l.lotnumber AND s.processcode = l.processcode AND s.layercode = l.layercode) AS "StripCount"
+                     FROM pts_lotprocess l LEFT JOIN pts_process p ON p.processcode = l.processcode
+                     LEFT JOIN pts_equipment e ON e.equipmentcode = l.equipmentcode
+                     LEFT JOIN pts_user u ON u.userid = l.workid
+                    WHERE l.lotnumber = pts_query_gatheringhistory.lotnumber
+                    ORDER BY l.workdate, l.processcode, l.layercode;
     ELSE
         RAISE EXCEPTION 'pts_Query_GatheringHistory: unknown QueryID %', queryid;
     END CASE;

@@ -140,6 +140,12 @@ BEGIN
                       AND (coalesce(nullif(pts_query_inspectresult.panelno, ''), '0') = '0' OR x.panelno = pts_query_inspectresult.panelno::int)
                       AND x.origincol::text = pts_query_inspectresult.pcscol AND x.originrow::text = pts_query_inspectresult.pcsrow
                     ORDER BY x.panelno, x.stripno;
+    WHEN 'getdefectlist' THEN    -- PopupSearch INSPECTRESULT_DEFECT_LIST: the defects of process ProcessCode (CR401), DefectCode = search text: code, name, kind
+        OPEN c FOR SELECT d.defectcode AS "DefectCode", d.defectname AS "DefectName", pd.defectflag AS "DefectFlag"
+                     FROM pts_processdefect pd JOIN pts_defect d ON d.defectcode = pd.defectcode
+                    WHERE pd.processcode = pts_query_inspectresult.processcode
+                      AND (d.defectcode ILIKE '%' || pts_query_inspectresult.defectcode || '%' OR d.defectname ILIKE '%' || pts_query_inspectresult.defectcode || '%')
+                    ORDER BY d.defectcode;
     WHEN 'getlotdefectlist' THEN    -- IR301 / IR301_BCLEdit: the lot's defects (12 columns: strip, panel, strip no, PCS col/row, defect, side, process, flag, layer)
         OPEN c FOR SELECT x.stripid AS "StripID", x.panelno AS "Panel", x.stripno AS "Strip", x.pcscol AS "Col", x.pcsrow AS "Row",
                           x.defectcode AS "DefectCode", x.defectname AS "DefectName", x.defectside AS "DefectSide", x.processcode AS "ProcessCode",
@@ -147,16 +153,6 @@ BEGIN
                      FROM ir_bcl(fromdate, todate, managementcode, lotnumber, processcode, defectcode, defectside, userdefect, userid, innerplate, layercode, bclmode) x
                     WHERE x.lotnumber = pts_query_inspectresult.lotnumber
                     ORDER BY x.stripid, x.pcscol, x.pcsrow, x.processcode;
-    WHEN 'getprocesslist' THEN    -- IR302 (all) and PopupSearch INSPECTRESULT_PROC_LIST (ProcessCode = search text): process code, name, flag
-        OPEN c FOR SELECT processcode AS "ProcessCode", processname AS "ProcessName", processflag AS "ProcessFlag" FROM pts_process
-                    WHERE processcode ILIKE '%' || pts_query_inspectresult.processcode || '%' OR processname ILIKE '%' || pts_query_inspectresult.processcode || '%'
-                    ORDER BY processcode;
-    WHEN 'getdefectlist' THEN    -- PopupSearch INSPECTRESULT_DEFECT_LIST: the defects of process ProcessCode (CR401), DefectCode = search text: code, name, kind
-        OPEN c FOR SELECT d.defectcode AS "DefectCode", d.defectname AS "DefectName", pd.defectflag AS "DefectFlag"
-                     FROM pts_processdefect pd JOIN pts_defect d ON d.defectcode = pd.defectcode
-                    WHERE pd.processcode = pts_query_inspectresult.processcode
-                      AND (d.defectcode ILIKE '%' || pts_query_inspectresult.defectcode || '%' OR d.defectname ILIKE '%' || pts_query_inspectresult.defectcode || '%')
-                    ORDER BY d.defectcode;
     WHEN 'getlotdefectlistnoprocess' THEN    -- IR302: the lot's defective PCS, one defect each (strip, col, row, defect code, name, side)
         OPEN c FOR SELECT x.stripid AS "StripID", x.pcscol AS "Col", x.pcsrow AS "Row", x.defectcode AS "DefectCode", x.defectname AS "DefectName", x.defectside AS "DefectSide"
                      FROM ir_bcl(fromdate, todate, managementcode, lotnumber, processcode, defectcode, defectside, userdefect, userid, innerplate, layercode, '1') x
@@ -167,6 +163,10 @@ BEGIN
                      FROM ir_bcl(fromdate, todate, managementcode, lotnumber, processcode, defectcode, defectside, userdefect, userid, innerplate, layercode, '2') x
                     WHERE x.lotnumber = pts_query_inspectresult.lotnumber
                     GROUP BY 1, 2, 3, 4 ORDER BY 1, 3;
+    WHEN 'getprocesslist' THEN    -- IR302 (all) and PopupSearch INSPECTRESULT_PROC_LIST (ProcessCode = search text): process code, name, flag
+        OPEN c FOR SELECT processcode AS "ProcessCode", processname AS "ProcessName", processflag AS "ProcessFlag" FROM pts_process
+                    WHERE processcode ILIKE '%' || pts_query_inspectresult.processcode || '%' OR processname ILIKE '%' || pts_query_inspectresult.processcode || '%'
+                    ORDER BY processcode;
     ELSE
         RAISE EXCEPTION 'pts_Query_InspectResult: unknown QueryID %', queryid;
     END CASE;
