@@ -44,6 +44,13 @@ BEGIN
     WHEN 'mailinglist' THEN
         OPEN c FOR SELECT managementcode AS "ManagementCode", user_name AS "User_Name", mail_addr AS "Mail_Addr"
                      FROM pts_managementmail WHERE managementcode = pts_query_managementftp.managementcode ORDER BY user_name, mail_addr;
+    WHEN 'sendftplist' THEN    -- IR301 -> IR301_Ftp: the code's FTP servers as IR301_Ftp reads them by position (0 code, 1 name, 2 address, 3 customer, 4 path, 5 user, 6 password, 7 factory location = the customer's name)
+        OPEN c FOR SELECT f.ftpcode AS "FTPCode", f.ftpname AS "FTPName", f.ftpaddress AS "FTPAddress", f.customercode AS "CustomerCode", f.path AS "Path",
+                          f.userid AS "UserID", f.password AS "Password", coalesce(cu.customername, '') AS "FactoryLocation"
+                     FROM pts_managementftp m JOIN pts_ftpinfo f ON f.ftpcode = m.ftpcode
+                     LEFT JOIN mes.customer cu ON cu.customercode = f.customercode
+                    WHERE m.managementcode = pts_query_managementftp.managementcode
+                    ORDER BY f.ftpcode;
     ELSE
         RAISE EXCEPTION 'pts_Query_ManagementFTP: unknown QueryID %', queryid;
     END CASE;
