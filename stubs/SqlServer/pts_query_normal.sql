@@ -15,6 +15,53 @@ BEGIN
         OPEN c FOR SELECT l.processcode AS "ProcessCode", p.processname AS "ProcessName", l.workdate AS "WorkDate"
                      FROM pts_lotprocess l JOIN pts_process p ON p.processcode = l.processcode
                     WHERE l.lotnumber = pts_query_normal.key1 ORDER BY l.workdate;
+    WHEN 'gf_getdaqname' THEN   -- Key1 computer name: [0] its gathering-PC name (CR204's description, else the name)
+        OPEN c FOR SELECT coalesce(nullif(computerdescription, ''), computername) AS "DAQName" FROM pts_daq
+                    WHERE upper(computername) = upper(pts_query_normal.key1);
+    WHEN 'aoidefectcode' THEN   -- Key1 an equipment's own (AOI) defect code: [0] the plant defect code it maps to (CR403)
+        OPEN c FOR SELECT defectcode AS "DefectCode" FROM pts_aoidefect
+                    WHERE aoidefectcode = pts_query_normal.key1 ORDER BY equipmentcode LIMIT 1;
+    WHEN 'changeeqpdefectcode' THEN -- no keys: two tables, [0] mapped equipment codes, [1] equipment, its code, plant code;
+                                    -- Key1 equipment + Key2 its code: one table, [0] the plant code
+        IF pts_query_normal.key1 = '' THEN
+            OPEN c FOR SELECT DISTINCT upper(equipmentcode) AS "EquipmentCode" FROM pts_aoidefect ORDER BY 1;
+            RETURN NEXT c;
+            c := NULL;
+            OPEN c FOR SELECT upper(equipmentcode) AS "EquipmentCode", aoidefectcode AS "AoiDefectCode", defectcode AS "DefectCode"
+                         FROM pts_aoidefect ORDER BY 1, 2;
+        ELSE
+            OPEN c FOR SELECT defectcode AS "DefectCode" FROM pts_aoidefect
+                        WHERE upper(equipmentcode) = upper(pts_query_normal.key1) AND aoidefectcode = pts_query_normal.key2;
+        END IF;
+    WHEN 'gf_getmastercode' THEN    -- PopupSearch's lists and lot lookups, chosen by QueryFlag (Key2 = search text unless noted)
+        CASE queryflag
+        WHEN '1' THEN       -- Key2 lot: [0] lot, [1] its management code (MES)
+            OPEN c FOR SELECT lot_no AS "LotNumber", managementcode AS "ManagementCode" FROM mes.lotinfo
+                        WHERE lot_no = pts_query_normal.key2;
+        WHEN '5' THEN       -- management codes with their product (model) name
+            OPEN c FOR SELECT managementcode AS "ManagementCode", modelname AS "ProductName" FROM productspec ORDER BY managementcode;
+        WHEN '6' THEN       -- DEFECT_LIST: defect code, name
+            OPEN c FOR SELECT defectcode AS "DefectCode", defectname AS "DefectName" FROM pts_defect
+                        WHERE defectcode ILIKE '%' || pts_query_normal.key2 || '%' OR defectname ILIKE '%' || pts_query_normal.key2 || '%'
+                        ORDER BY defectcode;
+        WHEN '7' THEN       -- 202_Process (Key1 = search text): process code, name, flag
+            OPEN c FOR SELECT processcode AS "ProcessCode", processname AS "ProcessName", processflag AS "ProcessFlag" FROM pts_process
+                        WHERE processcode ILIKE '%' || pts_query_normal.key1 || '%' OR processname ILIKE '%' || pts_query_normal.key1 || '%'
+                        ORDER BY processcode;
+        WHEN '10' THEN      -- CUSTOMER_LIST: customer code, name
+            OPEN c FOR SELECT customercode AS "CustomerCode", customername AS "CustomerName" FROM mes.customer
+                        WHERE customercode ILIKE '%' || pts_query_normal.key2 || '%' OR customername ILIKE '%' || pts_query_normal.key2 || '%'
+                        ORDER BY customercode;
+        WHEN '11', '12' THEN    -- MANAGEMENT_FTP / MANAGEMENT_MAIL (Key1 customer or ''): customer code, name, management code, model
+            OPEN c FOR SELECT s.customercode AS "CustomerCode", coalesce(cu.customername, '') AS "CustomerName",
+                              s.managementcode AS "ManagementCode", s.modelname AS "ManagementName"
+                         FROM productspec s LEFT JOIN mes.customer cu ON cu.customercode = s.customercode
+                        WHERE (pts_query_normal.key1 = '' OR s.customercode = pts_query_normal.key1)
+                          AND s.managementcode ILIKE '%' || pts_query_normal.key2 || '%'
+                        ORDER BY s.managementcode;
+        ELSE
+            RAISE EXCEPTION 'pts_Query_Normal Gf_GetMasterCode: unknown QueryFlag %', queryflag;
+        END CASE;
     ELSE
         RAISE EXCEPTION 'pts_Query_Normal: unknown QueryID %', queryid;
     END CASE;

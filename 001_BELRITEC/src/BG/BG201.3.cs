@@ -4,7 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using BELRITEC.Common.Base;
+using static BELRITEC.Common.Base;
 using Utils;
 using System.IO;
 using ComponentFactory.Krypton.Toolkit;
@@ -333,8 +333,10 @@ namespace BELRITEC.BG
                         {
                             if (GDAQ.LoopCount >= GDAQ.EndCount)
                             {
-                                // LoopCount is held at EndCount rather than left above it.
+                                // LoopCount is held at EndCount rather than left above it,
+                                // and the run ends here.
                                 GDAQ.LoopCount = GDAQ.EndCount;
+                                GDAQ.RunStatus = false;
                                 break;
                             }
                         }
@@ -352,9 +354,8 @@ namespace BELRITEC.BG
             }
             finally
             {
-                // This block also runs after the EndCount break and after a rethrown exception.
-                // RunStatus is not cleared on either path, so a next run is still scheduled from
-                // here.
+                // This block also runs after the EndCount break, which clears RunStatus, and after
+                // a rethrown exception, which does not, so a next run is still scheduled from here.
                 if (GDAQ.RunStatus)
                 {
                     // A GatheringTime of 0 starts the next run at once by calling AutoGathering

@@ -8,7 +8,6 @@ using System.Collections.Generic;
 using BELRITEC.Common;
 using static BELRITEC.Common.MainPTS;
 using DBA;
-using DBA.EDS.BigData;
 using Utils;
 
 namespace BELRITEC.BG

@@ -1,7 +1,7 @@
 using System.Data;
 using System.Windows.Forms;
 using ComponentFactory.Krypton.Toolkit;
-using BELRITEC.Common.Base;
+using static BELRITEC.Common.Base;
 using BELRITEC.Common;
 using LandeTia.SmartUpdate.Launcher;
 using Utils;
@@ -115,6 +115,9 @@ namespace BELRITEC.BG
         private int Ci_GatheringTime = 0;
 
         private DataSet Lds_EqpDefect = null;
+
+        private string SPNAME = string.Empty;
+        private string gstrProcName = string.Empty;
 
         /// <summary>
         /// Static, so one timer is shared by every BG201 instance and stays reachable after any

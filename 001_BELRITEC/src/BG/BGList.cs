@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using FarPoint.Win.Spread;
 using BELRITEC.Common;
-using BELRITEC.Common.MainPTS;
+using static BELRITEC.Common.MainPTS;
 
 namespace BELRITEC.BG
 {

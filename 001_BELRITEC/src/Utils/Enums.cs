@@ -6,6 +6,9 @@ namespace Utils
     /// <summary>처리 결과 (Statics.RET_* 과 같은 값)</summary>
     public enum EM_RET { ERR = -1, EOF = 0, OK = 1 }
 
+    /// <summary>설비 유형 (CR202 cbo_EquipType 순서 = 저장 값)</summary>
+    public enum LmtEquipmentType { Normal = 0, Marking = 1, Sorting = 2, Ets = 3 }
+
     /// <summary>"코드 : 명칭" 문자열/콤보 바인딩 구분. 값은 ':' 로 나눈 위치</summary>
     public enum EM_RET_STR { OnlyCode = 0, OnlyName = 1, CodeName = 2 }
 
