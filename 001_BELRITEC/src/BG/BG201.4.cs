@@ -542,7 +542,7 @@ namespace BELRITEC.BG
                             }
                             else
                             {
-                                ls_OIErrorList += Item.StripID;
+                                ls_OIErrorList += string.Format("{0},", Item.StripID);
                             }
                         }
 

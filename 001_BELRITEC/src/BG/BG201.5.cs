@@ -174,11 +174,11 @@ namespace BELRITEC.BG
                     }
                     else
                     {
-                        // A file with no line for this lot is passed to MoveFile and counted as an
-                        // error. The throw then lets the outer catch log it and return RET_ERR.
+                        // A file with no line for this lot is passed to MoveFile. The throw then
+                        // lets the outer catch log it and return RET_ERR, and GetFileData counts it
+                        // as an error.
                         MoveFile(LMEQP, LMBCL);
                         LMERROR.ErrorMsg = "데이터 없음 [Lot Number 불일치]";
-                        Ci_CountError++;
                         SetDspStatus(true);
                         throw new Exception();
                     }

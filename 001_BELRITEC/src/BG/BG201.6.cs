@@ -570,7 +570,8 @@ namespace BELRITEC.BG
                                     // while the file name is not. The compare is case-sensitive,
                                     // so the file name must already be upper case to match.
                                     StripID = TempStr2[1].Trim();
-                                    TempStr2 = LMBCL.BFI.FileName.Split(new char[] { '\\' }, StringSplitOptions.None);
+                                    // '/' too: Mono lists the share's files with its own separator.
+                                    TempStr2 = LMBCL.BFI.FileName.Split(new char[] { '\\', '/' }, StringSplitOptions.None);
                                     FileStripID = TempStr2[TempStr2.Length - 1].Trim();
                                     // The file name is cut at its first '.', so "ABC01A.01.TXT"
                                     // gives "ABC01A".
