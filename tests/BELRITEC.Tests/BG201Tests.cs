@@ -102,7 +102,8 @@ namespace BELRITEC.Tests
                 {
                     sheet.SetValue(r, 0, pcs.Contains(sheet.GetText(r, 3)));
                 }
-                Support.Find<NumericUpDown>(option, "nud_EndCount").Value = 1;
+                // typed into the box, as a user does
+                Support.Find<NumericUpDown>(option, "nud_EndCount").Controls.OfType<TextBox>().Single().Text = "1";
                 Support.Find<KryptonCheckBox>(option, "chk_AutoBackup").Checked = backup;
                 Support.Find<KryptonCheckBox>(option, "chk_MailSend").Checked = mail;
                 Support.Find<KryptonButton>(option, ok ? "btn_Ok" : "btn_Cancel").PerformClick();
@@ -145,6 +146,7 @@ namespace BELRITEC.Tests
             Assert.Equal("I12 게더링", Label(form, "lbl_DAQName"));
             Configure(form, true, true, "I12PC3");
             Assert.Equal(1, Support.Find<FpSpread>(form, "spd_List").ActiveSheet.RowCount);
+            Assert.Equal(1, BG201.GDAQ.EndCount);
 
             Support.Find<KryptonButton>(form, "btn_Start").PerformClick();
 

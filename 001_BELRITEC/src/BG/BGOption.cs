@@ -183,9 +183,9 @@ namespace BELRITEC.BG
             }
 
             BG201.GDAQ.ComInfo = Ll_Com;
-            BG201.GDAQ.GatheringTime = (int)nud_GatheringTime.Value;
-            BG201.GDAQ.EndCount = (int)nud_EndCount.Value;
-            BG201.GDAQ.MaxFileCount = (int)nud_MaxFileCount.Value;
+            BG201.GDAQ.GatheringTime = ValueOf(nud_GatheringTime);
+            BG201.GDAQ.EndCount = ValueOf(nud_EndCount);
+            BG201.GDAQ.MaxFileCount = ValueOf(nud_MaxFileCount);
             BG201.GDAQ.AutoBackup = chk_AutoBackup.Checked;
             BG201.GDAQ.MailSend = chk_MailSend.Checked;
             BG201.GDAQ.SaveLog = chk_SaveLog.Checked;
@@ -200,6 +200,19 @@ namespace BELRITEC.BG
 
             this.DialogResult = DialogResult.Yes;
             this.Close();
+        }
+
+        /// <summary>
+        /// 입력된 숫자 (범위 안으로). Mono 의 NumericUpDown 은 입력 중인 글자를 포커스를 잃기 전까지 Value 에 넘기지 않는다.
+        /// </summary>
+        private static int ValueOf(NumericUpDown Po_Nud)
+        {
+            decimal Ld_Value;
+            if (decimal.TryParse(Po_Nud.Text, out Ld_Value))
+            {
+                Po_Nud.Value = Math.Max(Po_Nud.Minimum, Math.Min(Po_Nud.Maximum, Ld_Value));
+            }
+            return (int)Po_Nud.Value;
         }
 
         private void btn_Cancel_Click(object sender, EventArgs e)
