@@ -33,6 +33,29 @@ BEGIN
             OPEN c FOR SELECT defectcode AS "DefectCode" FROM pts_aoidefect
                         WHERE upper(equipmentcode) = upper(pts_query_normal.key1) AND aoidefectcode = pts_query_normal.key2;
         END IF;
+    WHEN 'gf_getmenugrouplist' THEN -- CR102: the program groups of pts_Menu
+        OPEN c FOR SELECT DISTINCT menugroupcode AS "MenuGroupCode", menugroupcode AS "MenuGroupName" FROM pts_menu ORDER BY 1;
+    WHEN 'gf_getequipmentlist' THEN -- CR203: equipment groups (CR202)
+        OPEN c FOR SELECT equipmentcode AS "EquipmentCode", equipmentname AS "EquipmentName" FROM pts_equipment ORDER BY equipmentcode;
+    WHEN 'gf_getworkcenter' THEN    -- CR203: the MES's work centres
+        OPEN c FOR SELECT workcentercode AS "WorkcenterCode", workcentername AS "WorkcenterName" FROM mes.workcenter ORDER BY workcentercode;
+    WHEN 'gf_getuserinfo' THEN      -- PopupSearch "UserList", PopupSearchUser (Key2 = search text): user ID, name
+        OPEN c FOR SELECT userid AS "UserID", usernm AS "UserNM" FROM pts_user
+                    WHERE userid ILIKE '%' || pts_query_normal.key2 || '%' OR usernm ILIKE '%' || pts_query_normal.key2 || '%'
+                    ORDER BY userid;
+    WHEN 'gf_getprocesslist' THEN   -- QueryFlag '0' (PopupSearch "PROC_LIST", Key1 = search text): the MES's processes;
+                                    -- otherwise the registered ITS processes (CR201), Key1 = code filter
+        IF queryflag = '0' THEN
+            OPEN c FOR SELECT processcode AS "ProcessCode", processname AS "ProcessName" FROM mes.process
+                        WHERE processcode ILIKE '%' || pts_query_normal.key1 || '%' OR processname ILIKE '%' || pts_query_normal.key1 || '%'
+                        ORDER BY processcode;
+        ELSE
+            OPEN c FOR SELECT processcode AS "ProcessCode", processname AS "ProcessName", processflag AS "ProcessFlag" FROM pts_process
+                        WHERE processcode ILIKE pts_query_normal.key1 || '%' ORDER BY processcode;
+        END IF;
+    WHEN 'gf_getreportingcomputer' THEN -- BG202-BG205 (Key1 computer name): its 4-character report flag (CR206)
+        OPEN c FOR SELECT computername AS "ComputerName", reportingflag AS "ReportingFlag" FROM pts_reportingcomputer
+                    WHERE upper(computername) = upper(pts_query_normal.key1);
     WHEN 'gf_getmastercode' THEN    -- PopupSearch's lists and lot lookups, chosen by QueryFlag (Key2 = search text unless noted)
         CASE queryflag
         WHEN '1' THEN       -- Key2 lot: [0] lot, [1] its management code (MES)
@@ -62,6 +85,43 @@ BEGIN
         ELSE
             RAISE EXCEPTION 'pts_Query_Normal Gf_GetMasterCode: unknown QueryFlag %', queryflag;
         END CASE;
+    WHEN 'getstripdata' THEN    -- Key1 lot, Key2 process codes "'P1','P2'", Key3 n: the lot's strips done in at least n of them
+        OPEN c FOR SELECT s.stripid AS "StripID", count(DISTINCT s.processcode)::int AS "ProcessCount" FROM pts_stripdone s
+                    WHERE s.lotnumber = pts_query_normal.key1
+                      AND s.processcode IN (SELECT trim(replace(k, '''', '')) FROM unnest(string_to_array(pts_query_normal.key2, ',')) k)
+                    GROUP BY s.stripid HAVING count(DISTINCT s.processcode) >= coalesce(nullif(trim(pts_query_normal.key3), ''), '0')::int
+                    ORDER BY s.stripid;
+    WHEN 'gf_getcustomerlist' THEN  -- customers for combos: CustomerCode, CustomerName
+        OPEN c FOR SELECT customercode AS "CustomerCode", customername AS "CustomerName" FROM mes.customer ORDER BY customercode;
+    WHEN 'changeeqpdefect' THEN     -- CR403 (Key1 = search text): equipment group, its name, its own defect code, plant defect code, name
+        OPEN c FOR SELECT a.equipmentcode AS "EquipmentCode", coalesce(e.equipmentname, '') AS "EquipmentName", a.aoidefectcode AS "AoiDefectCode",
+                          a.defectcode AS "DefectCode", d.defectname AS "DefectName"
+                     FROM pts_aoidefect a JOIN pts_defect d ON d.defectcode = a.defectcode
+                     LEFT JOIN pts_equipment e ON e.equipmentcode = a.equipmentcode
+                    WHERE a.equipmentcode ILIKE '%' || pts_query_normal.key1 || '%' OR a.aoidefectcode ILIKE '%' || pts_query_normal.key1 || '%'
+                       OR a.defectcode ILIKE '%' || pts_query_normal.key1 || '%'
+                    ORDER BY a.equipmentcode, a.aoidefectcode;
+    WHEN 'gf_getmanagementlist' THEN    -- the approved management codes (CR301) with their product (model) name; Key2 = customer or ''
+        OPEN c FOR SELECT s.managementcode AS "ManagementCode", coalesce(nullif(p.modelname, ''), s.managementcode) AS "ProductName"
+                     FROM pts_sizeinfo s LEFT JOIN productspec p ON p.managementcode = s.managementcode
+                    WHERE s.allowflag = '1' AND (pts_query_normal.key2 = '' OR p.customercode = pts_query_normal.key2)
+                    ORDER BY s.managementcode;
+    WHEN 'gf_getdaqlist' THEN   -- the gathering PCs (CR204): code = computer name, name = its description (else the name)
+        OPEN c FOR SELECT computername AS "DAQCode", coalesce(nullif(computerdescription, ''), computername) AS "DAQName"
+                     FROM pts_daq ORDER BY daqindex, computername;
+    WHEN 'gf_getcomputerlist' THEN  -- the equipment PCs (CR203)
+        OPEN c FOR SELECT computername AS "ComputerName", coalesce(nullif(computerdescription, ''), computername) AS "ComputerDescription"
+                     FROM pts_computer ORDER BY computername;
+    WHEN 'gf_getdefectlist' THEN    -- the defects (CR401)
+        OPEN c FOR SELECT defectcode AS "DefectCode", defectname AS "DefectName" FROM pts_defect ORDER BY defectcode;
+    WHEN 'gf_getlayercodelist' THEN     -- Key1 = quoted AOI process codes ("'A','B'"), Key2 = lot: the layers gathered (BCL data, done strips)
+        OPEN c FOR SELECT DISTINCT layercode AS "LayerCode" FROM pts_stripdone
+                    WHERE lotnumber = pts_query_normal.key2 AND layercode <> ''
+                      AND position('''' || processcode || '''' IN pts_query_normal.key1) > 0
+                    ORDER BY 1;
+    WHEN 'checkstriphistory' THEN   -- Key1 management code: its lots that have done strips (CR301 refuses layout changes)
+        OPEN c FOR SELECT DISTINCT lotnumber AS "LotNumber" FROM pts_stripdone
+                    WHERE managementcode = pts_query_normal.key1 ORDER BY lotnumber;
     ELSE
         RAISE EXCEPTION 'pts_Query_Normal: unknown QueryID %', queryid;
     END CASE;
