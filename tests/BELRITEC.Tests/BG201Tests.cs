@@ -307,5 +307,16 @@ namespace BELRITEC.Tests
             Assert.True(File.Exists("/I12PC3/share/" + first));
             Assert.True(File.Exists("/I12PC3/share/BACKUP/" + second));
         }
+
+        [Fact]
+        public void HistoryButtonsOpenTheGatheringAndErrorHistories()
+        {
+            BG201 form = Open();
+            Support.Find<KryptonButton>(form, "btn_GatheringHis").PerformClick();
+            Support.Find<KryptonButton>(form, "btn_ErrorHis").PerformClick();
+
+            Assert.Equal(new[] { "IR101", "IR102" }, mdi.MdiChildren.Select(f => f.Name).Where(n => n.StartsWith("IR")).OrderBy(n => n));
+            Assert.Empty(boxes.Texts);
+        }
     }
 }
