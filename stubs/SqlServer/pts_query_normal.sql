@@ -15,6 +15,24 @@ BEGIN
         OPEN c FOR SELECT l.processcode AS "ProcessCode", p.processname AS "ProcessName", l.workdate AS "WorkDate"
                      FROM pts_lotprocess l JOIN pts_process p ON p.processcode = l.processcode
                     WHERE l.lotnumber = pts_query_normal.key1 ORDER BY l.workdate;
+    WHEN 'gf_getdaqname' THEN   -- Key1 computer name: [0] its gathering-PC name (CR204's description, else the name)
+        OPEN c FOR SELECT coalesce(nullif(computerdescription, ''), computername) AS "DAQName" FROM pts_daq
+                    WHERE upper(computername) = upper(pts_query_normal.key1);
+    WHEN 'aoidefectcode' THEN   -- Key1 an equipment's own (AOI) defect code: [0] the plant defect code it maps to (CR403)
+        OPEN c FOR SELECT defectcode AS "DefectCode" FROM pts_aoidefect
+                    WHERE aoidefectcode = pts_query_normal.key1 ORDER BY equipmentcode LIMIT 1;
+    WHEN 'changeeqpdefectcode' THEN -- no keys: two tables, [0] mapped equipment codes, [1] equipment, its code, plant code;
+                                    -- Key1 equipment + Key2 its code: one table, [0] the plant code
+        IF pts_query_normal.key1 = '' THEN
+            OPEN c FOR SELECT DISTINCT upper(equipmentcode) AS "EquipmentCode" FROM pts_aoidefect ORDER BY 1;
+            RETURN NEXT c;
+            c := NULL;
+            OPEN c FOR SELECT upper(equipmentcode) AS "EquipmentCode", aoidefectcode AS "AoiDefectCode", defectcode AS "DefectCode"
+                         FROM pts_aoidefect ORDER BY 1, 2;
+        ELSE
+            OPEN c FOR SELECT defectcode AS "DefectCode" FROM pts_aoidefect
+                        WHERE upper(equipmentcode) = upper(pts_query_normal.key1) AND aoidefectcode = pts_query_normal.key2;
+        END IF;
     WHEN 'gf_getmenugrouplist' THEN -- CR102: the program groups of pts_Menu
         OPEN c FOR SELECT DISTINCT menugroupcode AS "MenuGroupCode", menugroupcode AS "MenuGroupName" FROM pts_menu ORDER BY 1;
     WHEN 'gf_getequipmentlist' THEN -- CR203: equipment groups (CR202)
