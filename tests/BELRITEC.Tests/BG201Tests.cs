@@ -77,14 +77,8 @@ namespace BELRITEC.Tests
 
         private BG201 Open()
         {
-            ToolStripMenuItem item = mdi.MainMenuStrip.Items.OfType<ToolStripMenuItem>().SelectMany(Leaves).First(i => i.Name == "menu_bg_201");
-            item.PerformClick();
+            Support.MenuItem(mdi.MainMenuStrip.Items, "menu_bg_201").PerformClick();
             return mdi.MdiChildren.OfType<BG201>().SingleOrDefault();
-        }
-
-        private static IEnumerable<ToolStripMenuItem> Leaves(ToolStripMenuItem item)
-        {
-            return new[] { item }.Concat(item.DropDownItems.OfType<ToolStripMenuItem>().SelectMany(Leaves));
         }
 
         /// <summary>Settings: ticks the given equipment PCs, one round (end count 1), then OK or cancel.</summary>

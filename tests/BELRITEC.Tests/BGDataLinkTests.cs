@@ -73,23 +73,10 @@ namespace BELRITEC.Tests
                 Statics.COMPUTER_NM, flags));
         }
 
-        private static ToolStripMenuItem Item(ToolStripItemCollection items, string name)
-        {
-            foreach (ToolStripMenuItem item in items.OfType<ToolStripMenuItem>())
-            {
-                ToolStripMenuItem found = item.Name == name ? item : Item(item.DropDownItems, name);
-                if (found != null)
-                {
-                    return found;
-                }
-            }
-            return null;
-        }
-
         /// <summary>Opens a screen from the main menu and lets its Shown check run.</summary>
         private Form Open(string screen)
         {
-            Item(mdi.MainMenuStrip.Items, "menu_bg_" + screen.Substring(2)).PerformClick();
+            Support.MenuItem(mdi.MainMenuStrip.Items, "menu_bg_" + screen.Substring(2)).PerformClick();
             Form form = mdi.MdiChildren.Single(f => f.Name == screen);
             for (int i = 0; i < 20; i++)
             {
@@ -239,8 +226,8 @@ namespace BELRITEC.Tests
         public void APcWithoutItsReportFlagIsRefused()
         {
             Register("0101");
-            Item(mdi.MainMenuStrip.Items, "menu_bg_202").PerformClick();
-            Item(mdi.MainMenuStrip.Items, "menu_bg_203").PerformClick();
+            Support.MenuItem(mdi.MainMenuStrip.Items, "menu_bg_202").PerformClick();
+            Support.MenuItem(mdi.MainMenuStrip.Items, "menu_bg_203").PerformClick();
             Support.PumpUntil(() => boxes.Texts.Count == 2 && mdi.MdiChildren.Length == 0);
             Assert.StartsWith("SKIP 데이터 연동 프로그램을 사용할 수 있는 컴퓨터가 아닙니다.", boxes.Texts[0].Trim());
             Assert.StartsWith("STRIP MARKING 데이터 연동 프로그램을 사용할 수 있는 컴퓨터가 아닙니다.", boxes.Texts[1].Trim());

@@ -44,11 +44,7 @@ namespace BELRITEC.Tests
 
         private T Open<T>(string menu) where T : Form
         {
-            ToolStripMenuItem item = null;
-            Func<ToolStripItemCollection, ToolStripMenuItem> find = null;
-            find = items => items.OfType<ToolStripMenuItem>().Select(i => i.Name == menu ? i : find(i.DropDownItems)).FirstOrDefault(i => i != null);
-            item = find(mdi.MainMenuStrip.Items);
-            item.PerformClick();
+            Support.MenuItem(mdi.MainMenuStrip.Items, menu).PerformClick();
             return (T)mdi.MdiChildren.Single(f => f is T);
         }
 

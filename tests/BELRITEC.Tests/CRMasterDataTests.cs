@@ -43,20 +43,10 @@ namespace BELRITEC.Tests
             Statics.UserClass = userClass;
         }
 
-        private static ToolStripMenuItem Item(ToolStripItemCollection items, string name)
-        {
-            foreach (ToolStripMenuItem item in items.OfType<ToolStripMenuItem>())
-            {
-                ToolStripMenuItem found = item.Name == name ? item : Item(item.DropDownItems, name);
-                if (found != null) return found;
-            }
-            return null;
-        }
-
         /// <summary>Opens a screen from menu 1 as the main window does.</summary>
         private Form Open(string id)
         {
-            Item(mdi.MainMenuStrip.Items, "menu_cr_" + id.Substring(2)).PerformClick();
+            Support.MenuItem(mdi.MainMenuStrip.Items, "menu_cr_" + id.Substring(2)).PerformClick();
             Application.DoEvents();
             return mdi.MdiChildren.Single(f => f.Name == id);
         }
@@ -187,7 +177,7 @@ namespace BELRITEC.Tests
             reg.ActiveSheet.SetValue(0, 0, true);
             Click(f, "btn_Delete");
             Assert.Equal(0, reg.ActiveSheet.RowCount);
-            Item(mdi.MainMenuStrip.Items, "menu_cr_201").PerformClick();
+            Support.MenuItem(mdi.MainMenuStrip.Items, "menu_cr_201").PerformClick();
             Assert.Equal("해당 프로그램에 대한 사용 권한이 없습니다. [사용자별 프로그램 권한 확인]", LastBox());
         }
 

@@ -59,19 +59,9 @@ namespace BELRITEC.Tests
             boxes.Dispose();
         }
 
-        private ToolStripMenuItem MenuItem(ToolStripItemCollection items, string name)
-        {
-            foreach (ToolStripMenuItem item in items.OfType<ToolStripMenuItem>())
-            {
-                ToolStripMenuItem found = item.Name == name ? item : MenuItem(item.DropDownItems, name);
-                if (found != null) return found;
-            }
-            return null;
-        }
-
         private Form Open(string screen)
         {
-            MenuItem(mdi.MainMenuStrip.Items, "menu_bg_" + screen.Substring(2)).PerformClick();
+            Support.MenuItem(mdi.MainMenuStrip.Items, "menu_bg_" + screen.Substring(2)).PerformClick();
             Form form = mdi.MdiChildren.Single(f => f.Name == screen);
             Support.PumpUntil(() => form.Visible);
             Application.DoEvents();
@@ -215,7 +205,7 @@ namespace BELRITEC.Tests
             Support.Sql("UPDATE pts_reportingcomputer SET reportingflag = '1011'");
             foreach (Form open in mdi.MdiChildren) open.Close();
             int shown = boxes.Texts.Count;
-            MenuItem(mdi.MainMenuStrip.Items, "menu_bg_204").PerformClick();
+            Support.MenuItem(mdi.MainMenuStrip.Items, "menu_bg_204").PerformClick();
             Support.PumpUntil(() => boxes.Texts.Count > shown && mdi.MdiChildren.Length == 0);
             Assert.Contains("데이터 연동 PC 등록을 먼저 하십시요.", boxes.Texts.Last());
         }

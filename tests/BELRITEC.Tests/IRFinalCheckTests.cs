@@ -60,22 +60,9 @@ INSERT INTO pts_bcldata (stripid, processcode, defectside, pcscol, pcsrow, origi
 
         private Form Open(string menu)
         {
-            Item(mdi.MainMenuStrip.Items, menu).PerformClick();
+            Support.MenuItem(mdi.MainMenuStrip.Items, menu).PerformClick();
             Application.DoEvents();
             return mdi.MdiChildren.Single(f => f.Name == "IR" + menu.Substring(8));
-        }
-
-        private static ToolStripMenuItem Item(ToolStripItemCollection items, string name)
-        {
-            foreach (ToolStripMenuItem item in items.OfType<ToolStripMenuItem>())
-            {
-                ToolStripMenuItem found = item.Name == name ? item : Item(item.DropDownItems, name);
-                if (found != null)
-                {
-                    return found;
-                }
-            }
-            return null;
         }
 
         private static SheetView Sheet(Form form, string grid)

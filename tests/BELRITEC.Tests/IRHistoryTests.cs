@@ -34,23 +34,10 @@ namespace BELRITEC.Tests
         /// <summary>Clicks the menu item and returns the screen it opened, with its list sheet.</summary>
         private SheetView Open(string menu, out Form screen)
         {
-            Item(mdi.MainMenuStrip.Items, menu).PerformClick();
+            Support.MenuItem(mdi.MainMenuStrip.Items, menu).PerformClick();
             Application.DoEvents();
             screen = mdi.MdiChildren.Single(f => f.Name == "IR" + menu.Substring(8));
             return Support.Find<FpSpread>(screen, "spd_List").Sheets[0];
-        }
-
-        private static ToolStripMenuItem Item(ToolStripItemCollection items, string name)
-        {
-            foreach (ToolStripMenuItem item in items.OfType<ToolStripMenuItem>())
-            {
-                ToolStripMenuItem found = item.Name == name ? item : Item(item.DropDownItems, name);
-                if (found != null)
-                {
-                    return found;
-                }
-            }
-            return null;
         }
 
         private static void Search(Form screen, string box, string text)

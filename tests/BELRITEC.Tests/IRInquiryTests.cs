@@ -67,24 +67,11 @@ INSERT INTO pts_errorlog (errordate, errorclass, errordescription, functionname,
         /// <summary>Opens a screen from the main window's menu (menu_ir_101 ...).</summary>
         private T Open<T>(string menu) where T : Form
         {
-            ToolStripMenuItem item = Item(mdi.MainMenuStrip.Items, menu);
+            ToolStripMenuItem item = Support.MenuItem(mdi.MainMenuStrip.Items, menu);
             item.PerformClick();
             Application.DoEvents();
             Assert.Empty(boxes.Texts);
             return mdi.MdiChildren.OfType<T>().Single();
-        }
-
-        private static ToolStripMenuItem Item(ToolStripItemCollection items, string name)
-        {
-            foreach (ToolStripMenuItem item in items.OfType<ToolStripMenuItem>())
-            {
-                ToolStripMenuItem found = item.Name == name ? item : Item(item.DropDownItems, name);
-                if (found != null)
-                {
-                    return found;
-                }
-            }
-            return null;
         }
 
         private static void Period(Form form, string from, string to)
@@ -154,6 +141,10 @@ INSERT INTO pts_errorlog (errordate, errorclass, errordescription, functionname,
             Search(screen);
             Assert.Equal(0, lots.RowCount);
             Assert.Equal(0, strips.RowCount);
+
+            // 상세 정보 opens the lot BCL card (IR302) through the main window.
+            Support.Find<KryptonButton>(screen, "btn_Info").PerformClick();
+            Assert.Contains(mdi.MdiChildren, f => f is IR.IR302);
             Assert.Empty(boxes.Texts);
         }
 

@@ -34,20 +34,7 @@ namespace BELRITEC.Tests
 
         private ToolStripMenuItem Item(string name)
         {
-            return Item(mdi.MainMenuStrip.Items, name);
-        }
-
-        private static ToolStripMenuItem Item(ToolStripItemCollection items, string name)
-        {
-            foreach (ToolStripMenuItem item in items.OfType<ToolStripMenuItem>())
-            {
-                ToolStripMenuItem found = item.Name == name ? item : Item(item.DropDownItems, name);
-                if (found != null)
-                {
-                    return found;
-                }
-            }
-            return null;
+            return Support.MenuItem(mdi.MainMenuStrip.Items, name);
         }
 
         [Fact]

@@ -49,10 +49,7 @@ namespace BELRITEC.Tests
 
         private T Open<T>(string menu) where T : Form
         {
-            ToolStripMenuItem item = mdi.MainMenuStrip.Items.OfType<ToolStripMenuItem>()
-                .SelectMany(m => m.DropDownItems.OfType<ToolStripMenuItem>()).SelectMany(m => m.DropDownItems.OfType<ToolStripMenuItem>())
-                .First(m => m.Name == menu);
-            item.PerformClick();
+            Support.MenuItem(mdi.MainMenuStrip.Items, menu).PerformClick();
             Application.DoEvents();
             return (T)mdi.MdiChildren.Single(f => f is T);
         }

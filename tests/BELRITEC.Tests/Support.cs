@@ -76,6 +76,20 @@ namespace BELRITEC.Tests
             return (T)form.Controls.Find(name, true)[0];
         }
 
+        /// <summary>A menu item of the main window by its designer name (menu_cr_101 ...), searched through the sub-menus.</summary>
+        public static ToolStripMenuItem MenuItem(ToolStripItemCollection items, string name)
+        {
+            foreach (ToolStripMenuItem item in items.OfType<ToolStripMenuItem>())
+            {
+                ToolStripMenuItem found = item.Name == name ? item : MenuItem(item.DropDownItems, name);
+                if (found != null)
+                {
+                    return found;
+                }
+            }
+            return null;
+        }
+
         /// <summary>The login dialog, shown and past its checks.</summary>
         public static BELRITEC.ES.ESSplash ReadySplash()
         {
