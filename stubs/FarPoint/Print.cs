@@ -58,7 +58,13 @@ namespace FarPoint.Win.Spread
             {
                 var job = new PrintJob(this, s, doc);
                 if (s.PrintInfo?.Preview == true)
-                    using (var dlg = new PrintPreviewDialog { Document = doc, Width = 900, Height = 700, StartPosition = FormStartPosition.CenterParent }) dlg.ShowDialog(FindForm());
+                    using (var dlg = new PrintPreviewDialog { Document = doc, Width = 900, Height = 700, StartPosition = FormStartPosition.CenterParent })
+                    {
+                        // Mono's preview leaves its Print button (the first of its ToolBar) undone: it prints the document here,
+                        // to the printer (the preview left its own controller on the document).
+                        foreach (var bar in dlg.Controls.OfType<ToolBar>()) bar.ButtonClick += (o, e) => { if (bar.Buttons.IndexOf(e.Button) == 0) { doc.PrintController = new StandardPrintController(); doc.Print(); } };
+                        dlg.ShowDialog(FindForm());
+                    }
                 else doc.Print();
             }
         }

@@ -16,7 +16,8 @@ LANGUAGE sql STABLE AS $f$
            b.origincol, b.originrow, b.processcode::text, coalesce(p.processname, '')::text, coalesce(p.processflag, '')::text,
            b.layercode::text, b.defectcode::text, coalesce(f.defectname, '')::text, b.defectside::text, b.workdate
       FROM pts_bcldata b
-      LEFT JOIN pts_stripdone d ON d.stripid = b.stripid AND d.processcode = b.processcode AND d.layercode = b.layercode
+      LEFT JOIN LATERAL (SELECT s.panelno, s.stripno FROM pts_stripdone s WHERE s.stripid = b.stripid
+                          ORDER BY s.processcode = b.processcode AND s.layercode = b.layercode DESC LIMIT 1) d ON true
       LEFT JOIN pts_process p ON p.processcode = b.processcode
       LEFT JOIN pts_defect f ON f.defectcode = b.defectcode
      WHERE ($1 = '' OR b.workdate >= $1::timestamp) AND ($2 = '' OR b.workdate <= $2::timestamp)

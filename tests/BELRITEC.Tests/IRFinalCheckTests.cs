@@ -119,6 +119,9 @@ INSERT INTO pts_bcldata (stripid, processcode, defectside, pcscol, pcsrow, origi
                 WHERE stripid = 'LT202612140001101' AND pcscol = 1 AND pcsrow = 1").Rows.Cast<System.Data.DataRow>().Single().ItemArray);
             // The caller's grid was refilled by the editor.
             Assert.Contains("P2", Enumerable.Range(0, defects.Sheets[0].RowCount).Select(r => defects.Sheets[0].GetText(r, 8)));
+            // The moved defect (a process the strip was not gathered at) keeps its strip's panel and strip number.
+            Assert.Equal(new[] { "1", "1" }, Enumerable.Range(1, 2).Select(c => defects.Sheets[0].GetText(
+                Enumerable.Range(0, defects.Sheets[0].RowCount).Single(r => defects.Sheets[0].GetText(r, 8) == "P2"), c)).ToArray());
 
             SheetView history = Sheet(Open("menu_ir_303"), "spd_List");
             Assert.Equal(2, history.RowCount);
