@@ -158,6 +158,31 @@ namespace BELRITEC.Tests
         }
 
         [Fact]
+        public void AfterItsEndCountTheRunGathersAgainWhenTheIntervalIsUpUntilStop()
+        {
+            BG201 form = Open();
+            Configure(form, true, true, "I12PC3");
+            Support.Find<KryptonButton>(form, "btn_Start").PerformClick();
+            Assert.True(Support.Find<KryptonButton>(form, "btn_Stop").Enabled);
+
+            string name = "M1_" + Lot + "_KIM_L1_T.txt";
+            File.WriteAllText("/I12PC3/share/" + name, Lot + ",1,A,,EOS\n" + Lot + ",,,EOP\n");
+            Timer timer = (Timer)typeof(BG201).GetField("Ct_Timer", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            MethodInfo tick = typeof(Timer).GetMethod("OnTick", BindingFlags.Instance | BindingFlags.NonPublic);
+            for (int minute = 0; minute < BG201.GDAQ.GatheringTime; minute++)
+            {
+                Assert.True(timer.Enabled);
+                tick.Invoke(timer, new object[] { EventArgs.Empty });
+            }
+            Assert.Equal(Lot + "001A", Rows("SELECT stripid FROM pts_stripdone"));
+            Assert.True(File.Exists("/I12PC3/share/BACKUP/" + name));
+
+            Support.Find<KryptonButton>(form, "btn_Stop").PerformClick();
+            Assert.False(timer.Enabled);
+            Assert.True(Support.Find<KryptonButton>(form, "btn_Start").Enabled);
+        }
+
+        [Fact]
         public void RirsFileOfFlag1TakesDefectCodesFromTheAoiCodesAndIsDeletedWithoutBackup()
         {
             // panel, piece index (0 = bottom left of the 8x3 panel), AOI code, side; index 99 (>= 24) carries the code of the "0" lines after it

@@ -333,10 +333,10 @@ namespace BELRITEC.BG
                         {
                             if (GDAQ.LoopCount >= GDAQ.EndCount)
                             {
-                                // LoopCount is held at EndCount rather than left above it,
-                                // and the run ends here.
+                                // LoopCount is held at EndCount rather than left above it;
+                                // RunStatus stays set, so the finally block waits GatheringTime
+                                // minutes and starts the next run, until Stop.
                                 GDAQ.LoopCount = GDAQ.EndCount;
-                                GDAQ.RunStatus = false;
                                 break;
                             }
                         }
@@ -354,8 +354,9 @@ namespace BELRITEC.BG
             }
             finally
             {
-                // This block also runs after the EndCount break, which clears RunStatus, and after
-                // a rethrown exception, which does not, so a next run is still scheduled from here.
+                // This block also runs after the EndCount break and after a rethrown exception.
+                // RunStatus is not cleared on either path, so a next run is still scheduled from
+                // here.
                 if (GDAQ.RunStatus)
                 {
                     // A GatheringTime of 0 starts the next run at once by calling AutoGathering
