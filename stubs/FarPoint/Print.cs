@@ -58,7 +58,14 @@ namespace FarPoint.Win.Spread
             {
                 var job = new PrintJob(this, s, doc);
                 if (s.PrintInfo?.Preview == true)
-                    using (var dlg = new PrintPreviewDialog { Document = doc, Width = 900, Height = 700, StartPosition = FormStartPosition.CenterParent }) dlg.ShowDialog(FindForm());
+                    using (var dlg = new PrintPreviewDialog { Document = doc, Width = 900, Height = 700, StartPosition = FormStartPosition.CenterParent })
+                    {
+                        // Mono's preview only writes "do print here" for its print button (the first): print from it here.
+                        if (Type.GetType("Mono.Runtime") != null)
+                            foreach (ToolBar bar in dlg.Controls.OfType<ToolBar>())
+                                bar.ButtonClick += (x, e) => { if (bar.Buttons.IndexOf(e.Button) == 0) { doc.PrintController = new StandardPrintController(); doc.Print(); } };
+                        dlg.ShowDialog(FindForm());
+                    }
                 else doc.Print();
             }
         }
