@@ -183,6 +183,20 @@ namespace BELRITEC.Tests
         }
 
         [Fact]
+        public void AoiFileWithATabDelimiterIsGathered()
+        {
+            Support.Sql("UPDATE pts_equipment SET datadelimeter = 'tab' WHERE equipmentcode = 'E3'");
+            File.WriteAllText("/I12PC3/share/M1_" + Lot + "_KIM_L1_T.txt", Lot + "\t1\tA\t\tEOS\n" + Lot + "\t\t\tEOP\n");
+            BG201 form = Open();
+            Configure(form, true, true, "I12PC3");
+
+            Support.Find<KryptonButton>(form, "btn_Start").PerformClick();
+
+            Assert.Equal("1", Label(form, "lbl_CountDone"));
+            Assert.Equal(Lot + "001A", Rows("SELECT stripid FROM pts_stripdone"));
+        }
+
+        [Fact]
         public void RirsFileOfFlag1TakesDefectCodesFromTheAoiCodesAndIsDeletedWithoutBackup()
         {
             // panel, piece index (0 = bottom left of the 8x3 panel), AOI code, side; index 99 (>= 24) carries the code of the "0" lines after it

@@ -162,7 +162,7 @@ namespace BELRITEC.BG
                         {
                             // The last line of this lot must carry the end marker (EOL, or EOP for
                             // flag 3) in field Li_PCSCol. Flag 0 skips this check.
-                            Ls_ArrFilteringData = Ls_ArrReadData[Ls_ArrReadData.Length - 1].Split(new string[] { LMEQP.DataDelimeter }, StringSplitOptions.None);
+                            Ls_ArrFilteringData = Ls_ArrReadData[Ls_ArrReadData.Length - 1].Split(new string[] { string.Compare(LMEQP.DataDelimeter, "tab", true) == 0 ? "\t" : LMEQP.DataDelimeter }, StringSplitOptions.None);
 
                             Ls_Temp = Ls_ArrFilteringData[Li_PCSCol];
                             if (Ls_Temp != Ls_EOFProc)
