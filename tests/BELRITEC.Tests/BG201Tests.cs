@@ -67,6 +67,8 @@ namespace BELRITEC.Tests
 
         public void Dispose()
         {
+            // A run waits for its interval and gathers again until 정지: stop its timer as 정지 does.
+            ((Timer)typeof(BG201).GetField("Ct_Timer", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null))?.Stop();
             mdi.Dispose();
             boxes.Dispose();
             foreach (string pc in Pcs)
