@@ -67,6 +67,8 @@ namespace BELRITEC.Tests
 
         public void Dispose()
         {
+            // A run waits for its interval and gathers again until 정지: stop its timer as 정지 does.
+            ((Timer)typeof(BG201).GetField("Ct_Timer", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null))?.Stop();
             mdi.Dispose();
             boxes.Dispose();
             foreach (string pc in Pcs)
@@ -155,6 +157,45 @@ namespace BELRITEC.Tests
             Assert.False(File.Exists("/I12PC3/share/" + name));
             Assert.True(File.Exists("/I12PC3/share/BACKUP/" + name));
             Assert.Empty(boxes.Texts);
+        }
+
+        [Fact]
+        public void AfterItsEndCountTheRunGathersAgainWhenTheIntervalIsUpUntilStop()
+        {
+            BG201 form = Open();
+            Configure(form, true, true, "I12PC3");
+            Support.Find<KryptonButton>(form, "btn_Start").PerformClick();
+            Assert.True(Support.Find<KryptonButton>(form, "btn_Stop").Enabled);
+
+            string name = "M1_" + Lot + "_KIM_L1_T.txt";
+            File.WriteAllText("/I12PC3/share/" + name, Lot + ",1,A,,EOS\n" + Lot + ",,,EOP\n");
+            Timer timer = (Timer)typeof(BG201).GetField("Ct_Timer", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+            MethodInfo tick = typeof(Timer).GetMethod("OnTick", BindingFlags.Instance | BindingFlags.NonPublic);
+            for (int minute = 0; minute < BG201.GDAQ.GatheringTime; minute++)
+            {
+                Assert.True(timer.Enabled);
+                tick.Invoke(timer, new object[] { EventArgs.Empty });
+            }
+            Assert.Equal(Lot + "001A", Rows("SELECT stripid FROM pts_stripdone"));
+            Assert.True(File.Exists("/I12PC3/share/BACKUP/" + name));
+
+            Support.Find<KryptonButton>(form, "btn_Stop").PerformClick();
+            Assert.False(timer.Enabled);
+            Assert.True(Support.Find<KryptonButton>(form, "btn_Start").Enabled);
+        }
+
+        [Fact]
+        public void AoiFileWithATabDelimiterIsGathered()
+        {
+            Support.Sql("UPDATE pts_equipment SET datadelimeter = 'tab' WHERE equipmentcode = 'E3'");
+            File.WriteAllText("/I12PC3/share/M1_" + Lot + "_KIM_L1_T.txt", Lot + "\t1\tA\t\tEOS\n" + Lot + "\t\t\tEOP\n");
+            BG201 form = Open();
+            Configure(form, true, true, "I12PC3");
+
+            Support.Find<KryptonButton>(form, "btn_Start").PerformClick();
+
+            Assert.Equal("1", Label(form, "lbl_CountDone"));
+            Assert.Equal(Lot + "001A", Rows("SELECT stripid FROM pts_stripdone"));
         }
 
         [Fact]
