@@ -1,14 +1,19 @@
 #!/usr/bin/env bash
 # Builds everything and runs every test: the xunit console runner under Mono, on the X display in
-# $DISPLAY (an Xvfb is started when there is none), with the stand-ins' services up.
+# $DISPLAY (an Xvfb is started when none answers there), with the stand-ins' services up.
 set -e
 cd "$(dirname "$0")/.."
 dotnet build BELRITEC.slnx -nologo -v q
 bash stubs/services.sh start
-export DISPLAY=${DISPLAY:-:99}
-if [ ! -e "/tmp/.X11-unix/X${DISPLAY#:}" ]; then
-  Xvfb "$DISPLAY" -screen 0 1280x1024x24 >/dev/null 2>&1 &
-  sleep 2
+# A display answers when its socket accepts a connection (a socket or lock left by a dead server doesn't);
+# otherwise Xvfb takes the first free display number and reports it.
+display=${DISPLAY:-:99}; display=${display#*:}
+if ! python3 -c "import socket; socket.socket(socket.AF_UNIX).connect('/tmp/.X11-unix/X${display%%.*}')" 2>/dev/null; then
+  displayfile=$(mktemp)
+  Xvfb -displayfd 3 -screen 0 1280x1024x24 3>"$displayfile" >/dev/null 2>&1 &
+  for _ in $(seq 50); do [ -s "$displayfile" ] && break; sleep 0.2; done
+  display=$(cat "$displayfile"); rm -f "$displayfile"
 fi
+export DISPLAY=:$display
 cd tests/BELRITEC.Tests/bin/Debug
 MONO_IOMAP=all mono xunit.console.exe BELRITEC.Tests.dll -noappdomain "$@"
