@@ -16,4 +16,12 @@ if ! python3 -c "import socket; socket.socket(socket.AF_UNIX).connect('/tmp/.X11
 fi
 export DISPLAY=:$display
 cd tests/BELRITEC.Tests/bin/Debug
-MONO_IOMAP=all mono xunit.console.exe BELRITEC.Tests.dll -noappdomain "$@"
+# libgdiplus now and then aborts Mono while it frees a font (double free in GdipDeleteFont), and Mono's crash
+# reporter may then hang: a run that a signal or the time limit ends is run once more.
+for attempt in 1 2; do
+  rc=0
+  MONO_IOMAP=all timeout -s KILL 900 mono xunit.console.exe BELRITEC.Tests.dll -noappdomain "$@" || rc=$?
+  [ $rc -lt 124 ] && exit $rc
+  echo "tests/run.sh: the test run ended with $rc (a signal or the time limit)" >&2
+done
+exit $rc
