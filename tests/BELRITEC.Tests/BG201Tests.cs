@@ -29,8 +29,7 @@ namespace BELRITEC.Tests
         public BG201Tests()
         {
             Support.StartProgram();
-            Statics.LoginID = "SYSTEM";
-            Statics.UserClass = "1";
+            Support.LogIn();
             Statics.MAILSEND = false;
             BG201.GDAQ = new MainPTS.GatheringPCInfo();
             foreach (string pc in Pcs)
@@ -79,8 +78,7 @@ namespace BELRITEC.Tests
 
         private BG201 Open()
         {
-            Support.MenuItem(mdi.MainMenuStrip.Items, "menu_bg_201").PerformClick();
-            return mdi.MdiChildren.OfType<BG201>().SingleOrDefault();
+            return (BG201)Support.OpenScreen(mdi, "menu_bg_201");
         }
 
         /// <summary>Settings: ticks the given equipment PCs, one round (end count 1), then OK or cancel.</summary>

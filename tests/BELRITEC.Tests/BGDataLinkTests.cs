@@ -28,9 +28,7 @@ namespace BELRITEC.Tests
         public BGDataLinkTests()
         {
             Support.StartProgram();
-            Statics.LoginID = "SYSTEM";
-            Statics.LoginName = "시스템 관리자";
-            Statics.UserClass = "1";
+            Support.LogIn();
             Statics.SkipDataPath = Path.Combine(root, "skip");
             Statics.StripMarkingPath = Path.Combine(root, "strip");
             // M01 needs AOI (P1) and AFVI (P2); lot 1 has strips 1 and 2 done in both and strip 3 only in AOI,
@@ -76,13 +74,7 @@ namespace BELRITEC.Tests
         /// <summary>Opens a screen from the main menu and lets its Shown check run.</summary>
         private Form Open(string screen)
         {
-            Support.MenuItem(mdi.MainMenuStrip.Items, "menu_bg_" + screen.Substring(2)).PerformClick();
-            Form form = mdi.MdiChildren.Single(f => f.Name == screen);
-            for (int i = 0; i < 20; i++)
-            {
-                Application.DoEvents();
-            }
-            return form;
+            return Support.OpenScreen(mdi, "menu_bg_" + screen.Substring(2));
         }
 
         private static SheetView Sheet(Form form, string grid)

@@ -25,9 +25,7 @@ namespace BELRITEC.Tests
         public CRDefectFtpMailTests()
         {
             Support.StartProgram();
-            Statics.LoginID = "SYSTEM";
-            Statics.LoginName = "시스템 관리자";
-            Statics.UserClass = "1";
+            Support.LogIn();
             Support.Sql(@"INSERT INTO pts_process VALUES ('P1', 'AOI', '0');
                 INSERT INTO pts_defect VALUES ('D1', 'Open', NULL), ('D2', 'Short', NULL), ('D3', 'Nick', NULL);
                 INSERT INTO mes.customer VALUES ('C1', 'Cust1');
@@ -44,8 +42,7 @@ namespace BELRITEC.Tests
 
         private T Open<T>(string menu) where T : Form
         {
-            Support.MenuItem(mdi.MainMenuStrip.Items, menu).PerformClick();
-            return (T)mdi.MdiChildren.Single(f => f is T);
+            return (T)Support.OpenScreen(mdi, menu);
         }
 
         private static void Click(Control form, string button)

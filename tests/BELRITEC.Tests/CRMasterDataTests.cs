@@ -46,9 +46,7 @@ namespace BELRITEC.Tests
         /// <summary>Opens a screen from menu 1 as the main window does.</summary>
         private Form Open(string id)
         {
-            Support.MenuItem(mdi.MainMenuStrip.Items, "menu_cr_" + id.Substring(2)).PerformClick();
-            Application.DoEvents();
-            return mdi.MdiChildren.Single(f => f.Name == id);
+            return Support.OpenScreen(mdi, "menu_cr_" + id.Substring(2));
         }
 
         private static T C<T>(Control form, string name) where T : Control

@@ -28,9 +28,7 @@ namespace BELRITEC.Tests
         public CustomerDataLinkTests()
         {
             Support.StartProgram();
-            Statics.LoginID = "SYSTEM";
-            Statics.LoginName = "시스템 관리자";
-            Statics.UserClass = "1";
+            Support.LogIn();
             output = Statics.CustomerPath;
             if (Directory.Exists(output)) Directory.Delete(output, true);
             Directory.CreateDirectory(output);
@@ -61,11 +59,7 @@ namespace BELRITEC.Tests
 
         private Form Open(string screen)
         {
-            Support.MenuItem(mdi.MainMenuStrip.Items, "menu_bg_" + screen.Substring(2)).PerformClick();
-            Form form = mdi.MdiChildren.Single(f => f.Name == screen);
-            Support.PumpUntil(() => form.Visible);
-            Application.DoEvents();
-            return form;
+            return Support.OpenScreen(mdi, "menu_bg_" + screen.Substring(2));
         }
 
         /// <summary>Clicks, then double-clicks a row of a grid with the mouse.</summary>

@@ -20,9 +20,7 @@ namespace BELRITEC.Tests
         public ESScreenTests()
         {
             Support.StartProgram();
-            Statics.LoginID = "SYSTEM";
-            Statics.LoginName = "시스템 관리자";
-            Statics.UserClass = "1";
+            Support.LogIn();
             Support.Sql(@"INSERT INTO pts_process VALUES ('P1', 'AOI', '0'), ('P2', 'BBT', '0');
                 INSERT INTO pts_defect VALUES ('D1', 'Open', -65536), ('D2', 'Short', NULL);
                 INSERT INTO pts_processdefect VALUES ('P1', 'D1'), ('P1', 'D2'), ('P2', 'D2');");

@@ -29,9 +29,7 @@ namespace BELRITEC.Tests
         public IRFinalCheckTests()
         {
             Support.StartProgram();
-            Statics.LoginID = "SYSTEM";
-            Statics.LoginName = "시스템 관리자";
-            Statics.UserClass = "1";
+            Support.LogIn();
             MainPTS.LotLength = 14;
             MainPTS.StripIdLength = 17;
             Support.Sql(@"INSERT INTO pts_process (processcode, processname, processflag) VALUES ('P1', 'AOI', '0'), ('P2', 'BBT', '0');
@@ -60,9 +58,7 @@ INSERT INTO pts_bcldata (stripid, processcode, defectside, pcscol, pcsrow, origi
 
         private Form Open(string menu)
         {
-            Support.MenuItem(mdi.MainMenuStrip.Items, menu).PerformClick();
-            Application.DoEvents();
-            return mdi.MdiChildren.Single(f => f.Name == "IR" + menu.Substring(8));
+            return Support.OpenScreen(mdi, menu);
         }
 
         private static SheetView Sheet(Form form, string grid)

@@ -18,9 +18,7 @@ namespace BELRITEC.Tests
         public IRHistoryTests()
         {
             Support.StartProgram();
-            Statics.LoginID = "SYSTEM";
-            Statics.LoginName = "시스템 관리자";
-            Statics.UserClass = "1";
+            Support.LogIn();
             mdi = new Mdi();
             mdi.Show();
         }
@@ -34,9 +32,7 @@ namespace BELRITEC.Tests
         /// <summary>Clicks the menu item and returns the screen it opened, with its list sheet.</summary>
         private SheetView Open(string menu, out Form screen)
         {
-            Support.MenuItem(mdi.MainMenuStrip.Items, menu).PerformClick();
-            Application.DoEvents();
-            screen = mdi.MdiChildren.Single(f => f.Name == "IR" + menu.Substring(8));
+            screen = Support.OpenScreen(mdi, menu);
             return Support.Find<FpSpread>(screen, "spd_List").Sheets[0];
         }
 

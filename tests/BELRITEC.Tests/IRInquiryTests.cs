@@ -24,9 +24,7 @@ namespace BELRITEC.Tests
         public IRInquiryTests()
         {
             Support.StartProgram();
-            Statics.LoginID = "SYSTEM";
-            Statics.LoginName = "시스템 관리자";
-            Statics.UserClass = "1";
+            Support.LogIn();
             // Lot LOT1 (management code M1: 2 panels of 2x1 strips of 3x2 PCS) gathered at AOI on 1 Dec and BBT on
             // 2 Dec; LOT2 at AOI on 8 Dec. Defects: D1 x3 and D2 x1 in LOT1, D2 x1 in LOT2; SYSTEM's defect of interest: D2.
             Support.Sql(@"INSERT INTO pts_process VALUES ('P1', 'AOI', '3'), ('P2', 'BBT', '0');
@@ -67,11 +65,9 @@ INSERT INTO pts_errorlog (errordate, errorclass, errordescription, functionname,
         /// <summary>Opens a screen from the main window's menu (menu_ir_101 ...).</summary>
         private T Open<T>(string menu) where T : Form
         {
-            ToolStripMenuItem item = Support.MenuItem(mdi.MainMenuStrip.Items, menu);
-            item.PerformClick();
-            Application.DoEvents();
+            T screen = (T)Support.OpenScreen(mdi, menu);
             Assert.Empty(boxes.Texts);
-            return mdi.MdiChildren.OfType<T>().Single();
+            return screen;
         }
 
         private static void Period(Form form, string from, string to)

@@ -19,9 +19,7 @@ namespace BELRITEC.Tests
         {
             Support.StartProgram();
             Support.Sql("INSERT INTO pts_user (userid, usernm, password) VALUES ('KIM', '김철수', 'kim')");
-            Statics.LoginID = "KIM";
-            Statics.LoginName = "김철수";
-            Statics.UserClass = "0";
+            Support.LogIn("KIM", "김철수", "0");
             mdi = new Mdi();
             mdi.Show();
         }

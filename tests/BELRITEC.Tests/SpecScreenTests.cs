@@ -23,9 +23,7 @@ namespace BELRITEC.Tests
         public SpecScreenTests()
         {
             Support.StartProgram();
-            Statics.LoginID = "SYSTEM";
-            Statics.LoginName = "시스템 관리자";
-            Statics.UserClass = "1";
+            Support.LogIn();
             // The MES's management codes and customers; M1 mold gate left (1), M2 top (0).
             Support.Sql(@"INSERT INTO mes.customer VALUES ('C1', '고객1'), ('C2', '고객2');
                 INSERT INTO pts_process VALUES ('P1', 'AOI', '1'), ('P2', 'BBT', '0');
@@ -49,9 +47,7 @@ namespace BELRITEC.Tests
 
         private T Open<T>(string menu) where T : Form
         {
-            Support.MenuItem(mdi.MainMenuStrip.Items, menu).PerformClick();
-            Application.DoEvents();
-            return (T)mdi.MdiChildren.Single(f => f is T);
+            return (T)Support.OpenScreen(mdi, menu);
         }
 
         private static SheetView Sheet(Form form, string name)

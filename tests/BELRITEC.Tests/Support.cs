@@ -90,6 +90,27 @@ namespace BELRITEC.Tests
             return null;
         }
 
+        /// <summary>Clicks a main-window menu item (menu_cr_101 ...) and returns the screen it opened (CR101 ...), or null
+        /// when none opened, after the messages its opening posts (its Shown check) have run.</summary>
+        public static Form OpenScreen(BELRITEC.Common.Mdi mdi, string menu)
+        {
+            MenuItem(mdi.MainMenuStrip.Items, menu).PerformClick();
+            Form form = mdi.MdiChildren.SingleOrDefault(f => f.Name == menu.Substring(5, 2).ToUpperInvariant() + menu.Substring(8));
+            for (int i = 0; i < 20; i++)
+            {
+                Application.DoEvents();
+            }
+            return form;
+        }
+
+        /// <summary>A user as the login dialog leaves it in Statics (by default the seed's administrator SYSTEM).</summary>
+        public static void LogIn(string id = "SYSTEM", string name = "시스템 관리자", string userClass = "1")
+        {
+            Statics.LoginID = id;
+            Statics.LoginName = name;
+            Statics.UserClass = userClass;
+        }
+
         /// <summary>The login dialog, shown and past its checks.</summary>
         public static BELRITEC.ES.ESSplash ReadySplash()
         {
