@@ -148,7 +148,9 @@ namespace BELRITEC.Tests
         [Fact]
         public void DBClearDeletesTheTickedProcessesOfALot()
         {
-            Support.Sql("INSERT INTO pts_lotprocess (lotnumber, processcode) VALUES ('L1', 'P1'), ('L1', 'P2')");
+            Support.Sql(@"INSERT INTO pts_lotprocess (lotnumber, processcode) VALUES ('L1', 'P1'), ('L1', 'P2');
+                INSERT INTO pts_stripdone (stripid, processcode, lotnumber) VALUES ('S1', 'P1', 'L1'), ('S1', 'P2', 'L1'), ('S2', 'P1', 'L2');
+                INSERT INTO pts_bcldata (stripid, processcode, pcscol, pcsrow, defectcode, lotnumber) VALUES ('S1', 'P1', 1, 1, 'D1', 'L1'), ('S1', 'P2', 1, 1, 'D2', 'L1'), ('S2', 'P1', 1, 1, 'D1', 'L2')");
             using (ESDBClear clear = Shown(new ESDBClear()))
             {
                 SheetView sheet = Support.Find<FpSpread>(clear, "spd_List").Sheets[0];
@@ -163,6 +165,9 @@ namespace BELRITEC.Tests
                 Support.Find<KryptonButton>(clear, "btn_Delete").PerformClick();
             }
             Assert.Equal("P2", Support.Sql("SELECT processcode FROM pts_lotprocess WHERE lotnumber = 'L1'").Rows[0][0]);
+            // The lot's done strips and defects of the deleted process go with it; another process's and another lot's stay.
+            Assert.Equal("P2 L1,P1 L2", Support.Sql("SELECT string_agg(processcode || ' ' || lotnumber, ',' ORDER BY lotnumber) FROM pts_stripdone").Rows[0][0]);
+            Assert.Equal("P2 L1,P1 L2", Support.Sql("SELECT string_agg(processcode || ' ' || lotnumber, ',' ORDER BY lotnumber) FROM pts_bcldata").Rows[0][0]);
             DataRow cleared = Support.Sql("SELECT lotnumber, processcode, userid FROM pts_lotclearhistory").Rows[0];
             Assert.Equal(new object[] { "L1", "P1", "SYSTEM" }, cleared.ItemArray);
         }
