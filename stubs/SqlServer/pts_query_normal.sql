@@ -114,10 +114,10 @@ BEGIN
                      FROM pts_computer ORDER BY computername;
     WHEN 'gf_getdefectlist' THEN    -- the defects (CR401)
         OPEN c FOR SELECT defectcode AS "DefectCode", defectname AS "DefectName" FROM pts_defect ORDER BY defectcode;
-    WHEN 'gf_getlayercodelist' THEN     -- Key1 = quoted AOI process codes ("'A','B'"), Key2 = lot: the layers gathered (BCL data, done strips)
+    WHEN 'gf_getlayercodelist' THEN     -- Key1 = quoted AOI process codes ("'A','B'", IR205) or one bare code (IR301_BCLEdit), Key2 = lot: the layers gathered
         OPEN c FOR SELECT DISTINCT layercode AS "LayerCode" FROM pts_stripdone
                     WHERE lotnumber = pts_query_normal.key2 AND layercode <> ''
-                      AND position('''' || processcode || '''' IN pts_query_normal.key1) > 0
+                      AND (processcode = pts_query_normal.key1 OR position('''' || processcode || '''' IN pts_query_normal.key1) > 0)
                     ORDER BY 1;
     WHEN 'checkstriphistory' THEN   -- Key1 management code: its lots that have done strips (CR301 refuses layout changes)
         OPEN c FOR SELECT DISTINCT lotnumber AS "LotNumber" FROM pts_stripdone

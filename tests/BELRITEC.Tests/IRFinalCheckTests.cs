@@ -81,6 +81,43 @@ INSERT INTO pts_bcldata (stripid, processcode, defectside, pcscol, pcsrow, origi
             ((Delegate)typeof(FpSpread).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(grid)).DynamicInvoke(grid, e);
         }
 
+        /// <summary>Double-clicks IR301's first defect (D1 at PCS 1,1 of strip 101) and, in the BCL editor that opens,
+        /// selects its cell before the edit.</summary>
+        private static void EditFirstDefect(FpSpread defects, Action<IR301_BCLEdit> edit)
+        {
+            using (Support.OnForm<IR301_BCLEdit>(editor =>
+            {
+                FpSpread top = Support.Find<FpSpread>(editor, "spd_StripTop");
+                var cell = (from r in Enumerable.Range(0, top.Sheets[0].RowCount)
+                            from c in Enumerable.Range(0, top.Sheets[0].ColumnCount)
+                            where Convert.ToString(top.Sheets[0].GetTag(r, c)).StartsWith("1,1,D1")
+                            select new { r, c }).Single();
+                Raise(top, "LeaveCell", new LeaveCellEventArgs(null, 0, 0, cell.r, cell.c));
+                edit(editor);
+                editor.Close();
+            }))
+            {
+                Raise(defects, "CellDoubleClick", new CellClickEventArgs(defects.GetRootWorkbook(), 0, 0, 0, 0, MouseButtons.Left, false, false));
+            }
+        }
+
+        /// <summary>Double-clicks the row of a PopupSearch list whose first column shows key, once the popup opens;
+        /// closes the popup when no row shows it.</summary>
+        private static IDisposable PickRow(string key)
+        {
+            return Support.OnForm<PopupSearch>(popup =>
+            {
+                FpSpread list = Support.Find<FpSpread>(popup, "spd_List");
+                int row = Enumerable.Range(0, list.Sheets[0].RowCount).Where(r => list.Sheets[0].GetText(r, 0) == key).DefaultIfEmpty(-1).First();
+                if (row < 0)
+                {
+                    popup.Close();
+                    return;
+                }
+                Raise(list, "CellDoubleClick", new CellClickEventArgs(list.GetRootWorkbook(), row, 0, 0, 0, MouseButtons.Left, false, false));
+            });
+        }
+
         [Fact]
         public void BclEditorMovesADefectAndTheEditHistoryShowsItBeforeAndAfter()
         {
@@ -91,24 +128,14 @@ INSERT INTO pts_bcldata (stripid, processcode, defectside, pcscol, pcsrow, origi
                 Enumerable.Range(0, 12).Select(c => defects.Sheets[0].GetText(0, c)).ToArray());
 
             string before = null;
-            using (Support.OnForm<IR301_BCLEdit>(edit =>
+            EditFirstDefect(defects, edit =>
             {
-                FpSpread top = Support.Find<FpSpread>(edit, "spd_StripTop");
-                var cell = (from r in Enumerable.Range(0, top.Sheets[0].RowCount)
-                            from c in Enumerable.Range(0, top.Sheets[0].ColumnCount)
-                            where Convert.ToString(top.Sheets[0].GetTag(r, c)).StartsWith("1,1,D1")
-                            select new { r, c }).Single();
-                Raise(top, "LeaveCell", new LeaveCellEventArgs(null, 0, 0, cell.r, cell.c));
                 before = Support.Find<Control>(edit, "lbl_EditDefectCode").Text;
                 Support.Find<Control>(edit, "lbl_EditProcessCode2").Text = "P2";
                 Support.Find<Control>(edit, "lbl_EditDefectCode2").Text = "D2";
                 Support.Find<Control>(edit, "tb_EditDefectSide").Text = "B";
                 Support.Find<KryptonButton>(edit, "btn_Save").PerformClick();
-                edit.Close();
-            }))
-            {
-                Raise(defects, "CellDoubleClick", new CellClickEventArgs(defects.GetRootWorkbook(), 0, 0, 0, 0, MouseButtons.Left, false, false));
-            }
+            });
             Assert.Equal("D1", before);
             Assert.Equal("정상처리 하였습니다.", boxes.Texts.Last().Trim());
             Assert.Equal(new object[] { "P2", "D2", "B" }, Support.Sql(@"SELECT processcode, defectcode, defectside FROM pts_bcldata
@@ -124,6 +151,33 @@ INSERT INTO pts_bcldata (stripid, processcode, defectside, pcscol, pcsrow, origi
             Assert.Equal(new[] { "M1", Lot, "LT202612140001101", "1", "1", "1", "1", "P1", "AOI", "D1", "Open", "T", "시스템 관리자" },
                 Enumerable.Range(0, 13).Select(c => history.GetText(0, c)).ToArray());
             Assert.Equal(new[] { "P2", "BBT", "D2", "Short", "B" }, Enumerable.Range(7, 5).Select(c => history.GetText(1, c)).ToArray());
+        }
+
+        [Fact]
+        public void BclEditorMovesADefectToALayerProcessWithTheLayerPickedFromItsSearch()
+        {
+            // P3 manages layers (flag 3); strip 101 of the lot was gathered there at layer L1.
+            Support.Sql(@"INSERT INTO pts_process (processcode, processname, processflag) VALUES ('P3', 'AOI-L', '3');
+INSERT INTO pts_processdefect (processcode, defectcode) VALUES ('P3', 'D1');
+INSERT INTO pts_stripdone (stripid, processcode, layercode, lotnumber, managementcode, panelno, stripno) VALUES
+  ('LT202612140001101', 'P3', 'L1', 'LT202612140001', 'M1', 1, 1);");
+            EditFirstDefect(Support.Find<FpSpread>(FinalCheck(), "spd_List"), edit =>
+            {
+                using (PickRow("P3"))
+                {
+                    Support.Find<KryptonButton>(edit, "btn_ProcSearch").PerformClick();
+                }
+                using (PickRow("L1"))
+                {
+                    Support.Find<KryptonButton>(edit, "btn_LayerSearch").PerformClick();
+                }
+                Support.Find<Control>(edit, "lbl_EditDefectCode2").Text = "D1";
+                Support.Find<Control>(edit, "tb_EditDefectSide").Text = "T";
+                Support.Find<KryptonButton>(edit, "btn_Save").PerformClick();
+            });
+            Assert.Equal("정상처리 하였습니다.", boxes.Texts.Last().Trim());
+            Assert.Equal(new object[] { "P3", "L1", "D1" }, Support.Sql(@"SELECT processcode, layercode, defectcode FROM pts_bcldata
+                WHERE stripid = 'LT202612140001101' AND pcscol = 1 AND pcsrow = 1").Rows.Cast<System.Data.DataRow>().Single().ItemArray);
         }
 
         [Fact]
