@@ -4,12 +4,49 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace ComponentFactory.Krypton.Toolkit
 {
-    /// <summary>The program's forms derive from it; a plain Form.</summary>
-    public class KryptonForm : Form { }
+    /// <summary>The program's forms derive from it: a Form that, as an MDI child, keeps its designed bounds as its normal bounds and becomes the active child when focused.</summary>
+    public class KryptonForm : Form
+    {
+        // Mono keeps an MDI child's normal bounds only when the child gets its parent in the Normal state. The main
+        // window shows its screens maximized, so Mono restored a screen to an empty rectangle (a 110x22 window)
+        // whenever another one was activated, and the screen came back with its layout squeezed out of shape. Such
+        // a child keeps the bounds it was designed with as its normal bounds, as on Windows.
+        protected override void OnParentChanged(EventArgs e)
+        {
+            base.OnParentChanged(e);
+            object manager = IsMdiChild ? typeof(Form).GetField("window_manager", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(this) : null;
+            PropertyInfo normal = manager?.GetType().GetProperty("NormalBounds", BindingFlags.Instance | BindingFlags.NonPublic);
+            if (normal != null && ((Rectangle)normal.GetValue(manager)).IsEmpty) normal.SetValue(manager, Bounds);
+        }
+
+        // Mono's AutoScroll scrolls a form's children while its size changes and takes their anchor distances afresh
+        // from there, so a screen scrolled down (a click into its grid scrolls it into view) that was restored and
+        // maximized again came back with its bars above the view and its panels out of shape. An MDI child takes a new
+        // size with AutoScroll off: its anchored panels follow the view, as on Windows, where they don't count towards
+        // the scrolled area.
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+        {
+            bool autoScroll = AutoScroll;
+            if (IsMdiChild && (width != Width || height != Height)) AutoScroll = false;
+            base.SetBoundsCore(x, y, width, height, specified);
+            AutoScroll = autoScroll;
+        }
+
+        // On Windows an MDI child that gets the focus (the main window's arrow buttons focus one) becomes the active
+        // child, maximized where the active one was; Mono only focuses it, and it stayed at its normal bounds.
+        protected override void WndProc(ref Message m)
+        {
+            const int WM_SETFOCUS = 0x0007;
+            if (m.Msg == WM_SETFOCUS && IsMdiChild && WindowState != FormWindowState.Maximized
+                && Array.Exists(MdiParent.MdiChildren, f => f != this && f.Visible && f.WindowState == FormWindowState.Maximized)) Activate();
+            base.WndProc(ref m);
+        }
+    }
 
     /// <summary>A Panel whose background is StateCommon.Color1.</summary>
     public class KryptonPanel : Panel, ISupportInitialize

@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using BELRITEC.Common;
@@ -57,6 +58,40 @@ namespace BELRITEC.Tests
                 Item("menu_es_Pass").PerformClick();
             }
             Assert.Equal("ESPass", opened);
+        }
+
+        [Fact]
+        public void AScreenBroughtBackByItsMenuItemOrTheArrowsKeepsItsLayoutInTheWindow()
+        {
+            Support.LogIn();
+            MdiClient client = mdi.Controls.OfType<MdiClient>().Single();
+            // The screen is as first shown: active, maximized, its title row, search button and main panel inside the window's client area.
+            Action<Form> asFirstShown = form =>
+            {
+                Assert.Same(form, mdi.ActiveMdiChild);
+                Assert.Equal(FormWindowState.Maximized, form.WindowState);
+                Func<string, Rectangle> inClient = name =>
+                {
+                    Control control = Support.Find<Control>(form, name);
+                    return client.RectangleToClient(control.RectangleToScreen(control.ClientRectangle));
+                };
+                Assert.InRange(inClient("lbl_Title").Top, 0, 10);
+                Assert.True(client.ClientRectangle.Contains(inClient("btn_Search")));
+                Assert.InRange(inClient("pnl_Main").Right, 0, client.ClientSize.Width);
+            };
+            Form ir301 = Support.OpenScreen(mdi, "menu_ir_301");
+            asFirstShown(ir301);
+            // A click into the grid, which scrolls the screen where the grid reaches below the window.
+            Support.Find<Control>(ir301, "spd_List").Focus();
+            Application.DoEvents();
+            Support.OpenScreen(mdi, "menu_ir_302");
+
+            Assert.Same(ir301, Support.OpenScreen(mdi, "menu_ir_301"));
+            asFirstShown(ir301);
+            Support.Find<KryptonButton>(mdi, "btn_Right").PerformClick();
+            Application.DoEvents();
+            Assert.NotSame(ir301, mdi.ActiveMdiChild);
+            asFirstShown(mdi.ActiveMdiChild);
         }
 
         [Fact]
