@@ -42,10 +42,10 @@ namespace BELRITEC.BG
         public BG201()
         {
             InitializeComponent();
-            Init();
             // The form opens in the idle state: Stop is disabled and the other buttons are
-            // enabled.
+            // enabled, unless SetForm in Init finds no DAQ name.
             SetControl(false);
+            Init();
         }
 
         private void Init()
@@ -263,6 +263,7 @@ namespace BELRITEC.BG
         #region 1.5 자동 게더링 부분
         private void AutoGathering()
         {
+            bool Lb_Failed = false;
             try
             {
                 // The cycle runs on the UI thread and holds input until it returns, so queued
@@ -350,6 +351,7 @@ namespace BELRITEC.BG
             }
             catch
             {
+                Lb_Failed = true;
                 throw;
             }
             finally
@@ -359,11 +361,11 @@ namespace BELRITEC.BG
                 // here.
                 if (GDAQ.RunStatus)
                 {
-                    // A GatheringTime of 0 starts the next run at once by calling AutoGathering
-                    // again; any other value leaves it to the timer tick.
-                    if (GDAQ.GatheringTime == 0)
+                    // A GatheringTime of 0 queues the next run at once on the message loop; any
+                    // other value, or a failed run, leaves it to the timer tick.
+                    if (GDAQ.GatheringTime == 0 && !Lb_Failed)
                     {
-                        AutoGathering();
+                        BeginInvoke(new MethodInvoker(RunNextGathering));
                     }
                     else
                     {
@@ -377,6 +379,20 @@ namespace BELRITEC.BG
                     this.SetControl(false);
                     Ct_Timer.Stop();
                 }
+            }
+        }
+        private void RunNextGathering()
+        {
+            try
+            {
+                if (GDAQ.RunStatus)
+                {
+                    AutoGathering();
+                }
+            }
+            catch (Exception ex)
+            {
+                MsgBox.ShowMsg(ex);
             }
         }
         #endregion
@@ -560,8 +576,9 @@ namespace BELRITEC.BG
             }
             catch (Exception ex)
             {
-                // The error is recorded in LMERROR and logged but not rethrown, so the cycle goes
-                // on to the next computer.
+                // The error is recorded in LMERROR, reported and logged but not rethrown, and the
+                // file list is emptied, so the cycle goes on to the next computer.
+                Dt_FileList.Rows.Clear();
                 LMERROR.ComputerName = LMEQP.ComputerName;
                 LMERROR.FunctionName = "Set_EquipmentComputer";
                 LMERROR.DAQCode = Statics.COMPUTER_NM;
@@ -569,6 +586,7 @@ namespace BELRITEC.BG
                 LMERROR.LotNumber = string.Empty;
                 LMERROR.FileName = string.Empty;
                 LMERROR.ErrorMsg = "설비 설정 중 오류 발생";
+                SetPTSError(LMERROR);
                 SetWriteRunLog(false, ex.Message.Trim());
             }
         }

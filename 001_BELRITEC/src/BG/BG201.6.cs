@@ -182,7 +182,7 @@ namespace BELRITEC.BG
                 Ci_GatheringTime++;
 
                 //배포된 .ini파일 가져와서 시간 비교 후 게더링 시작
-                if (GDAQ.GatheringTime == Ci_GatheringTime)
+                if (GDAQ.GatheringTime <= Ci_GatheringTime)
                 {
                     Ci_GatheringTime = 0;
                     AutoGathering();
