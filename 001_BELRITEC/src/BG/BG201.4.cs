@@ -233,11 +233,11 @@ namespace BELRITEC.BG
 
                             foreach (MainPTS.BCLDataInfo Item in LMBCL.BDI)
                             {
-                                if (ls_Done[0].Substring(0, MainPTS.LotLength) == LMBCL.BFI.LotNumber
-                                    || ls_Done[0].Substring(0, MainPTS.LotLength + 2) == LMBCL.BFI.LotNumber)
+                                if (Item.StripID.Substring(0, MainPTS.LotLength) == LMBCL.BFI.LotNumber
+                                    || Item.StripID.Substring(0, MainPTS.LotLength + 2) == LMBCL.BFI.LotNumber)
                                 {
-                                    if (ls_Done[0].Length == MainPTS.StripIdLength
-                                        || ls_Done[0].Length == MainPTS.StripIdLength + 2)
+                                    if (Item.StripID.Length == MainPTS.StripIdLength
+                                        || Item.StripID.Length == MainPTS.StripIdLength + 2)
                                     {
                                         // Defect records are appended as
                                         // StripID,PCSCol,PCSRow,DefectCode,DefectSide,OriginCol,OriginRow,
