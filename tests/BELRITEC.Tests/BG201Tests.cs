@@ -265,6 +265,23 @@ namespace BELRITEC.Tests
         }
 
         [Fact]
+        public void EtsFileWithABadMatrixFailsAndSpacesInItsLinesAreDropped()
+        {
+            Directory.CreateDirectory("/I12PCE/share/BACKUP/I12LOT00000002");
+            File.WriteAllText("/I12PCE/share/I12LOT0000000202A.txt", "STRIP_ID: I12LOT0000000202A\nORIGIN_LOCATION: 0,0\n 1 1 1 1\n 1 1 1 1\n 1 1 1 1\n");
+            File.WriteAllText("/I12PCE/share/I12LOT0000000101A.txt", "STRIP_ID: I12LOT0000000101A\nORIGIN_LOCATION: 0,0\n1111\n111\n1111\n");
+            BG201 form = Open();
+            Configure(form, true, true, "I12PCE");
+
+            Support.Find<KryptonButton>(form, "btn_Start").PerformClick();
+
+            Assert.Equal("1", Label(form, "lbl_CountDone"));
+            Assert.Equal("1", Label(form, "lbl_CountError"));
+            Assert.Equal("I12LOT0000000202A", Rows("SELECT stripid FROM pts_stripdone"));
+            Assert.Contains("데이터 수집 오류", Log(form, "spd_Logerr"));
+        }
+
+        [Fact]
         public void FileWithoutLinesOfItsLotFailsIsRecordedAndMailed()
         {
             string name = "M1_" + Lot + "_KIM_L1_T.txt";

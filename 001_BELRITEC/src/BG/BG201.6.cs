@@ -671,6 +671,9 @@ namespace BELRITEC.BG
                         SetPTSError(LMERROR);
 
                         Pb_IsError = true;
+                        LMBCL.IsOK = false;
+                        Pi_Result = Statics.RET_ERR;
+                        return;
                     }
                 }
                 else
@@ -709,7 +712,7 @@ namespace BELRITEC.BG
             int valve = 0;
             string _ImTrim = _str;
             string _Temp;
-            while (_ImTrim.IndexOf(" ") > 0)
+            while (_ImTrim.IndexOf(" ") >= 0)
             {
                 valve = _ImTrim.IndexOf(" ");
                 _Temp = _ImTrim.Substring(0, valve);
