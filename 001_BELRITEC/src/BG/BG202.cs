@@ -455,6 +455,7 @@ namespace BELRITEC.BG
             }
             catch
             {
+                SetControl(false);
                 throw;
             }
         }
@@ -835,7 +836,10 @@ namespace BELRITEC.BG
                         }
 
                         // Drops the trailing comma: "P1,P2," becomes "P1,P2".
-                        strProc = strProc.Substring(0, strProc.Length - 1);
+                        if (strProc.Length > 0)
+                        {
+                            strProc = strProc.Substring(0, strProc.Length - 1);
+                        }
                     }
                 }
 
