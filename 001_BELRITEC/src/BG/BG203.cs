@@ -1268,9 +1268,9 @@ namespace BELRITEC.BG
                                     HasCode = false;
                                     for (int j = 0; j < this.ProcessCodeListStrip.Count; j++)
                                     {
-                                        // The duplicate test is a substring match against the
+                                        // The duplicate test is an exact match against the
                                         // quoted entries.
-                                        if (this.ProcessCodeListStrip[j].Contains(dr[0].ToString().Trim()))
+                                        if (this.ProcessCodeListStrip[j] == string.Format("'{0}'", dr[0].ToString().Trim()))
                                             HasCode = true;
                                     }
                                     if (!HasCode)
@@ -1547,9 +1547,9 @@ namespace BELRITEC.BG
                                 {
                                     BELRITEC.Common.MainPTS.StripInfo tmp_StripInfo = new BELRITEC.Common.MainPTS.StripInfo();
 
-                                    tmp_StripInfo = this.LM_LOT.Strip[Li_Rows];
+                                    tmp_StripInfo = this.LM_LOT.Strip[i];
                                     tmp_StripInfo.StripID = string.Format("{0} {1}", tmp_StripInfo.StripID.Trim().Substring(0, BELRITEC.Common.MainPTS.LotLength), tmp_StripInfo.StripID.Trim().Substring(tmp_StripInfo.StripID.Trim().Length - 4));
-                                    this.LM_LOT.Strip[Li_Rows] = tmp_StripInfo;
+                                    this.LM_LOT.Strip[i] = tmp_StripInfo;
 
                                     if (i > 0)
                                     {
