@@ -1926,7 +1926,7 @@ namespace BELRITEC.BG
                                             }
                                             else
                                             {
-                                                Ls_SaveFile = string.Format(@"{0}{1}\{2}\{3}.txt",
+                                                Ls_SaveFile = string.Format(@"{0}{1}\{2}\{3}.{4}",
                                                             Save_Path,
                                                             LM_LOT.LotNumber.Substring(0, 5),
                                                             LM_LOT.LotNumber.Trim(),
@@ -2089,8 +2089,8 @@ namespace BELRITEC.BG
                                 // named after that ZTXT.
                                 TMP_ZTXT = Convert.ToString(TEMP_DT_DELIVERYLOTID.Rows[i]["ZTXT"]);
                                 TMP_PIVOT = $@"{Save_Path}\{LM_LOT.LotNumber.Substring(0, 5)}";
-                                // MakeZipFile returns without waiting, so an archive may still be
-                                // building when the reporting flag is written.
+                                // MakeZipFile waits for each archive to finish before the next
+                                // one starts.
                                 MakeZipFile(TMP_ZTXT, TMP_PIVOT);
                             }
 
@@ -2174,7 +2174,7 @@ namespace BELRITEC.BG
         /// <summary>
         /// Archives everything in DataPath as &lt;FileName&gt;.zip using 7za.exe from the
         /// application folder. Double quotes are removed from the name so the quoted argument stays
-        /// intact, and a null name gives ".zip". The process runs hidden and is not awaited, so its
+        /// intact, and a null name gives ".zip". The process runs hidden and is awaited, but its
         /// exit code is never checked. A failure to start it shows in a message box.
         /// </summary>
         private void MakeZipFile(string FileName, string DataPath)
@@ -2204,7 +2204,10 @@ namespace BELRITEC.BG
                 procInfo.CreateNoWindow = true;
                 procInfo.WindowStyle = ProcessWindowStyle.Hidden;
 
-                Process.Start(procInfo);
+                using (Process proc = Process.Start(procInfo))
+                {
+                    if (proc != null) proc.WaitForExit();
+                }
             }
             catch (Exception Ex)
             {
