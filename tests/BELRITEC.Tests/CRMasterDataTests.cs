@@ -112,6 +112,8 @@ namespace BELRITEC.Tests
             Click(f, "btn_Save");
             FpSpread list = C<FpSpread>(f, "spd_List");
             Assert.True(RowOf(list, "LEE") >= 0);
+            // The password column is not shown.
+            Assert.False(list.ActiveSheet.Columns[2].Visible);
             Assert.Equal("1", Value("SELECT userclass FROM pts_user WHERE userid = 'LEE'"));
 
             ClickCell(list, RowOf(list, "LEE"));

@@ -84,6 +84,7 @@ namespace BELRITEC.CR {
                 using (DBA.SQL sqlDB = new DBA.SQL()) {
                     using (DataTable dt = sqlDB.Fill(strSubName, par, CommandType.StoredProcedure).Tables[0]) {
                         spd_List.DataSource = dt;
+                        spd_List_Sheet1.Columns[2].Visible = false;
                         spd_List_Sheet1.Columns[5].Visible = false;
 
                         if (spd_List_Sheet1.RowCount > 0) {
