@@ -355,8 +355,9 @@ namespace BELRITEC.CR
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MsgBox.ShowMsg(ex);
             }
         }
         #endregion
