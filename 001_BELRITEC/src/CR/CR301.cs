@@ -599,7 +599,10 @@ namespace BELRITEC.CR
             try
             {
                 if (spd_List_Sheet1.ActiveRowIndex < 0)
+                {
                     MsgBox.ShowMsg(Statics.CheckFindMessage);
+                    return;
+                }
                 #region 삭제 가능여부--> 놔둬야함!
 
                 SqlParameter[] parameter = null;
