@@ -121,7 +121,13 @@ namespace BELRITEC.Tests
             Support.Find<KryptonCheckBox>(form, "chk_Sflag2").Checked = true;
             form.Search();
             Assert.Equal(new[] { "D3" }, Column(grid, 2));
+            // 조회 searches with no row picked too.
+            Click(form, "btn_New");
+            Support.Find<KryptonCheckBox>(form, "chk_Sflag2").Checked = false;
+            Click(form, "btn_Search");
+            Assert.Equal(new[] { "D1", "D3" }, Column(grid, 2));
 
+            Cell(grid, Row(grid, 2, "D3"));
             Click(form, "btn_Delete");
             Assert.Equal(new object[] { "D1" }, Rows("SELECT defectcode FROM pts_processdefect").Select(r => r[0]).ToArray());
         }

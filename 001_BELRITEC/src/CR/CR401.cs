@@ -133,10 +133,7 @@ namespace BELRITEC.CR
         {
             try
             {
-                if (!string.IsNullOrEmpty(tb_DefectCode.Text.Trim()) && !string.IsNullOrEmpty(tb_DefectName.ToString().Trim()))
-                {
-                    GetData();
-                }
+                GetData();
             }
             catch (Exception cpEx)
             {
