@@ -447,8 +447,9 @@ namespace BELRITEC.CR
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                BELRITEC.Common.MsgBox.ShowMsg(ex);
             }
         }
 
