@@ -840,8 +840,8 @@ namespace BELRITEC.Common
                         buffer = "";
                         for (int k = 1; k <= Col.Length; k++)
                         {
-                            if (char.IsNumber(Col.Substring(k, 1), 0))
-                                buffer += Col.Substring(k, 1);
+                            if (char.IsLetter(Col.Substring(k - 1, 1), 0))
+                                buffer += Col.Substring(k - 1, 1);
                         }
 
                         Col = buffer;
@@ -849,14 +849,16 @@ namespace BELRITEC.Common
                         buffer = "";
                         for (int k = 1; k <= Row.Length; k++)
                         {
-                            if (char.IsNumber(Row.Substring(k, 1), 0))
-                                buffer += Row.Substring(k, 1);
+                            if (char.IsNumber(Row.Substring(k - 1, 1), 0))
+                                buffer += Row.Substring(k - 1, 1);
                         }
+
+                        Row = buffer;
 
                         posX = 0;
                         for (int k = 1; k <= Col.Length; k++)
                         {
-                            ch = Convert.ToChar(Col.Substring(k, 1));
+                            ch = Convert.ToChar(Col.Substring(k - 1, 1));
                             posX += (Convert.ToInt32(ch) - 64) + ((k - 1) * 25);
                         }
 
@@ -1740,12 +1742,13 @@ namespace BELRITEC.Common
                 }
 
                 // Raw row-major strip index: strip rows above times StripCol, plus the strip
-                // column. CalPanelStripNo matches this against the view order of
-                // SizeStruct.PanelViewType, which is row-major from the top only for types other
-                // than CAM and VRS.
+                // column. CalPanelStripNo matches this on a copy whose PanelViewType is blank, so
+                // the row-major top-left view order is used whatever the size's view type is.
                 int_ceq = ((RetOriRow - 1) / SizeStruct.PCSRow) * SizeStruct.StripCol;
                 finCol = ((RetOriCol - 1) / SizeStruct.PCSCol) + 1;
-                RetNo = CalPanelStripNo(int_ceq + finCol, ref SizeStruct, true);
+                MainPTS.ManagementSize ViewSize = SizeStruct;
+                ViewSize.PanelViewType = "";
+                RetNo = CalPanelStripNo(int_ceq + finCol, ref ViewSize, true);
             }
             catch
             {
