@@ -255,6 +255,10 @@ namespace BELRITEC.Common
         #region < Public Event's Method >
         private void spd_List_CellDoubleClick(object sender, CellClickEventArgs e)
         {
+            if (e.ColumnHeader)
+            {
+                return;
+            }
             this.Ms_Key = new string[spd_List_Sheet1.ColumnCount];
 
             for (int i = 0; i < spd_List_Sheet1.ColumnCount; i++)

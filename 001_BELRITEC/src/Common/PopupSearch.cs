@@ -362,6 +362,7 @@ namespace BELRITEC.Common
             txt_Search.Enabled = true;
             btn_Search.Enabled = true;
             Ms_SearchText = Ps_SearchText;
+            txt_Search.Text = Ms_SearchText;
             InitEvent();
         }
 
@@ -445,6 +446,10 @@ namespace BELRITEC.Common
 
         private void spd_List_CellDoubleClick(object sender, FarPoint.Win.Spread.CellClickEventArgs e)
         {
+            if (e.ColumnHeader)
+            {
+                return;
+            }
             // Ms_Key is sized to every grid column, hidden ones included, so callers index it by
             // the query's column position, not by what is visible. For MANAGEMENT_FTP the hidden
             // columns 0 and 2 still land in Ms_Key[0] and Ms_Key[2].
