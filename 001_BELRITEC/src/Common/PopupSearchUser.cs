@@ -59,6 +59,7 @@ namespace BELRITEC.Common
             btn_Search.Enabled = true;
 
             Ms_SearchText = Ps_SearchText;
+            txt_Search.Text = Ms_SearchText;
 
             InitEvent();
         }
@@ -111,7 +112,7 @@ namespace BELRITEC.Common
         {
             try
             {
-                // The first search runs on open with the text box still empty.
+                // The first search runs on open with the text box's initial contents.
                 Ws_Search();
             }
             catch
@@ -151,6 +152,10 @@ namespace BELRITEC.Common
 
         private void spd_List_CellDoubleClick(object sender, FarPoint.Win.Spread.CellClickEventArgs e)
         {
+            if (e.ColumnHeader)
+            {
+                return;
+            }
             // Ms_Key gets one entry per sheet column at the moment of the click, in column order,
             // so the caller indexes it by column position.
             Ms_Key = new string[spd_List_Sheet1.ColumnCount];
