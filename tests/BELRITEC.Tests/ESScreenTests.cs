@@ -162,6 +162,8 @@ namespace BELRITEC.Tests
                 Assert.Equal(2, sheet.RowCount);
                 Assert.Equal("P1", sheet.GetText(0, 1));
                 sheet.SetValue(0, 0, true);
+                // A lot typed after the search doesn't change whose history goes.
+                Support.Find<KryptonTextBox>(clear, "tb_LotNumber").Text = "L2";
                 Support.Find<KryptonButton>(clear, "btn_Delete").PerformClick();
             }
             Assert.Equal("P2", Support.Sql("SELECT processcode FROM pts_lotprocess WHERE lotnumber = 'L1'").Rows[0][0]);

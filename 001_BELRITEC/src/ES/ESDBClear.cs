@@ -23,6 +23,7 @@ namespace BELRITEC.ES
         #region Init_ESDBClear
 
         DataTable dtTmp;
+        string searchedLot = "";
 
         /// <summary>
         /// Event handlers are wired here rather than in the designer. The exception is chk_All,
@@ -114,7 +115,7 @@ namespace BELRITEC.ES
                 }
 
                 // Confirmation comes before any row is read. Declining deletes nothing.
-                if (MsgBox.ShowMsg(string.Format("Lot 번호({0})를 삭제 하시겠습니까?", tb_LotNumber.Text.Trim()), MessageBoxIcon.Question) != DialogResult.Yes)
+                if (MsgBox.ShowMsg(string.Format("Lot 번호({0})를 삭제 하시겠습니까?", searchedLot), MessageBoxIcon.Question) != DialogResult.Yes)
                 {
                     return;
                 }
@@ -136,7 +137,7 @@ namespace BELRITEC.ES
                             f = "PTS_ClearLotHistory";
                             parameters = new SqlParameter[]
                             {
-                                new SqlParameter() {ParameterName="@LotNumber", Value=tb_LotNumber.Text.Trim()},
+                                new SqlParameter() {ParameterName="@LotNumber", Value=searchedLot},
                                 new SqlParameter() {ParameterName="@ProcessCode", Value=spd_List_Sheet1.GetValue(i, 1).ToString().Trim()},
                                 new SqlParameter() {ParameterName="@UserID", Value=Statics.LoginID}
                             };
@@ -145,7 +146,7 @@ namespace BELRITEC.ES
                         }
                     }
                 }
-                MsgBox.ShowMsg(string.Format("Lot 번호({0})를 삭제 하였습니다.", tb_LotNumber.Text.Trim()));
+                MsgBox.ShowMsg(string.Format("Lot 번호({0})를 삭제 하였습니다.", searchedLot));
                 Close();
             }
             catch (Exception ex)
@@ -188,6 +189,7 @@ namespace BELRITEC.ES
                             SetColumnsOrder(dtTmp, "YN", "ProcessCode", "ProcessName");
 
                             spd_List_Sheet1.DataSource = dtTmp;
+                            searchedLot = tb_LotNumber.Text.Trim();
 
 
                             spd_List_Sheet1.Columns[0].Width = 40;
