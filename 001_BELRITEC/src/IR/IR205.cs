@@ -590,7 +590,7 @@ namespace BELRITEC.IR
                                 parameters[7] = new SqlParameter("@DefectSide", strDefectSide);
                                 parameters[8] = new SqlParameter("@UserDefect", "0");
                                 parameters[9] = new SqlParameter("@UserID", Statics.LoginID);
-                                parameters[10] = new SqlParameter("@PanelNo", isPanelView ? Convert.ToInt32(lbl_PanelNo.Text) : 0);
+                                parameters[10] = new SqlParameter("@PanelNo", isPanelView ? Convert.ToInt32(strarry[1]) : 0);
                                 parameters[11] = new SqlParameter("@DefectList", string.Empty);
                                 parameters[12] = new SqlParameter("@PCSCol", strarry[5]);
                                 parameters[13] = new SqlParameter("@PCSRow", strarry[6]);
@@ -784,7 +784,7 @@ namespace BELRITEC.IR
                                 parameters[7] = new SqlParameter("@DefectSide", strDefectSide);
                                 parameters[8] = new SqlParameter("@UserDefect", "0");
                                 parameters[9] = new SqlParameter("@UserID", Statics.LoginID);
-                                parameters[10] = new SqlParameter("@PanelNo", isPanelView ? Convert.ToInt32(lbl_PanelNo.Text) : 0);
+                                parameters[10] = new SqlParameter("@PanelNo", isPanelView ? Convert.ToInt32(strarry[1]) : 0);
                                 parameters[11] = new SqlParameter("@DefectList", string.Empty);
                                 parameters[12] = new SqlParameter("@PCSCol", strarry[5]);
                                 parameters[13] = new SqlParameter("@PCSRow", strarry[6]);
