@@ -182,7 +182,7 @@ namespace BELRITEC.IR
                     // the comparison. Other IDs are compared as they are.
                     if (Inner == true)
                     {
-                        if (DefectSheet.Sheets[0].GetText(i, 0).Length == (MainPTS.LotLength + MainPTS.innerLength))
+                        if (DefectSheet.Sheets[0].GetText(i, 0).Length == (MainPTS.StripIdLength + MainPTS.innerLength))
                             StripId = string.Format("{0}{1}", DefectSheet.Sheets[0].GetText(i, 0).Substring(0, MainPTS.LotLength), DefectSheet.Sheets[0].GetText(i, 0).Substring(MainPTS.LotLength + MainPTS.innerLength, MainPTS.StripIdLength - MainPTS.LotLength));
                         else
                             StripId = string.Format("{0}{1}", DefectSheet.Sheets[0].GetText(i, 0).Substring(0, MainPTS.LotLength), DefectSheet.Sheets[0].GetText(i, 0).Substring(MainPTS.LotLength, MainPTS.StripIdLength - MainPTS.LotLength));
@@ -353,6 +353,7 @@ namespace BELRITEC.IR
                 if (MsgBox.ShowMsg("선택 영역의 데이터를 저장 하시겠습니까?", MessageBoxIcon.Question) == DialogResult.Yes)
                 {
                     // Save and delete call the same procedure. IsDelete selects the behaviour.
+                    IsDelete = false;
                     Query = "pts_EditBCLData";
                     SaveDB();
                 }
