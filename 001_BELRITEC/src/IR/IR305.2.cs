@@ -119,9 +119,9 @@ namespace BELRITEC.IR
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
-
+                MsgBox.ShowMsg(ex.Message);
             }
         }
 
@@ -237,7 +237,7 @@ namespace BELRITEC.IR
             int reCnt = 0;
             try
             {
-                if (MsgBox.ShowMsg("재전송 하시겠습니까?", MessageBoxIcon.Question) != DialogResult.OK) { }
+                if (MsgBox.ShowMsg("재전송 하시겠습니까?", MessageBoxIcon.Question) == DialogResult.Yes) { }
                 else return;
 
                 sql.BeginTrans();

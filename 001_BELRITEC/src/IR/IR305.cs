@@ -119,9 +119,9 @@ namespace BELRITEC.IR
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
-
+                MsgBox.ShowMsg(ex.Message);
             }
         }
 
