@@ -326,7 +326,7 @@ namespace LandeTia.SmartUpdate.Launcher
             {
                 foreach (UploadItem item in uploaderInfoTemp.uploaditemList)
                 {
-                    if (autoupdateInfo.ExecutePath.Contains(item.FileName))
+                    if (autoupdateInfo.ExecutePath != null && autoupdateInfo.ExecutePath.Contains(item.FileName))
                     {
                         programVersion = item.Version;
                     }
