@@ -13,7 +13,7 @@ using Xunit;
 namespace BELRITEC.Tests
 {
     /// <summary>
-    /// Issue #11, menus 1.4-1.6: defects per process (CR401), defects of interest (CR402), equipment defect
+    /// Menus 1.4-1.6: defects per process (CR401), defects of interest (CR402), equipment defect
     /// mapping (CR403), FTP servers (CR501), FTP and mailing lists per management code (CR502, CR503), gathering
     /// mail recipients (CR504), customers' automap FTP servers (CR505) and common codes (CR601), as SYSTEM.
     /// </summary>

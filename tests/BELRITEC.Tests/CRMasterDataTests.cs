@@ -12,7 +12,7 @@ using Xunit;
 
 namespace BELRITEC.Tests
 {
-    /// <summary>Issue 9, menu 1 as SYSTEM: users (CR101-CR103), processes, equipment groups and PCs (CR201-CR206).</summary>
+    /// <summary>Menu 1 as SYSTEM: users (CR101-CR103), processes, equipment groups and PCs (CR201-CR206).</summary>
     public class CRMasterDataTests : IDisposable
     {
         private MessageBoxes boxes = new MessageBoxes(DialogResult.Yes);
