@@ -5,9 +5,9 @@
 # (two arguments: user ID and password, for a login without the dialog).
 set -e
 cd "$(dirname "$0")"
-dotnet build 001_BELRITEC/BELRITEC.csproj -nologo -v q
+dotnet build BELRITEC/BELRITEC.csproj -nologo -v q
 bash stubs/services.sh start
-app=001_BELRITEC/bin/Debug
+app=BELRITEC/bin/Debug
 port=$(sed -n 's:.*<AutoupdatePort>\(.*\)</AutoupdatePort>.*:\1:p' $app/CommonInfo.xml)
 if ! (exec 3<>"/dev/tcp/127.0.0.1/$port") 2>/dev/null; then
   mkdir -p .run/update
