@@ -603,7 +603,7 @@ namespace BELRITEC.BG
                 #region Lot 관리코드 가져오는 부분
                 // EquipmentType 3 uses its own matcher; every other type goes through
                 // FileLotRelation, which can also return a message to log.
-                if (LMEQP.EquipmentType != 3)
+                if (LMEQP.EquipmentType != (int)LmtEquipmentType.Ets)
                 {
                     Ri = FileLotRelation(ref LMEQP, ref Lsa_File, Psa_FileList, ref Ls_Msg);
                     if (Ls_Msg != "")
@@ -611,7 +611,7 @@ namespace BELRITEC.BG
                         SetWriteRunLog(false, Ls_Msg);
                     }
                 }
-                else if (LMEQP.EquipmentType == 3)
+                else if (LMEQP.EquipmentType == (int)LmtEquipmentType.Ets)
                 {
                     Ri = Custom_FileLotRelation(ref LMEQP, ref Lsa_File, Psa_FileList);
                 }

@@ -441,7 +441,7 @@ namespace BELRITEC.BG
                                     // do not apply to it.
                                     InfoData.StripID = Ls_ArrFilteringData[LMEQP.DataPointStrip - 1];
 
-                                    if (LMEQP.EquipmentType == 1)
+                                    if (LMEQP.EquipmentType == (int)LmtEquipmentType.Marking)
                                     {
                                         InfoData.PCSCol = Convert.ToInt32(Ls_ArrFilteringData[LMEQP.DataPointCol - 1]);
                                         InfoData.PCSRow = Convert.ToInt32(Ls_ArrFilteringData[LMEQP.DataPointRow - 1]);
@@ -518,7 +518,7 @@ namespace BELRITEC.BG
                                         LMERROR.ErrorMsg = String.Format("Strip ID 데이터 이상 {0}", strRData);
                                         throw new Exception();
                                     }
-                                    if (LMEQP.EquipmentType != 2) //Grade(OK,NG) Buffer == 2
+                                    if (LMEQP.EquipmentType != (int)LmtEquipmentType.Sorting) //Grade(OK,NG) Buffer == 2
                                     {
                                         if (InfoData.PCSCol < 1)
                                         {
@@ -532,7 +532,7 @@ namespace BELRITEC.BG
                                         }
                                     }
                                     //PCS Grade Buffer & Map Data check
-                                    if (LMEQP.EquipmentType == 2) //Grade(OK,NG) Buffer == 2
+                                    if (LMEQP.EquipmentType == (int)LmtEquipmentType.Sorting) //Grade(OK,NG) Buffer == 2
                                     {
                                         FileInfo FI = new FileInfo(LMBCL.BFI.FileName);
                                         // The second token of the file name, split on

@@ -356,13 +356,13 @@ namespace BELRITEC.Common
                 if (EquipmentStruct.FolderShared == EquipmentStruct.FolderBackup)
                     throw new Exception("검사 결과 저장 공유 폴더와 백업 폴더가 동일하게 설정 되었습니다. 변경 하세요.");
 
-                if (EquipmentStruct.EquipmentType != 3)
+                if (EquipmentStruct.EquipmentType != (int)Utils.LmtEquipmentType.Ets)
                 {
                     // Process flag 0 equipment must be type 1 or 2. After this, type 2 is only
                     // possible with flag 0.
                     if (EquipmentStruct.ProcessFlag != 0)
                         EquipmentStruct.EquipmentType = 0;
-                    else if (EquipmentStruct.EquipmentType != 1 && EquipmentStruct.EquipmentType != 2)
+                    else if (EquipmentStruct.EquipmentType != (int)Utils.LmtEquipmentType.Marking && EquipmentStruct.EquipmentType != (int)Utils.LmtEquipmentType.Sorting)
                         throw new Exception("마킹설비에 대한 Ink / Laser 구분이 잘못 되었습니다.");
 
                     if (EquipmentStruct.FileNameDelimeter == string.Empty)
@@ -390,7 +390,7 @@ namespace BELRITEC.Common
                     }
 
                     // Type 2 records carry no unit column or row.
-                    if (EquipmentStruct.EquipmentType != 2)
+                    if (EquipmentStruct.EquipmentType != (int)Utils.LmtEquipmentType.Sorting)
                     {
                         if (EquipmentStruct.DataPointCol < 1)
                             throw new Exception("데이터 파서 중 PCS Column 위치를 지정 하지 않았습니다.");
@@ -2243,7 +2243,7 @@ namespace BELRITEC.Common
                     {
                         // CheckEquipment sets EquipmentType to 0 for every process flag other than
                         // 0, unless the type is 3. So this branch covers those equipments.
-                        if (EqpStruct.EquipmentType == 0)
+                        if (EqpStruct.EquipmentType == (int)Utils.LmtEquipmentType.Normal)
                         {
                             ProcedureName = "GET_LOT_NO";
 
@@ -2402,7 +2402,7 @@ namespace BELRITEC.Common
 
                     if (!string.IsNullOrEmpty(BFItemp.LotNumber.Trim()))
                     {
-                        if (EqpStruct.EquipmentType == 0)
+                        if (EqpStruct.EquipmentType == (int)Utils.LmtEquipmentType.Normal)
                         {
                             ProcedureName = "GET_LOT_NO";
 
@@ -2486,7 +2486,7 @@ namespace BELRITEC.Common
                             // Type 2 names are split on the delimiter and '.', and the second
                             // piece must be 13 characters. A name that splits into a single piece
                             // passes.
-                            if(EqpStruct.EquipmentType ==2)
+                            if (EqpStruct.EquipmentType == (int)Utils.LmtEquipmentType.Sorting)
                             {
                                 splitInfo = FileItemp.Name.Split(new string[] { EqpStruct.FileNameDelimeter, "." }, StringSplitOptions.None);
                                 if(splitInfo.Length >1 )
@@ -3181,7 +3181,7 @@ namespace BELRITEC.Common
                             }
                         }
 
-                        if (EqpStruct.ProcessFlag != 2 || EqpStruct.EquipmentType==3)
+                        if (EqpStruct.ProcessFlag != 2 || EqpStruct.EquipmentType == (int)Utils.LmtEquipmentType.Ets)
                         {
                             if(RelationChanger == true)
                             {
@@ -3200,7 +3200,7 @@ namespace BELRITEC.Common
                         if (string.Compare(MesManagementCode.ToUpper(), BFItemp.ManagementCode.ToUpper()) ==0)
                         {
                             // Equipment type 3 files are always recorded as top side.
-                            if (EqpStruct.EquipmentType == 3)
+                            if (EqpStruct.EquipmentType == (int)Utils.LmtEquipmentType.Ets)
                             {
                                 BFItemp.Side = "T";
                             }
