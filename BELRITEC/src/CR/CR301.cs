@@ -678,7 +678,7 @@ namespace BELRITEC.CR
                 // Copies list columns 8..13 of the active row into size columns 1..6, so each
                 // selection starts again from the stored values and the swaps below never build up
                 // over repeated changes.
-                spd_Size_Sheet1.SetValue(0, i-7, (object)spd_List_Sheet1.GetValue(iActivatedRow, i));
+                spd_Size_Sheet1.SetValue(0, i-7, spd_List_Sheet1.GetValue(iActivatedRow, i));
             }
   
             #region 몰드 게이트 방향에 맞지 Panel sizeX와 sizeY Count 값을 변경  ex)  1 6  ->  6 1
@@ -757,7 +757,7 @@ namespace BELRITEC.CR
                 for (int i = 0; i < spd_List.Sheets[0].Rows.Count; i++)
                 {
                     PanelViewType = string.Empty;
-                    PanelViewType = ((object)spd_List_Sheet1.GetValue(i, 3)).ToString().Trim();
+                    PanelViewType = spd_List_Sheet1.GetValue(i, 3).ToString().Trim();
 
                     // A row is written only when it is checked, its check cell has the good
                     // colour, and column 3 is not blank.
@@ -769,9 +769,9 @@ namespace BELRITEC.CR
                         // column 1 as the file name, and column 22 as the view type.
                         if (PanelViewType == "0" || PanelViewType == "1" || PanelViewType == "2" || PanelViewType == "3")
                         {
-                            SetMoldgate(((object)spd_List.Sheets[0].GetValue(i, 1)).ToString().Trim(),
+                            SetMoldgate(spd_List.Sheets[0].GetValue(i, 1).ToString().Trim(),
                                             Convert.ToInt32(PanelViewType),
-                                            ((object)spd_List.Sheets[0].GetValue(i, 22)).ToString().Trim());
+                                            spd_List.Sheets[0].GetValue(i, 22).ToString().Trim());
                             position++;
                         }
                     }

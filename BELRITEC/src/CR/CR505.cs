@@ -120,31 +120,31 @@ namespace BELRITEC.CR
             this.cbo_Direction.Items.Clear();
             // Index 0 is blank, and stored direction codes are the remaining indexes minus one, so
             // the item order must not change.
-            this.cbo_Direction.Items.Add((object)"");
-            this.cbo_Direction.Items.Add((object)"좌상단 좌우 단방향");
-            this.cbo_Direction.Items.Add((object)"좌상단 좌우 교차");
-            this.cbo_Direction.Items.Add((object)"좌상단 상하 단방향");
-            this.cbo_Direction.Items.Add((object)"좌상단 상하 교차");
-            this.cbo_Direction.Items.Add((object)"좌하단 좌우 단방향");
-            this.cbo_Direction.Items.Add((object)"좌하단 좌우 교차");
-            this.cbo_Direction.Items.Add((object)"좌하단 상하 단방향");
-            this.cbo_Direction.Items.Add((object)"좌하단 상하 교차");
-            this.cbo_Direction.Items.Add((object)"우상단 좌우 단방향");
-            this.cbo_Direction.Items.Add((object)"우상단 좌우 교차");
-            this.cbo_Direction.Items.Add((object)"우상단 상하 단방향");
-            this.cbo_Direction.Items.Add((object)"우상단 상하 교차");
-            this.cbo_Direction.Items.Add((object)"우하단 좌우 단방향");
-            this.cbo_Direction.Items.Add((object)"우하단 좌우 교차");
-            this.cbo_Direction.Items.Add((object)"우하단 상하 단방향");
-            this.cbo_Direction.Items.Add((object)"우하단 상하 교차");
+            this.cbo_Direction.Items.Add("");
+            this.cbo_Direction.Items.Add("좌상단 좌우 단방향");
+            this.cbo_Direction.Items.Add("좌상단 좌우 교차");
+            this.cbo_Direction.Items.Add("좌상단 상하 단방향");
+            this.cbo_Direction.Items.Add("좌상단 상하 교차");
+            this.cbo_Direction.Items.Add("좌하단 좌우 단방향");
+            this.cbo_Direction.Items.Add("좌하단 좌우 교차");
+            this.cbo_Direction.Items.Add("좌하단 상하 단방향");
+            this.cbo_Direction.Items.Add("좌하단 상하 교차");
+            this.cbo_Direction.Items.Add("우상단 좌우 단방향");
+            this.cbo_Direction.Items.Add("우상단 좌우 교차");
+            this.cbo_Direction.Items.Add("우상단 상하 단방향");
+            this.cbo_Direction.Items.Add("우상단 상하 교차");
+            this.cbo_Direction.Items.Add("우하단 좌우 단방향");
+            this.cbo_Direction.Items.Add("우하단 좌우 교차");
+            this.cbo_Direction.Items.Add("우하단 상하 단방향");
+            this.cbo_Direction.Items.Add("우하단 상하 교차");
 
             this.cbo_ResultType.Items.Clear();
             // Same rule as the direction list: index 0 is blank and stored codes 0 to 2 follow in
             // this order.
-            this.cbo_ResultType.Items.Add((object)"");
-            this.cbo_ResultType.Items.Add((object)"Lot No + Strip ID + 확장자");
-            this.cbo_ResultType.Items.Add((object)"Strip ID");
-            this.cbo_ResultType.Items.Add((object)"Strip ID + 확장자");
+            this.cbo_ResultType.Items.Add("");
+            this.cbo_ResultType.Items.Add("Lot No + Strip ID + 확장자");
+            this.cbo_ResultType.Items.Add("Strip ID");
+            this.cbo_ResultType.Items.Add("Strip ID + 확장자");
 
             this.cbo_Protocol.Items.Clear();
             DataTable sysCodeInfo1 = this.GetSysCodeInfo("FTP_PROTOCOL");
@@ -152,7 +152,7 @@ namespace BELRITEC.CR
             // empty value that SaveDB rejects and would send as null.
             if (sysCodeInfo1 != null)
             {
-                this.cbo_Protocol.Items.Add((object)"");
+                this.cbo_Protocol.Items.Add("");
                 for (int index = 0; index < sysCodeInfo1.Rows.Count; ++index)
                     this.cbo_Protocol.Items.Add(sysCodeInfo1.Rows[index]["SysName"]);
             }
@@ -327,10 +327,10 @@ namespace BELRITEC.CR
                 this.tb_CustomerName.Text = Convert.ToString(this.spd_List_Sheet1.GetValue(e.Row, 4));
                 this.tb_UserID.Text = Convert.ToString(this.spd_List_Sheet1.GetValue(e.Row, 5));
                 this.tb_Pass.Text = Convert.ToString(this.spd_List_Sheet1.GetValue(e.Row, 6));
-                this.cbo_Protocol.SelectedItem = (object)(this.spd_List_Sheet1.GetValue(e.Row, 7) == null ? string.Empty : Convert.ToString((object)this.spd_List_Sheet1.GetValue(e.Row, 7)));
+                this.cbo_Protocol.SelectedItem = this.spd_List_Sheet1.GetValue(e.Row, 7) == null ? string.Empty : Convert.ToString(this.spd_List_Sheet1.GetValue(e.Row, 7));
                 // A row with no group selects the item "ALL", which exists only if the FTP_GROUP
                 // codes supply it.
-                this.cbo_ServerGroup.SelectedItem = (object)(this.spd_List_Sheet1.GetValue(e.Row, 8) == null ? "ALL" : Convert.ToString((object)this.spd_List_Sheet1.GetValue(e.Row, 8)));
+                this.cbo_ServerGroup.SelectedItem = this.spd_List_Sheet1.GetValue(e.Row, 8) == null ? "ALL" : Convert.ToString(this.spd_List_Sheet1.GetValue(e.Row, 8));
                 this.tb_SendExt.Text = Convert.ToString(this.spd_List_Sheet1.GetValue(e.Row, 9));
                 // Column 10 holds the stored direction code and is hidden, while column 11 shows
                 // its text. The code is one less than the combo index because item 0 is blank. A
@@ -382,7 +382,7 @@ namespace BELRITEC.CR
                     this.Procedure = "GET_SysInfo";
                     para = new SqlParameter[1]
                     {
-            new SqlParameter("@nvcGroupCode", (object) SysGroup)
+            new SqlParameter("@nvcGroupCode", SysGroup)
                     };
                     dataTable = sql.Fill(this.Procedure, para, CommandType.StoredProcedure).Tables[0];
                 }
@@ -405,43 +405,43 @@ namespace BELRITEC.CR
                     // box text; the rest are empty strings.
                     para = new SqlParameter[27]
                     {
-            new SqlParameter("@QueryID", (object) "SELECT_REGCUSTOMER_CS"),
-            new SqlParameter("@QueryFlag", (object) ""),
-            new SqlParameter("@DELIVERY_NO", (object) ""),
-            new SqlParameter("@LOTID", (object) ""),
-            new SqlParameter("@BOXNO", (object) ""),
-            new SqlParameter("@ITSLOT", (object) ""),
-            new SqlParameter("@DELIVERYLOTID", (object) ""),
-            new SqlParameter("@KUNNR", (object) ""),
-            new SqlParameter("@SAPMODEL", (object) ""),
-            new SqlParameter("@PRODUCTDEFINITIO", (object) ""),
-            new SqlParameter("@VERID", (object) ""),
-            new SqlParameter("@INVOICE_NO", (object) ""),
-            new SqlParameter("@ERDAT", (object) ""),
-            new SqlParameter("@R_DATE", (object) ""),
-            new SqlParameter("@MAP_C_FLAG", (object) ""),
-            new SqlParameter("@MAP_C_FAIL", (object) ""),
-            new SqlParameter("@MAP_T_FLAG", (object) ""),
-            new SqlParameter("@MAP_T_FAIL", (object) ""),
-            new SqlParameter("@LaunchTime", (object) ""),
-            new SqlParameter("@LaunchType", (object) ""),
-            new SqlParameter("@StripID", (object) ""),
-            new SqlParameter("@MAPDATA", (object) ""),
-            new SqlParameter("@CUSTOMERCODE", (object) this.tb_Search2.Text),
-            new SqlParameter("@FTPADDRESS", (object) ""),
-            new SqlParameter("@FTPID ", (object) ""),
-            new SqlParameter("@FTPPASSWORD", (object) ""),
-            new SqlParameter("@FTPPORT", (object) "")
+            new SqlParameter("@QueryID", "SELECT_REGCUSTOMER_CS"),
+            new SqlParameter("@QueryFlag", ""),
+            new SqlParameter("@DELIVERY_NO", ""),
+            new SqlParameter("@LOTID", ""),
+            new SqlParameter("@BOXNO", ""),
+            new SqlParameter("@ITSLOT", ""),
+            new SqlParameter("@DELIVERYLOTID", ""),
+            new SqlParameter("@KUNNR", ""),
+            new SqlParameter("@SAPMODEL", ""),
+            new SqlParameter("@PRODUCTDEFINITIO", ""),
+            new SqlParameter("@VERID", ""),
+            new SqlParameter("@INVOICE_NO", ""),
+            new SqlParameter("@ERDAT", ""),
+            new SqlParameter("@R_DATE", ""),
+            new SqlParameter("@MAP_C_FLAG", ""),
+            new SqlParameter("@MAP_C_FAIL", ""),
+            new SqlParameter("@MAP_T_FLAG", ""),
+            new SqlParameter("@MAP_T_FAIL", ""),
+            new SqlParameter("@LaunchTime", ""),
+            new SqlParameter("@LaunchType", ""),
+            new SqlParameter("@StripID", ""),
+            new SqlParameter("@MAPDATA", ""),
+            new SqlParameter("@CUSTOMERCODE", this.tb_Search2.Text),
+            new SqlParameter("@FTPADDRESS", ""),
+            new SqlParameter("@FTPID ", ""),
+            new SqlParameter("@FTPPASSWORD", ""),
+            new SqlParameter("@FTPPORT", "")
                     };
                     using (DataTable dataTable = sql.Fill(this.Procedure, para, CommandType.StoredProcedure).Tables[0])
                     {
-                        this.spd_List_Sheet1.DataSource = (object)dataTable;
+                        this.spd_List_Sheet1.DataSource = dataTable;
                         if (this.spd_List_Sheet1.RowCount > 0)
                         {
                             // Fills the inputs from the first row as if it had been clicked, then
                             // makes that row active. This lets Update and Delete pass their
                             // ActiveRowIndex check without a click.
-                            this.spd_List_CellClick((object)this.spd_List_Sheet1, new FarPoint.Win.Spread.CellClickEventArgs(this.spd_List.GetRootWorkbook(), 0, 0, 0, 0, MouseButtons.Left, false, false));
+                            this.spd_List_CellClick(this.spd_List_Sheet1, new FarPoint.Win.Spread.CellClickEventArgs(this.spd_List.GetRootWorkbook(), 0, 0, 0, 0, MouseButtons.Left, false, false));
                             this.spd_List_Sheet1.ActiveRowIndex = 0;
                         }
                     }
@@ -486,51 +486,51 @@ namespace BELRITEC.CR
                             // must match that count.
                             para = new SqlParameter[35];
                             if (this.currStatus == BaseForm.CurrentStatus.Insert)
-                                para[0] = new SqlParameter("@QueryID", (object)"INSERT_CUSTOMER2");
+                                para[0] = new SqlParameter("@QueryID", "INSERT_CUSTOMER2");
                             else if (this.currStatus == BaseForm.CurrentStatus.Update)
-                                para[0] = new SqlParameter("@QueryID", (object)"UPDATE_CUSTOMER_CS");
+                                para[0] = new SqlParameter("@QueryID", "UPDATE_CUSTOMER_CS");
                             else if (this.currStatus == BaseForm.CurrentStatus.Delete)
-                                para[0] = new SqlParameter("@QueryID", (object)"DELETE_CUSTOMER");
-                            para[1] = new SqlParameter("@QueryFlag", (object)"");
-                            para[2] = new SqlParameter("@DELIVERY_NO", (object)"");
-                            para[3] = new SqlParameter("@LOTID", (object)"");
-                            para[4] = new SqlParameter("@BOXNO", (object)"");
-                            para[5] = new SqlParameter("@ITSLOT", (object)"");
-                            para[6] = new SqlParameter("@DELIVERYLOTID", (object)"");
-                            para[7] = new SqlParameter("@KUNNR", (object)"");
-                            para[8] = new SqlParameter("@SAPMODEL", (object)"");
-                            para[9] = new SqlParameter("@PRODUCTDEFINITIO", (object)"");
-                            para[10] = new SqlParameter("@VERID", (object)"");
-                            para[11] = new SqlParameter("@INVOICE_NO", (object)"");
-                            para[12] = new SqlParameter("@ERDAT", (object)"");
-                            para[13] = new SqlParameter("@R_DATE", (object)"");
-                            para[14] = new SqlParameter("@MAP_C_FLAG", (object)"");
-                            para[15] = new SqlParameter("@MAP_C_FAIL", (object)"");
-                            para[16] = new SqlParameter("@MAP_T_FLAG", (object)"");
-                            para[17] = new SqlParameter("@MAP_T_FAIL", (object)"");
-                            para[18] = new SqlParameter("@LaunchTime", (object)"");
-                            para[19] = new SqlParameter("@LaunchType", (object)"");
-                            para[20] = new SqlParameter("@StripID", (object)"");
-                            para[21] = new SqlParameter("@MAPDATA", (object)"");
-                            para[22] = new SqlParameter("@CUSTOMERCODE", (object)this.tb_CustomerCode.Text);
-                            para[23] = new SqlParameter("@FTPADDRESS", (object)this.tb_FTPAddress.Text);
-                            para[24] = new SqlParameter("@FTP_PATH_RULE", (object)this.tb_FTPPath.Text);
-                            para[25] = new SqlParameter("@FTPID ", (object)this.tb_UserID.Text);
-                            para[26] = new SqlParameter("@FTPPASSWORD", (object)this.tb_Pass.Text);
-                            para[27] = new SqlParameter("@SEND_EXT", (object)this.tb_SendExt.Text);
-                            para[28] = new SqlParameter("@FTP_PROTOCOL", this.cbo_Protocol.SelectedIndex == 0 ? (object)null : this.cbo_Protocol.SelectedItem);
+                                para[0] = new SqlParameter("@QueryID", "DELETE_CUSTOMER");
+                            para[1] = new SqlParameter("@QueryFlag", "");
+                            para[2] = new SqlParameter("@DELIVERY_NO", "");
+                            para[3] = new SqlParameter("@LOTID", "");
+                            para[4] = new SqlParameter("@BOXNO", "");
+                            para[5] = new SqlParameter("@ITSLOT", "");
+                            para[6] = new SqlParameter("@DELIVERYLOTID", "");
+                            para[7] = new SqlParameter("@KUNNR", "");
+                            para[8] = new SqlParameter("@SAPMODEL", "");
+                            para[9] = new SqlParameter("@PRODUCTDEFINITIO", "");
+                            para[10] = new SqlParameter("@VERID", "");
+                            para[11] = new SqlParameter("@INVOICE_NO", "");
+                            para[12] = new SqlParameter("@ERDAT", "");
+                            para[13] = new SqlParameter("@R_DATE", "");
+                            para[14] = new SqlParameter("@MAP_C_FLAG", "");
+                            para[15] = new SqlParameter("@MAP_C_FAIL", "");
+                            para[16] = new SqlParameter("@MAP_T_FLAG", "");
+                            para[17] = new SqlParameter("@MAP_T_FAIL", "");
+                            para[18] = new SqlParameter("@LaunchTime", "");
+                            para[19] = new SqlParameter("@LaunchType", "");
+                            para[20] = new SqlParameter("@StripID", "");
+                            para[21] = new SqlParameter("@MAPDATA", "");
+                            para[22] = new SqlParameter("@CUSTOMERCODE", this.tb_CustomerCode.Text);
+                            para[23] = new SqlParameter("@FTPADDRESS", this.tb_FTPAddress.Text);
+                            para[24] = new SqlParameter("@FTP_PATH_RULE", this.tb_FTPPath.Text);
+                            para[25] = new SqlParameter("@FTPID ", this.tb_UserID.Text);
+                            para[26] = new SqlParameter("@FTPPASSWORD", this.tb_Pass.Text);
+                            para[27] = new SqlParameter("@SEND_EXT", this.tb_SendExt.Text);
+                            para[28] = new SqlParameter("@FTP_PROTOCOL", this.cbo_Protocol.SelectedIndex == 0 ? null : this.cbo_Protocol.SelectedItem);
                             para[29] = new SqlParameter("@FTP_GROUP", this.cbo_ServerGroup.SelectedItem);
-                            para[30] = new SqlParameter("@FTPPORT", (object)this.tb_FTPPort.Text);
-                            para[31] = new SqlParameter("@EXT", (object)this.tb_Ext.Text);
+                            para[30] = new SqlParameter("@FTPPORT", this.tb_FTPPort.Text);
+                            para[31] = new SqlParameter("@EXT", this.tb_Ext.Text);
                             // The blank direction and the first real direction both save 0, so a
                             // row saved with a blank direction reloads showing index 1. Index 5
                             // saves 4.
-                            para[32] = new SqlParameter("@DIRECTION", (object)(this.cbo_Direction.SelectedIndex == 0 ? 0 : this.cbo_Direction.SelectedIndex - 1));
+                            para[32] = new SqlParameter("@DIRECTION", this.cbo_Direction.SelectedIndex == 0 ? 0 : this.cbo_Direction.SelectedIndex - 1);
                             // A blank result type is saved as 1, the same code as "Strip ID". Any
                             // other choice saves its index minus one, so index 3, "Strip ID +
                             // 확장자", saves 2.
-                            para[33] = new SqlParameter("@RESULTTYPE", (object)(this.cbo_ResultType.SelectedIndex == 0 ? 1 : this.cbo_ResultType.SelectedIndex - 1));
-                            para[34] = new SqlParameter("@ISUSED", (object)(this.rb_Auth1.Checked ? "1" : "0"));
+                            para[33] = new SqlParameter("@RESULTTYPE", this.cbo_ResultType.SelectedIndex == 0 ? 1 : this.cbo_ResultType.SelectedIndex - 1);
+                            para[34] = new SqlParameter("@ISUSED", this.rb_Auth1.Checked ? "1" : "0");
                             sql.ExecuteNonQuery(this.Procedure, para, CommandType.StoredProcedure);
                             BELRITEC.Common.MsgBox.ShowMsg(Statics.CompleteMessage);
                             // Reloads the list, and when rows come back it also refills the inputs

@@ -316,7 +316,7 @@ namespace BELRITEC.IR
                                         // column 1 followed by result column 0, both trimmed.
                                         // Labels therefore have to be built in exactly the text
                                         // form the result uses.
-                                        CompareString = ((object)spd_List_Sheet1.RowHeader.Cells[row, 0].Value).ToString().Trim() + spd_List_Sheet1.ColumnHeader.Columns[col].Label.ToString().Trim();
+                                        CompareString = spd_List_Sheet1.RowHeader.Cells[row, 0].Value.ToString().Trim() + spd_List_Sheet1.ColumnHeader.Columns[col].Label.ToString().Trim();
                                         for (int i = 0; i < dt.Rows.Count; i++)
                                         {
                                             // Result column 1 pairs with the row key and result
@@ -574,7 +574,7 @@ namespace BELRITEC.IR
                                     {
                                         if (row == 1)
                                             ColumnsName = ColumnsName + col + ",";
-                                        CompareString = ((object)spd_List_Sheet2.GetValue(row, 0)).ToString().Trim() + ((object)spd_List_Sheet2.GetValue(0, col)).ToString().Trim();
+                                        CompareString = spd_List_Sheet2.GetValue(row, 0).ToString().Trim() + spd_List_Sheet2.GetValue(0, col).ToString().Trim();
                                         for (int i = 0; i < dt.Rows.Count; i++)
                                         {
                                             RowValue = dt.Rows[i][1].ToString().Trim() + dt.Rows[i][0].ToString().Trim();
@@ -718,12 +718,12 @@ namespace BELRITEC.IR
                 for (int i = 0; i < spd_List_Sheet1.RowCount; i++)
                 {
                     FarPoint.Win.Chart.LineSeries LineSeriesN = new FarPoint.Win.Chart.LineSeries();
-                    LineSeriesN.SeriesName = ((object)spd_List_Sheet1.RowHeader.Cells[i, 1].Value).ToString().Trim();
+                    LineSeriesN.SeriesName = spd_List_Sheet1.RowHeader.Cells[i, 1].Value.ToString().Trim();
                     for (int j = 0; j < spd_List_Sheet1.Columns.Count; j++)
                     {
                         // Categories are the column header labels, read while the sheet has no
                         // totals column.
-                        LineSeriesN.CategoryNames.Add(((object)spd_List_Sheet1.ColumnHeader.Cells[0, j].Value).ToString().Trim());
+                        LineSeriesN.CategoryNames.Add(spd_List_Sheet1.ColumnHeader.Cells[0, j].Value.ToString().Trim());
                         LineSeriesN.Values.Add(Convert.ToDouble(spd_List_Sheet1.GetValue(i, j)));
                     }
                     fpChart1.Model.PlotAreas[0].Series.Add(LineSeriesN);
