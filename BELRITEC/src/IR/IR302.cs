@@ -115,19 +115,19 @@ namespace BELRITEC.IR
 		/// </summary>
 		private void InitControl()
 		{
-			SqlParameter[] array = null;
+			SqlParameter[] parameters = null;
 			try
 			{
 				ClearForm();
 				this.Lot = default(MainPTS.LotInfo);
 				IDBName = "pts_Query_InspectResult";
-				array = new SqlParameter[]
+				parameters = new SqlParameter[]
 				{
 					new SqlParameter("@QueryID", "GetProcessList")
 				};
 				using (DBA.SQL sql = new DBA.SQL())
 				{
-					this.ProcessDt = sql.Fill(IDBName, array, CommandType.StoredProcedure).Tables[0];
+					this.ProcessDt = sql.Fill(IDBName, parameters, CommandType.StoredProcedure).Tables[0];
 					if (this.ProcessDt.Rows.Count <= 0)
 					{
 						throw new Exception("공정 정보가 존재하지 않습니다. 확인하십시오.");
@@ -380,9 +380,9 @@ namespace BELRITEC.IR
 					Spread.Sheets[0].SetValue(4, 4, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
 					// Input quantity excludes PCS already out before inspection. For example, 10
 					// strips of 4×5 PCS with OutDefQty 6 gives 200 - 6 = 194.
-					int num = this.Lot.StripCount * this.Lot.Size.PCSCol * this.Lot.Size.PCSRow - this.Lot.OutDefQty;
-					Spread.Sheets[0].SetValue(6, 1, num);
-					Spread.Sheets[0].SetValue(6, 2, num - this.Lot.DefectQty - this.Lot.GoodOutQty);
+					int inputCount = this.Lot.StripCount * this.Lot.Size.PCSCol * this.Lot.Size.PCSRow - this.Lot.OutDefQty;
+					Spread.Sheets[0].SetValue(6, 1, inputCount);
+					Spread.Sheets[0].SetValue(6, 2, inputCount - this.Lot.DefectQty - this.Lot.GoodOutQty);
 					Spread.Sheets[0].SetValue(6, 3, this.Lot.DefectQty);
 					Spread.Sheets[0].SetValue(6, 4, this.Lot.GoodOutQty);
 				}
@@ -396,8 +396,8 @@ namespace BELRITEC.IR
 
 		private void GetData()
 		{
-			SqlParameter[] array = null;
-			int num = 0;
+			SqlParameter[] parameters = null;
+			int defectCount = 0;
 			try
 			{
 				// The lookup fills the lot from its number. ClearForm must run after it, because
@@ -421,8 +421,8 @@ namespace BELRITEC.IR
 					{
 						// A strip's count includes OutDefQty and is used directly as the row
 						// index.
-						num = stripInfo.DefectQty + stripInfo.OutDefQty;
-						spd_XDefect_Sheet1.SetValue(num, 1, Convert.ToInt32(spd_XDefect_Sheet1.GetValue(num, 1)) + 1);
+						defectCount = stripInfo.DefectQty + stripInfo.OutDefQty;
+						spd_XDefect_Sheet1.SetValue(defectCount, 1, Convert.ToInt32(spd_XDefect_Sheet1.GetValue(defectCount, 1)) + 1);
 					}
 					// Walks backwards so that removing a row does not shift rows not yet checked.
 					for (int i = spd_XDefect_Sheet1.RowCount - 1; i >= 0; i--)
@@ -450,9 +450,9 @@ namespace BELRITEC.IR
 					spd_XDefect_Sheet1.ColumnFooter.Cells[0, 2].HorizontalAlignment = CellHorizontalAlignment.Right;
 					spd_XDefect_Sheet1.ColumnFooter.Cells[0, 2].VerticalAlignment = CellVerticalAlignment.Center;
 					spd_XDefect_Sheet1.ColumnFooter.Cells[0, 0].Text = "합계";
-					int num3 = 0;
+					int row = 0;
 					IDBName = "pts_Query_GatheringHistory";
-					array = new SqlParameter[]
+					parameters = new SqlParameter[]
 					{
 						new SqlParameter("@QueryID", "GetGatheringHistory"),
 						new SqlParameter("@FromDate", string.Empty),
@@ -463,7 +463,7 @@ namespace BELRITEC.IR
 					};
 					using (DBA.SQL sql = new DBA.SQL())
 					{
-						using (DataTable dataTable = sql.Fill(IDBName, array, CommandType.StoredProcedure).Tables[0])
+						using (DataTable dataTable = sql.Fill(IDBName, parameters, CommandType.StoredProcedure).Tables[0])
 						{
 							if (dataTable.Rows.Count > 0)
 							{
@@ -472,13 +472,13 @@ namespace BELRITEC.IR
 								spd_Lot_Sheet1.RowCount += dataTable.Rows.Count;
 								for (int i = 0; i < dataTable.Rows.Count; i++)
 								{
-									num3 = 7 + i + 2;
-									spd_Lot_Sheet1.SetValue(num3, 0, dataTable.Rows[i][1]);
-									spd_Lot_Sheet1.SetValue(num3, 1, dataTable.Rows[i][3]);
-									spd_Lot_Sheet1.AddSpanCell(num3, 1, 1, 2);
-									spd_Lot_Sheet1.SetValue(num3, 3, dataTable.Rows[i][5]);
-									spd_Lot_Sheet1.SetValue(num3, 4, dataTable.Rows[i][6]);
-									spd_Lot_Sheet1.Cells[num3, 0, num3, spd_Lot_Sheet1.Columns.Count - 1].BackColor = Statics.ReportCellColor;
+									row = 7 + i + 2;
+									spd_Lot_Sheet1.SetValue(row, 0, dataTable.Rows[i][1]);
+									spd_Lot_Sheet1.SetValue(row, 1, dataTable.Rows[i][3]);
+									spd_Lot_Sheet1.AddSpanCell(row, 1, 1, 2);
+									spd_Lot_Sheet1.SetValue(row, 3, dataTable.Rows[i][5]);
+									spd_Lot_Sheet1.SetValue(row, 4, dataTable.Rows[i][6]);
+									spd_Lot_Sheet1.Cells[row, 0, row, spd_Lot_Sheet1.Columns.Count - 1].BackColor = Statics.ReportCellColor;
 								}
 							}
 						}
@@ -486,31 +486,31 @@ namespace BELRITEC.IR
 					// The per-strip section is appended after whatever history rows exist, so its
 					// rows are always taken from the current RowCount.
 					spd_Lot_Sheet1.RowCount++;
-					num3 = spd_Lot_Sheet1.RowCount - 1;
-					spd_Lot_Sheet1.Cells[num3, 0].Value = "Strip별 불량 정보";
-					spd_Lot_Sheet1.AddSpanCell(num3, 0, 1, spd_Lot_Sheet1.Columns.Count);
-					spd_Lot_Sheet1.Cells[num3, 0, num3, spd_Lot_Sheet1.Columns.Count - 1].BackColor = Statics.ReportTitleColor;
+					row = spd_Lot_Sheet1.RowCount - 1;
+					spd_Lot_Sheet1.Cells[row, 0].Value = "Strip별 불량 정보";
+					spd_Lot_Sheet1.AddSpanCell(row, 0, 1, spd_Lot_Sheet1.Columns.Count);
+					spd_Lot_Sheet1.Cells[row, 0, row, spd_Lot_Sheet1.Columns.Count - 1].BackColor = Statics.ReportTitleColor;
 					spd_Lot_Sheet1.RowCount++;
-					num3 = spd_Lot_Sheet1.RowCount - 1;
-					spd_Lot_Sheet1.SetValue(num3, 0, "Strip ID");
-					spd_Lot_Sheet1.SetValue(num3, 1, "투입수");
-					spd_Lot_Sheet1.SetValue(num3, 2, "양품수");
-					spd_Lot_Sheet1.SetValue(num3, 3, "불량수");
-					spd_Lot_Sheet1.SetValue(num3, 4, "완전불량수");
-					spd_Lot_Sheet1.Cells[num3, 0, num3, spd_Lot_Sheet1.Columns.Count - 1].BackColor = Statics.ReportTitleColor;
+					row = spd_Lot_Sheet1.RowCount - 1;
+					spd_Lot_Sheet1.SetValue(row, 0, "Strip ID");
+					spd_Lot_Sheet1.SetValue(row, 1, "투입수");
+					spd_Lot_Sheet1.SetValue(row, 2, "양품수");
+					spd_Lot_Sheet1.SetValue(row, 3, "불량수");
+					spd_Lot_Sheet1.SetValue(row, 4, "완전불량수");
+					spd_Lot_Sheet1.Cells[row, 0, row, spd_Lot_Sheet1.Columns.Count - 1].BackColor = Statics.ReportTitleColor;
 					// Everything above the "Strip ID" header row stays fixed while the strip rows
 					// scroll.
-					spd_Lot_Sheet1.FrozenRowCount = num3;
+					spd_Lot_Sheet1.FrozenRowCount = row;
 					for (int k = 0; k < this.Lot.Strip.Count; k++)
 					{
 						spd_Lot_Sheet1.RowCount++;
-						num3 = spd_Lot_Sheet1.RowCount - 1;
-						spd_Lot_Sheet1.SetValue(num3, 0, this.Lot.Strip[k].StripID);
-						spd_Lot_Sheet1.SetValue(num3, 1, this.Lot.Size.PCSCol * this.Lot.Size.PCSRow - this.Lot.Strip[k].OutDefQty);
-						spd_Lot_Sheet1.SetValue(num3, 2, this.Lot.Size.PCSCol * this.Lot.Size.PCSRow - this.Lot.Strip[k].OutDefQty - this.Lot.Strip[k].DefectQty - this.Lot.Strip[k].GoodOutQty);
-						spd_Lot_Sheet1.SetValue(num3, 3, this.Lot.Strip[k].DefectQty);
-						spd_Lot_Sheet1.SetValue(num3, 4, this.Lot.Strip[k].GoodOutQty);
-						spd_Lot_Sheet1.Cells[num3, 0, num3, spd_Lot_Sheet1.Columns.Count - 1].BackColor = Statics.ReportCellColor;
+						row = spd_Lot_Sheet1.RowCount - 1;
+						spd_Lot_Sheet1.SetValue(row, 0, this.Lot.Strip[k].StripID);
+						spd_Lot_Sheet1.SetValue(row, 1, this.Lot.Size.PCSCol * this.Lot.Size.PCSRow - this.Lot.Strip[k].OutDefQty);
+						spd_Lot_Sheet1.SetValue(row, 2, this.Lot.Size.PCSCol * this.Lot.Size.PCSRow - this.Lot.Strip[k].OutDefQty - this.Lot.Strip[k].DefectQty - this.Lot.Strip[k].GoodOutQty);
+						spd_Lot_Sheet1.SetValue(row, 3, this.Lot.Strip[k].DefectQty);
+						spd_Lot_Sheet1.SetValue(row, 4, this.Lot.Strip[k].GoodOutQty);
+						spd_Lot_Sheet1.Cells[row, 0, row, spd_Lot_Sheet1.Columns.Count - 1].BackColor = Statics.ReportCellColor;
 					}
 					// One row per strip row of each panel, and one panel-number column plus
 					// StripCol columns per process. For example, 4 panels × 2 rows = 8 rows, and 1
@@ -550,11 +550,11 @@ namespace BELRITEC.IR
 						// StripCol wide below.
 						spd_List_Sheet1.ColumnHeader.Cells[0, i * this.Lot.Size.StripCol + 1].Value = this.ProcessDt.Rows[i][1];
 					}
-					int num4 = 1;
-					while (num4 < spd_List_Sheet1.ColumnCount)
+					int headerColumn = 1;
+					while (headerColumn < spd_List_Sheet1.ColumnCount)
 					{
-						spd_List_Sheet1.ColumnHeader.Cells.Get(0, num4).ColumnSpan = this.Lot.Size.StripCol;
-						num4 += this.Lot.Size.StripCol;
+						spd_List_Sheet1.ColumnHeader.Cells.Get(0, headerColumn).ColumnSpan = this.Lot.Size.StripCol;
+						headerColumn += this.Lot.Size.StripCol;
 					}
 					for (int k = 0; k < this.Lot.Strip.Count; k++)
 					{
@@ -562,30 +562,30 @@ namespace BELRITEC.IR
 						// the strip's row inside the panel. For example, with StripRow 2, StripCol
 						// 3, PanelNo 2 and StripNo 5: 2 + ((4 % 6) / 3 + 1) - 1 = 3, the second
 						// row of panel 2.
-						num3 = (this.Lot.Strip[k].PanelNo - 1) * this.Lot.Size.StripRow + ((this.Lot.Strip[k].StripNo - 1) % (this.Lot.Size.StripCol * this.Lot.Size.StripRow) / this.Lot.Size.StripCol + 1) - 1;
+						row = (this.Lot.Strip[k].PanelNo - 1) * this.Lot.Size.StripRow + ((this.Lot.Strip[k].StripNo - 1) % (this.Lot.Size.StripCol * this.Lot.Size.StripRow) / this.Lot.Size.StripCol + 1) - 1;
 						// Strips whose panel or strip number falls outside the map are skipped
 						// instead of throwing.
-						if (num3 < spd_List_Sheet1.RowCount && num3 >= 0)
+						if (row < spd_List_Sheet1.RowCount && row >= 0)
 						{
 							for (int i = 0; i < this.ProcessDt.Rows.Count; i++)
 							{
 								// Column inside process block i. For example, with StripCol 3, i =
 								// 1 and StripNo 5: 1 + 3 + (4 % 3) = 5.
-								int num5 = 1 + i * this.Lot.Size.StripCol + ((this.Lot.Strip[k].StripNo - 1) % this.Lot.Size.StripCol + 1) - 1;
+								int column = 1 + i * this.Lot.Size.StripCol + ((this.Lot.Strip[k].StripNo - 1) % this.Lot.Size.StripCol + 1) - 1;
 								for (int j = 0; j < this.Lot.Strip[k].DA.Count; j++)
 								{
 									// A cell is coloured when the strip has a DA entry whose
 									// trimmed ProcessCode equals the code in ProcessDt column 0.
 									if (Convert.ToString(this.ProcessDt.Rows[i][0]) == this.Lot.Strip[k].DA[j].ProcessCode.Trim())
 									{
-										spd_List_Sheet1.Cells[num3, num5, num3, num5].BackColor = Statics.BCLGoodColor;
+										spd_List_Sheet1.Cells[row, column, row, column].BackColor = Statics.BCLGoodColor;
 									}
 								}
 							}
 						}
 					}
 					IDBName = "pts_Query_InspectResult";
-					array = new SqlParameter[]
+					parameters = new SqlParameter[]
 					{
 						new SqlParameter("@QueryID", "GetLotDefectListNoProcess"),
 						new SqlParameter("@FromDate", string.Empty),
@@ -598,18 +598,18 @@ namespace BELRITEC.IR
 						new SqlParameter("@UserDefect", "0"),
 						new SqlParameter("@UserID", Statics.LoginID)
 					};
-					using (DBA.SQL sql2 = new DBA.SQL())
+					using (DBA.SQL sql = new DBA.SQL())
 					{
-						using (DataTable dataTable2 = sql2.Fill(IDBName, array, CommandType.StoredProcedure).Tables[0])
+						using (DataTable dataTable = sql.Fill(IDBName, parameters, CommandType.StoredProcedure).Tables[0])
 						{
-							spd_Defect_Sheet1.DataSource = dataTable2;
+							spd_Defect_Sheet1.DataSource = dataTable;
 						}
 					}
 					// Drops the grouping left by a previous search so that the new DataTable is
 					// not bound under the old GroupDataModel.
 					RemoveGroup(ref spd_Defect2);
 					IDBName = "pts_Query_InspectResult";
-					array = new SqlParameter[]
+					parameters = new SqlParameter[]
 					{
 						new SqlParameter("@QueryID", "GetLotDefectSummary"),
 						new SqlParameter("@FromDate", string.Empty),
@@ -622,11 +622,11 @@ namespace BELRITEC.IR
 						new SqlParameter("@UserDefect", "0"),
 						new SqlParameter("@UserID", Statics.LoginID)
 					};
-					using (DBA.SQL sql3 = new DBA.SQL())
+					using (DBA.SQL sql = new DBA.SQL())
 					{
-						using (DataTable dataTable3 = sql3.Fill(IDBName, array, CommandType.StoredProcedure).Tables[0])
+						using (DataTable dataTable = sql.Fill(IDBName, parameters, CommandType.StoredProcedure).Tables[0])
 						{
-							spd_Defect2_Sheet1.DataSource = dataTable3;
+							spd_Defect2_Sheet1.DataSource = dataTable;
 							spd_Defect2_Sheet1.ColumnFooter.Visible = true;
 							spd_Defect2_Sheet1.ColumnFooter.RowCount = 1;
 							spd_Defect2_Sheet1.ColumnFooter.Rows[0].Height = 30f;
@@ -706,19 +706,19 @@ namespace BELRITEC.IR
 				{
 					GroupDataModel groupDataModel = null;
 					groupDataModel = (Spread.Sheets[0].Models.Data as GroupDataModel);
-					int num = groupDataModel.SortInfo.Length;
-					SortInfo[] array = new SortInfo[num - 1];
-					for (int i = 0; i < num - 1; i++)
+					int sortCount = groupDataModel.SortInfo.Length;
+					SortInfo[] remainingSortInfo = new SortInfo[sortCount - 1];
+					for (int i = 0; i < sortCount - 1; i++)
 					{
-						array[i] = groupDataModel.SortInfo[i];
+						remainingSortInfo[i] = groupDataModel.SortInfo[i];
 					}
-					num--;
-					if (num >= 1)
+					sortCount--;
+					if (sortCount >= 1)
 					{
-						GroupingEventArgs groupingEventArgs = new GroupingEventArgs(array);
+						GroupingEventArgs groupingEventArgs = new GroupingEventArgs(remainingSortInfo);
 						if (!groupingEventArgs.Cancel)
 						{
-							groupDataModel.Group(array, groupingEventArgs.GroupComparer);
+							groupDataModel.Group(remainingSortInfo, groupingEventArgs.GroupComparer);
 						}
 						if (Spread.Sheets[0].Models.Data != null && Spread.Sheets[0].Models.Data is GroupDataModel)
 						{
