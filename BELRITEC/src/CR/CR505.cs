@@ -462,17 +462,17 @@ namespace BELRITEC.CR
                 if (string.IsNullOrEmpty(this.tb_FTPAddress.Text))
                 {
                     this.tb_FTPAddress.Focus();
-                    int num = (int)MessageBox.Show("FTP 주소를 입력하시기 바랍니다.");
+                    MessageBox.Show("FTP 주소를 입력하시기 바랍니다.");
                 }
                 else if (string.IsNullOrEmpty(this.tb_UserID.Text))
                 {
                     this.tb_UserID.Focus();
-                    int num = (int)MessageBox.Show("FTP ID를 입력하시기 바랍니다.");
+                    MessageBox.Show("FTP ID를 입력하시기 바랍니다.");
                 }
                 else if (string.IsNullOrEmpty(this.tb_Pass.Text))
                 {
                     this.tb_Pass.Focus();
-                    int num = (int)MessageBox.Show("FTP Password를 입력하시기 바랍니다.");
+                    MessageBox.Show("FTP Password를 입력하시기 바랍니다.");
                 }
                 else
                 {
@@ -541,7 +541,7 @@ namespace BELRITEC.CR
                     else
                     {
                         this.cbo_Protocol.Focus();
-                        int num = (int)MessageBox.Show("FTP 프로토콜을 입력하시기 바랍니다.");
+                        MessageBox.Show("FTP 프로토콜을 입력하시기 바랍니다.");
                     }
                 }
             }
