@@ -100,7 +100,7 @@ namespace BELRITEC.BG
         }
         #endregion
 
-        #region XLS
+        #region LOG
 
         /// <summary>
         /// 애러로그기록
