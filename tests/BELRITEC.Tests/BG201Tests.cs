@@ -199,8 +199,9 @@ namespace BELRITEC.Tests
         [Fact]
         public void RirsFileOfFlag1TakesDefectCodesFromTheAoiCodesAndIsDeletedWithoutBackup()
         {
-            // panel, piece index (0 = bottom left of the 8x3 panel), AOI code, side; index 99 (>= 24) carries the code of the "0" lines after it
-            File.WriteAllText("/I12PC1/share/" + Lot + "_KIM.txt", "1,5,12,T\n1,99,30,T\n1,17,0,b\n");
+            // panel, piece index (0 = bottom left of the 8x3 panel, its non-digits dropped), AOI code, side; index 99 (>= 24) carries
+            // the code of the "0" lines after it
+            File.WriteAllText("/I12PC1/share/" + Lot + "_KIM.txt", "1,P5,12,T\n1,99,30,T\n1,17,0,b\n");
             BG201 form = Open();
             Configure(form, true, false, "I12PC1");
 

@@ -224,7 +224,7 @@ namespace BELRITEC.BG
                     if (LMEQP.ProcessFlag == 1) //RIRS
                     {
                         //배열 필터링 중 Panel/Strip ID 추출
-                        if (!String.IsNullOrEmpty(strRData) && Convert.ToInt32(Ls_ArrFilteringData[LMEQP.DataPointCol - 1]) > 0 && Convert.ToInt32(Ls_ArrFilteringData[LMEQP.DataPointDefectCode - 1]) >= 0)
+                        if (!String.IsNullOrEmpty(strRData) && Convert.ToInt32(Regex.Replace(Ls_ArrFilteringData[LMEQP.DataPointCol - 1] ?? "0", "\\D", string.Empty)) > 0 && Convert.ToInt32(Ls_ArrFilteringData[LMEQP.DataPointDefectCode - 1]) >= 0)
                         {
                             // The column field holds one flat piece index, which counts as a
                             // defect only below the total pieces per panel. With 4x5 pieces per
