@@ -118,10 +118,10 @@ namespace BELRITEC.Tests
             return Enumerable.Range(0, sheet.RowCount).Select(r => sheet.GetText(r, 1)).ToList();
         }
 
-        private static void DoubleClick(FpSpread spread, int row)
+        private static void DoubleClick(FpSpread spread, int row, bool columnHeader = false)
         {
             FieldInfo handler = typeof(FpSpread).GetField("CellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic);
-            ((CellClickEventHandler)handler.GetValue(spread))(spread, new CellClickEventArgs(null, row, 0, 0, 0, MouseButtons.Left, false, false));
+            ((CellClickEventHandler)handler.GetValue(spread))(spread, new CellClickEventArgs(null, row, 0, 0, 0, MouseButtons.Left, columnHeader, false));
         }
 
         private static string Rows(string sql)
@@ -357,6 +357,37 @@ namespace BELRITEC.Tests
             Assert.Equal(Lot + "002B,L2,B,LEE", Rows("SELECT stripid, layercode, fileside, workid FROM pts_stripdone"));
             Assert.True(File.Exists("/I12PC3/share/" + first));
             Assert.True(File.Exists("/I12PC3/share/BACKUP/" + second));
+        }
+
+        [Fact]
+        public void BGListIgnoresAHeaderDoubleClickAndRefusesAnAllowErrorThatIsNoNumber()
+        {
+            string name = "M1_" + Lot + "_KIM_L1_T.txt";
+            File.WriteAllText("/I12PC3/share/" + name, Lot + ",1,A,,EOS\n" + Lot + ",,,EOP\n");
+            BG201 form = Open();
+            Configure(form, true, true, "I12PC3");
+            Support.Find<KryptonCheckBox>(form, "chk_Manual").Checked = true;
+
+            bool openAfterHeader = false, openAfterBadAllowError = false;
+            using (Support.OnForm<BGList>(list =>
+            {
+                FpSpread files = Support.Find<FpSpread>(list, "spd_List");
+                DoubleClick(files, 0, true);
+                openAfterHeader = list.Visible;
+                files.ActiveSheet.SetText(0, 5, "x");   // the AllowError cell, typed over
+                DoubleClick(files, 0);
+                openAfterBadAllowError = list.Visible;
+                Support.Find<KryptonButton>(list, "btn_Close").PerformClick();
+            }))
+            {
+                DoubleClick(Support.Find<FpSpread>(form, "spd_List"), 0);
+            }
+
+            Assert.True(openAfterHeader);
+            Assert.True(openAfterBadAllowError);
+            Assert.Contains("format", Assert.Single(boxes.Texts));
+            Assert.Equal("0", Rows("SELECT count(*) FROM pts_stripdone"));
+            Assert.True(File.Exists("/I12PC3/share/" + name));
         }
 
         [Fact]

@@ -84,22 +84,21 @@ namespace BELRITEC.BG
         {
             try
             {
-                // Only data rows carry a file, so a negative row index is ignored.
-                if (e.Row >= 0)
+                // Only data rows carry a file, so a header or a negative row index is ignored.
+                if (e.Row >= 0 && !e.ColumnHeader)
                 {
                     // Cells are read by position, so the bound table must keep the header's column
                     // order. ListBCLInfo must be assigned before this runs because this form never
-                    // creates it.
+                    // creates it. AllowError is parsed first, so an empty or non-numeric one throws
+                    // before ListBCLInfo is touched.
+                    float allowError = float.Parse(this.spd_List_Sheet1.GetValue(e.Row, 5).ToString().Trim());
                     BGList.ListBCLInfo.BFI.ManagementCode = this.spd_List_Sheet1.GetText(e.Row, 0).Trim();
                     BGList.ListBCLInfo.BFI.LotNumber = this.spd_List_Sheet1.GetText(e.Row, 1).Trim();
                     BGList.ListBCLInfo.BFI.Side = this.spd_List_Sheet1.GetText(e.Row, 2).Trim();
                     BGList.ListBCLInfo.BFI.FileName = this.spd_List_Sheet1.GetText(e.Row, 3).Trim();
                     BGList.ListBCLInfo.BFI.Inspector = this.spd_List_Sheet1.GetText(e.Row, 4).Trim();
                     BGList.ListBCLInfo.BFI.LayerCode = this.spd_List_Sheet1.GetText(e.Row, 6).Trim();
-                    // This parse runs after the text fields are already stored, so an empty or
-                    // non-numeric AllowError throws with ListBCLInfo partly overwritten and IsOK
-                    // unchanged.
-                    BGList.ListBCLInfo.BFI.AllowError = float.Parse(this.spd_List_Sheet1.GetValue(e.Row, 5).ToString().Trim());
+                    BGList.ListBCLInfo.BFI.AllowError = allowError;
                     BGList.ListBCLInfo.IsOK = true;
                     // Static fields outlive the closed form, so the caller reads the selection
                     // from them.
@@ -108,9 +107,9 @@ namespace BELRITEC.BG
                     base.Close();
                 }
             }
-            catch
+            catch (Exception ex)
             {
-                throw;
+                MsgBox.ShowMsg(ex);
             }
         }
 
