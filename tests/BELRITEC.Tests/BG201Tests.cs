@@ -366,6 +366,7 @@ namespace BELRITEC.Tests
             File.WriteAllText("/I12PC3/share/" + name, Lot + ",1,A,,EOS\n" + Lot + ",,,EOP\n");
             BG201 form = Open();
             Configure(form, true, true, "I12PC3");
+            DoubleClick(Support.Find<FpSpread>(form, "spd_List"), 0, true);   // the header asks for nothing
             Support.Find<KryptonCheckBox>(form, "chk_Manual").Checked = true;
 
             bool openAfterHeader = false, openAfterBadAllowError = false;

@@ -82,12 +82,12 @@ namespace BELRITEC.Tests
             return Support.Find<FpSpread>(form, grid).Sheets[0];
         }
 
-        /// <summary>Raises the grid's CellClick or CellDoubleClick on a row, as a mouse click on it does.</summary>
-        private static void Click(Form form, int row, string evt = "CellClick")
+        /// <summary>Raises the grid's CellClick or CellDoubleClick on a row (or its column header), as a mouse click on it does.</summary>
+        private static void Click(Form form, int row, string evt = "CellClick", bool columnHeader = false)
         {
             FpSpread spd = Support.Find<FpSpread>(form, "spd_List");
             CellClickEventHandler handler = (CellClickEventHandler)typeof(FpSpread).GetField(evt, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(spd);
-            handler(spd, new CellClickEventArgs(spd.GetRootWorkbook(), row, 0, 0, 0, MouseButtons.Left, false, false));
+            handler(spd, new CellClickEventArgs(spd.GetRootWorkbook(), row, 0, 0, 0, MouseButtons.Left, columnHeader, false));
         }
 
         private static void Search(Form form)
@@ -124,8 +124,10 @@ namespace BELRITEC.Tests
             Assert.Equal(new[] { "1", "1", "0" }, Enumerable.Range(0, 3).Select(i => Convert.ToString(proc.GetValue(i, 0))).ToArray());
             Assert.Equal(new[] { Statics.BCLGoodColor, Statics.BCLGoodColor }, new[] { proc.Rows[0].BackColor, proc.Rows[1].BackColor });
 
-            Click(bg202, 0, "CellDoubleClick");
             string ski = Path.Combine(Statics.SkipDataPath, "ABCDE", "M01_" + Lot1 + ".ski");
+            Click(bg202, 0, "CellDoubleClick", true);   // the header writes nothing
+            Assert.False(File.Exists(ski));
+            Click(bg202, 0, "CellDoubleClick");
             Assert.Equal("Management Code : M01 \r\nLot Number : " + Lot1 + " \r\nProcess Code : P1,P2 \r\nTotal Count : 3 \r\n" + Environment.NewLine
                 + Nl(S1 + ",2,1", S1 + ",4,3", S2 + ",1,2", "EOL"), File.ReadAllText(ski));
             Assert.Empty(boxes.Texts);
@@ -177,6 +179,7 @@ namespace BELRITEC.Tests
             Search(bg203);
             Assert.Equal(new[] { Lot1, Lot2 }, Lots(bg203));
             Click(bg203, 0);
+            Click(bg203, 0, "CellDoubleClick", true);   // the header exports nothing
             Click(bg203, 0, "CellDoubleClick");
 
             Assert.Equal("정상적으로 처리 하였습니다.", Assert.Single(boxes.Texts).Trim());

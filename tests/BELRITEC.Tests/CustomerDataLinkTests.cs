@@ -62,8 +62,8 @@ namespace BELRITEC.Tests
             return Support.OpenScreen(mdi, "menu_bg_" + screen.Substring(2));
         }
 
-        /// <summary>Clicks, then double-clicks a row of a grid with the mouse.</summary>
-        private static void DoubleClickRow(FpSpread grid, int row)
+        /// <summary>Clicks, then double-clicks a row of a grid with the mouse (area 1: of its column header).</summary>
+        private static void DoubleClickRow(FpSpread grid, int row, int area = 0)
         {
             MethodInfo hit = typeof(FpSpread).GetMethod("Hit", BindingFlags.Instance | BindingFlags.NonPublic);
             Point at = Point.Empty;
@@ -71,7 +71,7 @@ namespace BELRITEC.Tests
             {
                 object h = hit.Invoke(grid, new object[] { new Point(grid.Width / 4, y) });
                 FieldInfo[] f = h.GetType().GetFields();
-                if ((int)f[0].GetValue(h) == 0 && (int)f[1].GetValue(h) == row) at = new Point(grid.Width / 4, y);
+                if ((int)f[0].GetValue(h) == area && (int)f[1].GetValue(h) == row) at = new Point(grid.Width / 4, y);
             }
             Assert.False(at.IsEmpty, "row not on screen");
             MouseEventArgs e = new MouseEventArgs(MouseButtons.Left, 1, at.X, at.Y, 0);
@@ -97,6 +97,7 @@ namespace BELRITEC.Tests
                 INSERT INTO sapsr3.ztsd0060 (lotid, deliverylotid, flag) VALUES ('SIM001', 'DL001', 'N'), ('OTHER', 'DL009', 'N');");
             Form form = Open("BG204");
             Search(form);
+            DoubleClickRow(Support.Find<FpSpread>(form, "spd_List"), 0, 1);   // the header exports nothing
             DoubleClickRow(Support.Find<FpSpread>(form, "spd_List"), 0);
 
             Assert.Equal("정상적으로 처리 하였습니다.", boxes.Texts.Single().Trim());
@@ -158,6 +159,7 @@ namespace BELRITEC.Tests
                 INSERT INTO sapsr3.ztsd0060 (lotid, deliverylotid, flag, r_date) VALUES ('SIM001', 'DL001', 'Y', '20200101'), ('SIM001', 'DL002', 'N', '');");
             Form form = Open("BG205");
             Search(form);
+            DoubleClickRow(Support.Find<FpSpread>(form, "spd_List"), 0, 1);   // the header exports nothing
             DoubleClickRow(Support.Find<FpSpread>(form, "spd_List"), 0);
 
             Assert.Equal("정상적으로 처리 하였습니다.", boxes.Texts.Single().Trim());

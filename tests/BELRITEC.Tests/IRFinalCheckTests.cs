@@ -127,6 +127,13 @@ INSERT INTO pts_bcldata (stripid, processcode, defectside, pcscol, pcsrow, origi
             Assert.Equal(new[] { "LT202612140001101", "1", "1", "1", "1", "D1", "Open", "T", "P1", "AOI", "0", "" },
                 Enumerable.Range(0, 12).Select(c => defects.Sheets[0].GetText(0, c)).ToArray());
 
+            bool editedFromHeader = false;
+            using (Support.OnForm<IR301_BCLEdit>(editor => { editedFromHeader = true; editor.Close(); }))
+            {
+                Raise(defects, "CellDoubleClick", new CellClickEventArgs(defects.GetRootWorkbook(), 0, 0, 0, 0, MouseButtons.Left, true, false));
+            }
+            Assert.False(editedFromHeader);
+
             string before = null;
             EditFirstDefect(defects, edit =>
             {

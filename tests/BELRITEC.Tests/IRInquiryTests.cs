@@ -92,11 +92,11 @@ INSERT INTO pts_errorlog (errordate, errorclass, errordescription, functionname,
             return Enumerable.Range(0, sheet.RowCount).Select(r => sheet.GetText(r, column)).ToArray();
         }
 
-        /// <summary>A click on a grid cell, as the grid reports it to the screen's CellClick handler.</summary>
-        private static void Click(FpSpread grid, int row, int column, bool doubleClick = false)
+        /// <summary>A click on a grid cell (or its column header), as the grid reports it to the screen's CellClick handler.</summary>
+        private static void Click(FpSpread grid, int row, int column, bool doubleClick = false, bool columnHeader = false)
         {
             FieldInfo field = typeof(FpSpread).GetField(doubleClick ? "CellDoubleClick" : "CellClick", BindingFlags.Instance | BindingFlags.NonPublic);
-            ((CellClickEventHandler)field.GetValue(grid)).Invoke(grid, new CellClickEventArgs(grid.GetRootWorkbook(), row, column, 0, 0, MouseButtons.Left, false, false));
+            ((CellClickEventHandler)field.GetValue(grid)).Invoke(grid, new CellClickEventArgs(grid.GetRootWorkbook(), row, column, 0, 0, MouseButtons.Left, columnHeader, false));
             Application.DoEvents();
         }
 
@@ -366,6 +366,8 @@ INSERT INTO pts_errorlog (errordate, errorclass, errordescription, functionname,
             try
             {
                 Support.Find<KryptonCheckBox>(screen, "chk_View").Checked = false;
+                Click(Support.Find<FpSpread>(screen, "spd_List"), 0, 0, true, true);   // the header draws no panel
+                Assert.Equal("1", map.GetText(0, 0));
                 Click(Support.Find<FpSpread>(screen, "spd_List"), 0, 0, true);
             }
             finally

@@ -895,7 +895,7 @@ namespace BELRITEC.BG
             {
                 if (spd_List_Sheet1.Rows.Count < 1)
                     return;
-                if (e.Row < 0)
+                if (e.Row < 0 || e.ColumnHeader)
                     return;
                 if (!GDAQ.IsOk)
                     return;

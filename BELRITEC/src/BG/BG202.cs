@@ -333,6 +333,8 @@ namespace BELRITEC.BG
 
             try
             {
+                if (e.ColumnHeader) return;
+
 				this.spd_BCL_Sheet1.Rows.Count = 0;
 
                 strLot           = this.spd_List_Sheet1.GetText(e.Row, 0);

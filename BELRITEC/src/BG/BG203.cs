@@ -940,7 +940,7 @@ namespace BELRITEC.BG
             try
             {
                 if (this.spd_List_Sheet1.Rows.Count < 1) return;
-                if (e.Row < 0) return;
+                if (e.Row < 0 || e.ColumnHeader) return;
 
                 // The process checks used by SetProcColor are those set by the last CellClick,
                 // which calls GetProcessCode for its row.

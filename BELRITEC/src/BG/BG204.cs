@@ -299,7 +299,7 @@ namespace BELRITEC.BG
             try
             {
                 if (this.spd_List_Sheet1.Rows.Count < 1) return;
-                if (e.Row < 0) return;
+                if (e.Row < 0 || e.ColumnHeader) return;
 
                 Ls_Chk = this.spd_List_Sheet1.GetText(e.Row, CON_BCL_STRIPID + 0);
                 Ls_Lot = this.spd_List_Sheet1.GetText(e.Row, CON_BCL_COLS + 1);

@@ -894,7 +894,7 @@ namespace BELRITEC.BG
                 {
                     return;
                 }
-                if (e.Row < 0)
+                if (e.Row < 0 || e.ColumnHeader)
                 {
                     return;
                 }

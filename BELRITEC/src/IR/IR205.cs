@@ -287,7 +287,7 @@ namespace BELRITEC.IR
                     return;
                 }
 
-                if (e.Row < 0)
+                if (e.Row < 0 || e.ColumnHeader)
                 {
                     return;
                 }

@@ -99,7 +99,7 @@ namespace BELRITEC.IR
         {
             try
             {
-                if (e.Row < 0 || !Lot.IsOK)
+                if (e.Row < 0 || e.ColumnHeader || !Lot.IsOK)
                     return;
 
                 using (IR301_BCLEdit frm = new IR301_BCLEdit(Lot, ref spd_List, spd_List_Sheet1.GetText(e.Row, 0), Convert.ToInt32(spd_List_Sheet1.GetText(e.Row, 1)),
