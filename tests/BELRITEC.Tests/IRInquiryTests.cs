@@ -342,6 +342,15 @@ INSERT INTO pts_errorlog (errordate, errorclass, errordescription, functionname,
         }
 
         [Fact]
+        public void DefectTrendOpensAndSaysSoWhenNoDefectIsRegistered()
+        {
+            Support.Sql("DELETE FROM pts_defect");
+            Assert.NotNull(Support.OpenScreen(mdi, "menu_ir_204"));
+            Assert.Equal("BCL 관련 불량 정보가 설정 되지 않았습니다.", Assert.Single(boxes.Texts).Trim());
+            Assert.Equal("BCL 관련 불량 정보가 설정 되지 않았습니다.", Assert.Single(boxes.Texts).Trim());
+        }
+
+        [Fact]
         public void DefectsPerPanelCountsPanelsAndColoursTheMap()
         {
             Form screen = Open<Form>("menu_ir_205");

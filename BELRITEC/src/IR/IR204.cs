@@ -67,8 +67,8 @@ namespace BELRITEC.IR
         public IR204()
         {
             InitializeComponent();
-            // Init runs the first query, and GetData is not wrapped in a try there, so a load
-            // error propagates out of the constructor instead of showing a message.
+            // Init runs the first query through Search, so a load error is shown and the screen
+            // still opens.
             Init();
         }
 
@@ -84,7 +84,7 @@ namespace BELRITEC.IR
             InitControl();
 
             // 초기 자료 조회
-            GetData();
+            Search();
         }
 
         /// <summary>
