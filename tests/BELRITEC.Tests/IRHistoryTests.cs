@@ -64,6 +64,23 @@ namespace BELRITEC.Tests
         }
 
         [Fact]
+        public void AHistoryOpenedWithTheDatabaseOutOfReachSaysWhy()
+        {
+            string port = Statics.DB_PORT;
+            Statics.DB_PORT = Support.FreePort().ToString();
+            try
+            {
+                Support.OpenScreen(mdi, "menu_ir_401");
+            }
+            finally
+            {
+                Statics.DB_PORT = port;
+            }
+            // SqlClient's own text, not the reflection wrapper's
+            Assert.Contains("error: 40", Assert.Single(boxes.Texts));
+        }
+
+        [Fact]
         public void MarkingHistoryListsWhatTheMarkingGatheringSaved()
         {
             // As BG201's marking gathering saves it (pts_Set_MarkingHistory: StripID,PCSCol,PCSRow,InspecTime).

@@ -262,7 +262,8 @@ namespace BELRITEC.Common
             }
             catch (Exception f)
             {
-                MsgBox.ShowMsg(f);
+                // Activator wraps a screen constructor's exception, so its own message is shown.
+                MsgBox.ShowMsg(f is TargetInvocationException ? f.InnerException : f);
             }
         }
         #endregion
