@@ -351,6 +351,24 @@ INSERT INTO pts_errorlog (errordate, errorclass, errordescription, functionname,
         }
 
         [Fact]
+        public void PanelMapTagsEachPcsWithItsColumnAndRowInTheStrip()
+        {
+            Support.Sql("UPDATE pts_sizeinfo SET positionbarcode = 0");
+            Form screen = Open<Form>("menu_ir_205");
+            Support.Find<KryptonTextBox>(screen, "tb_Search").Text = "LOT1";
+            Search(screen);
+            Support.Find<KryptonCheckBox>(screen, "chk_View").Checked = false;
+            Click(Support.Find<FpSpread>(screen, "spd_List"), 0, 0, true);
+            SheetView map = Sheet(screen, "spd_Panel");
+            // A PCS without defects keeps the viewer's tag: ,panel,strip ID,column and row in the strip,column and row in the panel,,,,,
+            string[][] tags = (from r in Enumerable.Range(0, map.RowCount)
+                               from c in Enumerable.Range(0, map.ColumnCount)
+                               select Convert.ToString(map.GetTag(r, c)).Split(',')).Where(t => t.Length == 12).ToArray();
+            Assert.NotEmpty(tags);
+            Assert.All(tags, t => Assert.Equal(new[] { (int.Parse(t[5]) - 1) % 3 + 1, (int.Parse(t[6]) - 1) % 2 + 1 }, new[] { int.Parse(t[3]), int.Parse(t[4]) }));
+        }
+
+        [Fact]
         public void DefectsPerPanelCountsPanelsAndColoursTheMap()
         {
             Form screen = Open<Form>("menu_ir_205");

@@ -771,7 +771,7 @@ namespace BELRITEC.Common
                     {
                         for (unit_irow = 1; unit_irow < rowUnitCount; unit_irow++)
                         {
-                            int PanelStripNo = CalStripPcsNo(Convert.ToInt32(PanelNo), unit_icol.ToString(), unit_irow.ToString(),ref StructSize, RetCol_i, RetRow_i, false);
+                            int PanelStripNo = CalStripPcsNo(Convert.ToInt32(PanelNo), unit_icol.ToString(), unit_irow.ToString(),ref StructSize, ref RetCol_i, ref RetRow_i, false);
                             // The strip letter is the strip number within this panel plus 64, so
                             // strip 1 is 'A'. Example: 2 by 3 strips on panel 2 give lot-wide
                             // numbers 7-12; less 6, they show as 'A' to 'F'. With PanelNoLength 2
@@ -804,17 +804,18 @@ namespace BELRITEC.Common
             }
         }
 
-        public static int CalStripPcsNo(int PanelNo, string Col, string Row, ref ManagementSize StructSize, int RetCol, int RetRow)
+        public static int CalStripPcsNo(int PanelNo, string Col, string Row, ref ManagementSize StructSize, ref int RetCol, ref int RetRow)
         {
-            return CalStripPcsNo(PanelNo, Col, Row, ref StructSize, RetCol, RetRow, true);
+            return CalStripPcsNo(PanelNo, Col, Row, ref StructSize, ref RetCol, ref RetRow, true);
         }
 
         /// <summary>
         /// With isChar false, Col and Row are 1-based panel coordinates given as text. The return
         /// value is the lot-wide strip number: (PanelNo - 1) * StripCol * StripRow, plus the
-        /// arranged number within the panel. Returns 0 when Col or Row is empty.
+        /// arranged number within the panel, and RetCol and RetRow receive the PCS column and row
+        /// within the strip. Returns 0 when Col or Row is empty.
         /// </summary>
-        public static int CalStripPcsNo(int PanelNo, string Col, string Row, ref ManagementSize StructSize, int RetCol, int RetRow, bool isChar)
+        public static int CalStripPcsNo(int PanelNo, string Col, string Row, ref ManagementSize StructSize, ref int RetCol, ref int RetRow, bool isChar)
         {
             try
             {
