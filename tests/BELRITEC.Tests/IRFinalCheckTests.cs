@@ -277,6 +277,11 @@ INSERT INTO pts_managementmail VALUES ('M1', 'kim', 'kim@example.com'), ('M1', '
             Assert.Equal(new[] { "24", "17", "3", "4" }, Enumerable.Range(1, 4).Select(c => report.GetText(6, c)).ToArray());
             // The process history goes below its header row.
             Assert.Equal(new[] { "공정", "AOI", "시스템 관리자", "4" }, new[] { report.GetText(8, 0), report.GetText(9, 0), report.GetText(9, 3), report.GetText(9, 4) });
+
+            // A click on the process map makes it the grid that Print and Excel act on.
+            FpSpread map = Support.Find<FpSpread>(ir302, "spd_List");
+            Raise(map, "CellClick", new CellClickEventArgs(map.GetRootWorkbook(), 0, 1, 0, 0, MouseButtons.Left, false, false));
+            Assert.Same(map, typeof(IR302).GetField("MainSpd", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ir302));
         }
 
         [Fact]

@@ -145,6 +145,7 @@ namespace BELRITEC.IR
 			btn_Search.Click += btn_Search_Click;
 			btn_LotFinder.Click += btn_LotFinder_Click;
 			btn_Print.Click += btn_Print_Click;
+			spd_List.CellClick += SetMainspd;
 			spd_Defect.CellClick += spd_Defect_CellClick;
 			spd_Defect2.CellClick += spd_Defect2_CellClick;
 			spd_XDefect.CellClick += spd_XDefect_CellClick;
