@@ -4,6 +4,7 @@ using LandeTia.Smartupdate.Common;
 using System.Net.NetworkInformation;
 using System.Windows.Forms;
 using System.ComponentModel;
+using System.Threading;
 using System.Xml.Serialization;
 
 namespace LandeTia.SmartUpdate.Launcher
@@ -27,6 +28,9 @@ namespace LandeTia.SmartUpdate.Launcher
 
         private static System.ComponentModel.IContainer components = null;
         private static Object ownerForm = null;
+        // Without an owner form the tray icon is made on the thread that made this checker, whose
+        // message loop then runs its balloon and click events.
+        private readonly SynchronizationContext creatorContext = SynchronizationContext.Current ?? new SynchronizationContext();
         private System.Windows.Forms.NotifyIcon notifiCon;
 
         public AutoVersionChecker()
@@ -207,7 +211,7 @@ namespace LandeTia.SmartUpdate.Launcher
                             }
                             else
                             {
-                                ShowNotifyIconText(String.Format(clsControlManager.GetCaptionString(notifyiconTitle), ApplicationName), String.Format(clsControlManager.GetCaptionString(notifyiconMessage), programVersion));
+                                creatorContext.Post(state => ShowNotifyIconText(String.Format(clsControlManager.GetCaptionString(notifyiconTitle), ApplicationName), String.Format(clsControlManager.GetCaptionString(notifyiconMessage), programVersion)), null);
                             }
                         }
                     }
